@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace SystemEnvInfo
+{
+    static class Program
+    {
+        /// <summary>
+        /// 해당 응용 프로그램의 주 진입점입니다.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // These calls must come before any window is created, or
+            // SetCompatibleTextRenderingDefault throws.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Network("S"));
+        }
+    }
+}
