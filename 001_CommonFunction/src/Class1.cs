@@ -491,6 +491,13 @@ namespace CommonFunction
         }
     }
 
+    // Registry slots (RegistryClass.Ilancemode) that IsOpenControlProc reads and writes: the open-window
+    // count is DEG (53), which IPC_DataTX also reads as "debug replies wanted"; SERVER (29) "N" marks a
+    // console that is not the server; the flag file goes under InstallDir (1).
+    enum enum_RealGetKey { REAL_KEY_OPEN_CONTROL = RegistryClass.Ilancemode.DEG }
+    enum enum_SaveKey { SAVE_KEY_OPEN_CONTROL = RegistryClass.Ilancemode.DEG }
+    enum enum_GetKey { KEY_UREKA = RegistryClass.Ilancemode.InstallDir, KEY_INPUT_DATA = RegistryClass.Ilancemode.SERVER }
+
     public class IsOpenControlForm
     {
         /// <summary>
