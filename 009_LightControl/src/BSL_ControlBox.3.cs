@@ -8,20 +8,15 @@ using System.Net;
 using System.IO;
 
 using CodeVendor.Controls;
-using Controls;
 
 
-using Excel;
 
 using PrintableListView;
 using System.Drawing.Printing;
 
-using CFblockcontrol;
-using CFControl;
 using CommonFunction;
 using TRXmodule;
 
-using ControllerModel;
 
 namespace LightControl
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.ServiceModel;
 using iLanceDB_Proc;
 using CommonFunction;
 using TRXmodule;

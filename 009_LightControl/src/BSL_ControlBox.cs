@@ -7,7 +7,7 @@ using System.Net.NetworkInformation;
 using System.IO;
 using iLanceDB_Proc;
 using CommonFunction;
-using TRXMODULE;
+using TRXmodule;
 using System.Security.Cryptography;
 using selretec;
 using GroupInfo;
@@ -311,7 +311,7 @@ namespace LightControl
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
-            if (RegistryClass.GGetRegistryKey((int)Registry_Value.TestTemp) == "1") button_Temp.Visible = true;
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.TEMP) == "1") button_Temp.Visible = true;
             System.IO.Directory.CreateDirectory(COMMONMODULE.GetInstallDirectory() + COMMONMODULE.IMG_PATH);
 			ExecMode = mode;
 			textBox_RelayID.Text = p_CBID;
@@ -327,7 +327,7 @@ namespace LightControl
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
-            if (RegistryClass.GGetRegistryKey((int)Registry_Value.TestTemp) == "1") button_Temp.Visible = true;
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.TEMP) == "1") button_Temp.Visible = true;
 
             System.IO.Directory.CreateDirectory(COMMONMODULE.GetInstallDirectory() + COMMONMODULE.IMG_PATH);
             ExecMode = mode;
@@ -356,7 +356,7 @@ namespace LightControl
             // Required for Windows Form Designer support
             //
             InitializeComponent();
-            if (RegistryClass.GGetRegistryKey((int)Registry_Value.TestTemp) == "1") button_Temp.Visible = true;
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.TEMP) == "1") button_Temp.Visible = true;
             System.IO.Directory.CreateDirectory(COMMONMODULE.GetInstallDirectory() + COMMONMODULE.IMG_PATH);
             ExecMode = mode;
             textBox_RelayID.Text = p_CBID;
@@ -376,7 +376,7 @@ namespace LightControl
             // Required for Windows Form Designer support
             //
             InitializeComponent();
-            if (RegistryClass.GGetRegistryKey((int)Registry_Value.TestTemp) == "1") button_Temp.Visible = true;
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.TEMP) == "1") button_Temp.Visible = true;
             System.IO.Directory.CreateDirectory(COMMONMODULE.GetInstallDirectory() + COMMONMODULE.IMG_PATH);
             ExecMode = mode;
             textBox_RelayID.Text = p_CBID;
@@ -408,12 +408,12 @@ namespace LightControl
 		/// </summary>
 		private void ControlBox_Load(object sender, System.EventArgs e)
 		{
-			ip = RegistryClass.GGetRegistryKey((int)Registry_Value.MapServer_IP);		
-			DBName = RegistryClass.GGetRegistryKey((int)Registry_Value.DBName);
-			FTPPORT = RegistryClass.GGetRegistryKey((int)Registry_Value.FTPPort);
-			string serverIp = RegistryClass.GGetRegistryKey((int)Registry_Value.ftpaddr);
-			string mapPort = RegistryClass.GGetRegistryKey((int)Registry_Value.MapServer_Port);
-			string lamp_type = RegistryClass.GGetRegistryKey((int)Registry_Value.MAP_LAMP);
+			ip = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLSERVER);		
+			DBName = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLDB);
+			FTPPORT = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.FTPPORT);
+			string serverIp = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.MAPIP);
+			string mapPort = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.MAPPORT);
+			string lamp_type = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.POLE_Type);
 
 			// The embedded map page is built from registry values, namely the server address, the
 			// map port, the DB name and the lamp type.

@@ -12,7 +12,6 @@ using AddressInfo;
 using selretec;
 using iLanceDB_Proc;
 using ControlProc;
-using ControlProc.DisplayEvent;
 using CodeVendor.Controls;
 
 using GroupInfo;

@@ -7,10 +7,7 @@ using selretec;
 
 
 
-using LightControl.CallControlProc;
 
-using CallOverLap;
-using Class_ADOdb;
 using CodeVendor.Controls;
 using CommonFunction;
 
@@ -360,7 +357,7 @@ namespace LightControl
             // The first argument is false when registry key 56 is "Y", and true for any other
             // value. On close this key is reset to "N".
             bool CDMA_Ret=(selretec.RegistryClass.Real_GGetRegistryKey(56).Equals("Y") ? false : true);
-            MyCallForControlProc.CommandSendProcess_C2V(CDMA_Ret, insChar, this.textBox_PNumber.Text, cbid, tmpstr, cmd, company, "분전함", cmdstring);
+            MyCallForControlProc.CommandSendProcess_CB(CDMA_Ret, insChar, this.textBox_PNumber.Text, cbid, tmpstr, cmd, company, "분전함", cmdstring);
 		}
 		#endregion
 

@@ -10,15 +10,9 @@ using CommonFunction;
 using iLanceDB_Proc;
 using CodeVendor.Controls;
 
-using Group;
-using TRX;
-using PrintLibrary;
-using EnvInfo;
 using GroupInfo;
 
-using SiteInfo;
 
-using AddrLib;
 using selretec;
 #endregion USING
 

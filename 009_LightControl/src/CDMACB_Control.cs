@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 using CommonFunction;
-using EnumModule;
 using GroupInfo;
 
 namespace LightControl

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Net;
 using System.Media;
-using selreTecDB_Proc;
+using iLanceDB_Proc;
 using CommonFunction;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
@@ -83,8 +83,8 @@ namespace LightControl
 
             // The database object must exist before Select_Data and Select_Memo run, because both
             // use it.
-            Class_selreTecDB = new selreTecDB_Proc.selreTecDB();
-            Class_selreTecDB.selreTecDB_InitDatabase = COMMONMODULE.DBInformation();
+            Class_iLanceDB = new iLanceDB_Proc.iLanceDB();
+            Class_iLanceDB.iLanceDB_InitDatabase = COMMONMODULE.DBInformation();
 
             if (RegistryClass.GGetRegistryKey(31) == "1")
             {
@@ -197,10 +197,10 @@ namespace LightControl
 
             listView_History.Items.Clear();
 
-            Class_selreTecDB.selreTecDB_OpenDatabase();
-            Class_selreTecDB.selreTecDB_SelectCommand(tableName, column, query, order);
-            Class_selreTecDB.selreTecDB_DisplayList(listView_History, 0);
-            Class_selreTecDB.selreTecDB_CloseDatabase();
+            Class_iLanceDB.iLanceDB_OpenDatabase();
+            Class_iLanceDB.iLanceDB_SelectCommand(tableName, column, query, order);
+            Class_iLanceDB.iLanceDB_DisplayList(listView_History, 0);
+            Class_iLanceDB.iLanceDB_CloseDatabase();
 
             if (listView_History.Items.Count > 0)
             {
@@ -253,10 +253,10 @@ namespace LightControl
 
             listView_Data.Items.Clear();
 
-            Class_selreTecDB.selreTecDB_OpenDatabase();
-            Class_selreTecDB.selreTecDB_SelectCommand(tableName, column, query);
-            Class_selreTecDB.selreTecDB_DisplayList(listView_Data, 0);
-            Class_selreTecDB.selreTecDB_CloseDatabase();
+            Class_iLanceDB.iLanceDB_OpenDatabase();
+            Class_iLanceDB.iLanceDB_SelectCommand(tableName, column, query);
+            Class_iLanceDB.iLanceDB_DisplayList(listView_Data, 0);
+            Class_iLanceDB.iLanceDB_CloseDatabase();
 
             if (listView_Data.Items.Count > 0)
             {
@@ -283,8 +283,8 @@ namespace LightControl
             textBox_CBID.Text = p_CBID;
             textBox4.Text = p_CBID;
 
-            Class_selreTecDB = new selreTecDB_Proc.selreTecDB();
-            Class_selreTecDB.selreTecDB_InitDatabase = COMMONMODULE.DBInformation();
+            Class_iLanceDB = new iLanceDB_Proc.iLanceDB();
+            Class_iLanceDB.iLanceDB_InitDatabase = COMMONMODULE.DBInformation();
 
             if (RegistryClass.GGetRegistryKey(31) == "1")
             {
@@ -309,8 +309,8 @@ namespace LightControl
             textBox_CBID.Text = p_CBID;
             textBox4.Text = p_CBID;
 
-            Class_selreTecDB = new selreTecDB_Proc.selreTecDB();
-            Class_selreTecDB.selreTecDB_InitDatabase = COMMONMODULE.DBInformation();
+            Class_iLanceDB = new iLanceDB_Proc.iLanceDB();
+            Class_iLanceDB.iLanceDB_InitDatabase = COMMONMODULE.DBInformation();
 
             if (RegistryClass.GGetRegistryKey(31) == "1")
             {
@@ -348,10 +348,10 @@ namespace LightControl
 
                 listView_dong.Items.Clear();
 
-                Class_selreTecDB.selreTecDB_OpenDatabase();
-                Class_selreTecDB.selreTecDB_SelectCommand(tableName, columnNAMES, query);
-                Class_selreTecDB.selreTecDB_DisplayList(listView_dong, 0);
-                Class_selreTecDB.selreTecDB_CloseDatabase();
+                Class_iLanceDB.iLanceDB_OpenDatabase();
+                Class_iLanceDB.iLanceDB_SelectCommand(tableName, columnNAMES, query);
+                Class_iLanceDB.iLanceDB_DisplayList(listView_dong, 0);
+                Class_iLanceDB.iLanceDB_CloseDatabase();
 
                 if (listView_dong.Items.Count > 0)
                 {
@@ -525,10 +525,10 @@ namespace LightControl
             listView_TempA.Items.Clear();
             comboBox_Group.Items.Clear();
             string query = DB_GROUP.ColumnNameArr[2] + "  LIKE 'C_%'";
-            Class_selreTecDB.selreTecDB_OpenDatabase();
-            Class_selreTecDB.selreTecDB_SelectCommand(DB_GROUP.TableName, DB_GROUP.ColumnNameArr[2], query);
-            Class_selreTecDB.selreTecDB_DisplayList(listView_TempA, 0);
-            Class_selreTecDB.selreTecDB_CloseDatabase();
+            Class_iLanceDB.iLanceDB_OpenDatabase();
+            Class_iLanceDB.iLanceDB_SelectCommand(DB_GROUP.TableName, DB_GROUP.ColumnNameArr[2], query);
+            Class_iLanceDB.iLanceDB_DisplayList(listView_TempA, 0);
+            Class_iLanceDB.iLanceDB_CloseDatabase();
             for (int i = 0; i < listView_TempA.Items.Count; i++)
             {
                 comboBox_Group.Items.Add(listView_TempA.Items[i].Text.Remove(0, 2));
@@ -536,10 +536,10 @@ namespace LightControl
             listView_TempA.Items.Clear();
             comboBox_MGroup.Items.Clear();
             query = DB_MGROUP.ColumnNameArr[2] + "  LIKE 'C_%'";
-            Class_selreTecDB.selreTecDB_OpenDatabase();
-            Class_selreTecDB.selreTecDB_SelectCommand(DB_MGROUP.TableName, DB_MGROUP.ColumnNameArr[2], query);
-            Class_selreTecDB.selreTecDB_DisplayList(listView_TempA, 0);
-            Class_selreTecDB.selreTecDB_CloseDatabase();
+            Class_iLanceDB.iLanceDB_OpenDatabase();
+            Class_iLanceDB.iLanceDB_SelectCommand(DB_MGROUP.TableName, DB_MGROUP.ColumnNameArr[2], query);
+            Class_iLanceDB.iLanceDB_DisplayList(listView_TempA, 0);
+            Class_iLanceDB.iLanceDB_CloseDatabase();
             for (int i = 0; i < listView_TempA.Items.Count; i++)
             {
                 comboBox_MGroup.Items.Add(listView_TempA.Items[i].Text.Remove(0, 2));
@@ -556,10 +556,10 @@ namespace LightControl
         {
             listView_CBInfo.Items.Clear();
             string query = DB_CB.ColumnNameArr[2] + " = '" + SqlEscape(textBox_CBID.Text) + "' ";
-            Class_selreTecDB.selreTecDB_OpenDatabase();
-            Class_selreTecDB.selreTecDB_SelectCommand(DB_CB.TableName, DB_CB.ColumnNAMES, query);
-            Class_selreTecDB.selreTecDB_DisplayList(listView_CBInfo, 0);
-            Class_selreTecDB.selreTecDB_CloseDatabase();
+            Class_iLanceDB.iLanceDB_OpenDatabase();
+            Class_iLanceDB.iLanceDB_SelectCommand(DB_CB.TableName, DB_CB.ColumnNAMES, query);
+            Class_iLanceDB.iLanceDB_DisplayList(listView_CBInfo, 0);
+            Class_iLanceDB.iLanceDB_CloseDatabase();
             for (int i = 0; i < listView_CBInfo.Items.Count; i++)
             {
                 Fill_CB_Info(i);
@@ -788,13 +788,13 @@ namespace LightControl
                 query += string.Format("{0} ({1} <> '0,0,0,0,0,0,0,0')", AndVal, DB_Event.ColumnNameArr[14]);
             }
 
-            Class_selreTecDB.selreTecDB_OpenDatabase();
+            Class_iLanceDB.iLanceDB_OpenDatabase();
             string order = string.Format("[Index] DESC");
             // Rows are read newest first by [Index]. They go into a hidden-style working list and
             // are copied into ListView_Event_CB only after the line-fault filter below.
-            Class_selreTecDB.selreTecDB_SelectCommand(DB_Event.TableName, DB_Event.ColumnNAMES, query, order);
-            Class_selreTecDB.selreTecDB_DisplayList(listView_EventList, 0);
-            Class_selreTecDB.selreTecDB_CloseDatabase();
+            Class_iLanceDB.iLanceDB_SelectCommand(DB_Event.TableName, DB_Event.ColumnNAMES, query, order);
+            Class_iLanceDB.iLanceDB_DisplayList(listView_EventList, 0);
+            Class_iLanceDB.iLanceDB_CloseDatabase();
             ListView_Event_CB.Sorting = SortOrder.None;
             ListView_Event_CB.Items.Clear();
             for (int i = 0; i < listView_EventList.Items.Count; i++)

@@ -51,9 +51,9 @@ namespace LightControl
 			string CONDITION = string.Format("{0} = '{1}-{2}'",DB_CBLINE.ColumnNameArr[0],SqlText(cbid),SqlText(cblineid));
 
 			//QUERY..................
-			iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-			string resultMessage = iLanceDB.Class_iLanceDB.iLanceDB_UpdateCommand(DB_CBLINE.TableName, COLUMNS, CONDITION);
-			iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+			Class_iLanceDB.iLanceDB_OpenDatabase();
+			string resultMessage = Class_iLanceDB.iLanceDB_UpdateCommand(DB_CBLINE.TableName, COLUMNS, CONDITION);
+			Class_iLanceDB.iLanceDB_CloseDatabase();
 
 			if(!String.IsNullOrEmpty(resultMessage))
 			{
@@ -70,10 +70,10 @@ namespace LightControl
 			//QUERY..................
 			string CONDITION = string.Format("CB_ID = '{0}'",SqlText(cbid));
 			CONDITION += string.Format(" AND CBLINE_ID = '{0}'",SqlText(cblineid));
-			iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-			iLanceDB.Class_iLanceDB.iLanceDB_SelectCommand("POLE_TABLE", "POLE_ID", CONDITION);
-			iLanceDB.Class_iLanceDB.iLanceDB_DisplayList(listView_TempA,0);
-			iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+			Class_iLanceDB.iLanceDB_OpenDatabase();
+			Class_iLanceDB.iLanceDB_SelectCommand("POLE_TABLE", "POLE_ID", CONDITION);
+			Class_iLanceDB.iLanceDB_DisplayList(listView_TempA,0);
+			Class_iLanceDB.iLanceDB_CloseDatabase();
 
 			//DB Update DB_POLE rst
 			System.Text.StringBuilder ColumnDATA = new System.Text.StringBuilder();
@@ -87,17 +87,17 @@ namespace LightControl
 			{
 				CONDITION = string.Format("POLE_ID = '{0}'", SqlText(listView_TempA.Items[i].Text));
 				//QUERY..................
-				iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-				string resultMessage = iLanceDB.Class_iLanceDB.iLanceDB_UpdateCommand("POLE_TABLE", COLUMNS, CONDITION);
-				iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+				Class_iLanceDB.iLanceDB_OpenDatabase();
+				string resultMessage = Class_iLanceDB.iLanceDB_UpdateCommand("POLE_TABLE", COLUMNS, CONDITION);
+				Class_iLanceDB.iLanceDB_CloseDatabase();
 
 				// Pole light rows in RegisterLight are keyed "P_<pole id>", and box rows are keyed
 				// "C_<box id>".
 				CONDITION = string.Format("RegID = 'P_{0}'",SqlText(listView_TempA.Items[i].Text));
 				//QUERY..................
-				iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-				resultMessage = iLanceDB.Class_iLanceDB.iLanceDB_UpdateCommand("RegisterLight", string.Format("CBLINEID = '{0}{1}'",SqlText(cblineid),SqlText(rst)), CONDITION);
-				iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+				Class_iLanceDB.iLanceDB_OpenDatabase();
+				resultMessage = Class_iLanceDB.iLanceDB_UpdateCommand("RegisterLight", string.Format("CBLINEID = '{0}{1}'",SqlText(cblineid),SqlText(rst)), CONDITION);
+				Class_iLanceDB.iLanceDB_CloseDatabase();
 			}
 		}
 		private void RegistedUpdateDB_Info()
@@ -199,9 +199,9 @@ namespace LightControl
 			string CONDITION = DB_CB.ColumnNameArr[2] + " = '" + SqlText(textBox_CBID.Text) + "' ";
 
 			//QUERY..................
-			iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-			string resultMessage = iLanceDB.Class_iLanceDB.iLanceDB_UpdateCommand(DB_CB.TableName, COLUMNS, CONDITION);
-			iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+			Class_iLanceDB.iLanceDB_OpenDatabase();
+			string resultMessage = Class_iLanceDB.iLanceDB_UpdateCommand(DB_CB.TableName, COLUMNS, CONDITION);
+			Class_iLanceDB.iLanceDB_CloseDatabase();
 
 			if(!String.IsNullOrEmpty(resultMessage))
 			{
@@ -221,9 +221,9 @@ namespace LightControl
 			string CONDITION = DB_POLE.ColumnNameArr[9] + " = '" + SqlText(pole_id) + "'";
 
 			//QUERY..................
-			iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-			string resultMessage = iLanceDB.Class_iLanceDB.iLanceDB_UpdateCommand(DB_POLE.TableName, COLUMNS, CONDITION);
-			iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+			Class_iLanceDB.iLanceDB_OpenDatabase();
+			string resultMessage = Class_iLanceDB.iLanceDB_UpdateCommand(DB_POLE.TableName, COLUMNS, CONDITION);
+			Class_iLanceDB.iLanceDB_CloseDatabase();
 
 			if(!String.IsNullOrEmpty(resultMessage))
 			{
@@ -303,9 +303,9 @@ namespace LightControl
 			string VALUES = ColumnDATA.ToString();
 
 			//QUERY..................
-			iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-			string resultMessage = iLanceDB.Class_iLanceDB.iLanceDB_InsertCommand(Table, COLUMNS, VALUES);
-			iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+			Class_iLanceDB.iLanceDB_OpenDatabase();
+			string resultMessage = Class_iLanceDB.iLanceDB_InsertCommand(Table, COLUMNS, VALUES);
+			Class_iLanceDB.iLanceDB_CloseDatabase();
 		}
 
 		private void button_Save_Click(object sender, System.EventArgs e)
@@ -384,10 +384,10 @@ namespace LightControl
 			string CONDITION = DB_CBLINE.ColumnNameArr[1] + " = '" + SqlText(textBox_CBID.Text) + "' ";
 
 			//QUERY..................
-			iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-			iLanceDB.Class_iLanceDB.iLanceDB_SelectCommand(DB_CBLINE.TableName, DB_CBLINE.ColumnNameArr[0], CONDITION);
-			iLanceDB.Class_iLanceDB.iLanceDB_DisplayList(listView_TempA,0);
-			iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+			Class_iLanceDB.iLanceDB_OpenDatabase();
+			Class_iLanceDB.iLanceDB_SelectCommand(DB_CBLINE.TableName, DB_CBLINE.ColumnNameArr[0], CONDITION);
+			Class_iLanceDB.iLanceDB_DisplayList(listView_TempA,0);
+			Class_iLanceDB.iLanceDB_CloseDatabase();
 
 			//DB CBLINE UPDATE STATUS 미등록...
 			for (int i = 0; i < listView_TempA.Items.Count; i++)
@@ -428,10 +428,10 @@ namespace LightControl
 			string CONDITION = "cb_id != '"+SqlText(textBox_CBID.Text)+"'";
 
 			listView_Chk_USIM_NUM.Items.Clear();
-			iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-			iLanceDB.Class_iLanceDB.iLanceDB_SelectCommand(Table, COLUMNS, CONDITION);
-			iLanceDB.Class_iLanceDB.iLanceDB_DisplayList(listView_Chk_USIM_NUM,0);
-			iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+			Class_iLanceDB.iLanceDB_OpenDatabase();
+			Class_iLanceDB.iLanceDB_SelectCommand(Table, COLUMNS, CONDITION);
+			Class_iLanceDB.iLanceDB_DisplayList(listView_Chk_USIM_NUM,0);
+			Class_iLanceDB.iLanceDB_CloseDatabase();
 
 			if(listView_Chk_USIM_NUM.Items.Count > 0)
 			{
@@ -463,9 +463,9 @@ namespace LightControl
 			BUFFER.Append("'");
 			string VALUES = BUFFER.ToString();
 			
-			iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-			iLanceDB.Class_iLanceDB.iLanceDB_InsertCommand(Table, COLUMN, VALUES);
-			iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+			Class_iLanceDB.iLanceDB_OpenDatabase();
+			Class_iLanceDB.iLanceDB_InsertCommand(Table, COLUMN, VALUES);
+			Class_iLanceDB.iLanceDB_CloseDatabase();
 		}
 		private void NB_LG_Server_USIM_Num_Update(string ID)
 		{
@@ -483,9 +483,9 @@ namespace LightControl
 			BUFFER.Append("'");
 			string VALUES = BUFFER.ToString();
 			
-			iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-			iLanceDB.Class_iLanceDB.iLanceDB_InsertCommand(Table, COLUMN, VALUES);
-			iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+			Class_iLanceDB.iLanceDB_OpenDatabase();
+			Class_iLanceDB.iLanceDB_InsertCommand(Table, COLUMN, VALUES);
+			Class_iLanceDB.iLanceDB_CloseDatabase();
 		}
 
 		#endregion
@@ -496,10 +496,10 @@ namespace LightControl
 			string CONDITION = "CB_ID = '"+SqlText(textBox_CBID.Text)+"'";
 
 			listView_ChkID.Items.Clear();
-			iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-			iLanceDB.Class_iLanceDB.iLanceDB_SelectCommand(Table, COLUMNS, CONDITION);
-			iLanceDB.Class_iLanceDB.iLanceDB_DisplayList(listView_ChkID,0);
-			iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+			Class_iLanceDB.iLanceDB_OpenDatabase();
+			Class_iLanceDB.iLanceDB_SelectCommand(Table, COLUMNS, CONDITION);
+			Class_iLanceDB.iLanceDB_DisplayList(listView_ChkID,0);
+			Class_iLanceDB.iLanceDB_CloseDatabase();
 
 			if(listView_ChkID.Items.Count > 0)
 			{
@@ -539,10 +539,10 @@ namespace LightControl
 			listView_TempA.Items.Clear();
 			//QUERY..................
 			string CONDITION = string.Format("RegID = 'C_{0}'",SqlText(Kid));
-			iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-			iLanceDB.Class_iLanceDB.iLanceDB_SelectCommand("RegisterLight", "LOCATION_X, LOCATION_Y", CONDITION);
-			iLanceDB.Class_iLanceDB.iLanceDB_DisplayList(listView_TempA,0);
-			iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+			Class_iLanceDB.iLanceDB_OpenDatabase();
+			Class_iLanceDB.iLanceDB_SelectCommand("RegisterLight", "LOCATION_X, LOCATION_Y", CONDITION);
+			Class_iLanceDB.iLanceDB_DisplayList(listView_TempA,0);
+			Class_iLanceDB.iLanceDB_CloseDatabase();
 			// The first row supplies the coordinates, and the text boxes are left alone when there
 			// is no "C_" row.
 			if(listView_TempA.Items.Count > 0)
@@ -575,10 +575,10 @@ namespace LightControl
 				string COLUMNS = ColumnDATA.ToString();
 				string CONDITION = string.Format("RegID = 'C_{0}'",SqlText(Kid));
 
-				iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-				string resultMessage = iLanceDB.Class_iLanceDB.iLanceDB_UpdateCommand("RegisterLight", COLUMNS, CONDITION);
+				Class_iLanceDB.iLanceDB_OpenDatabase();
+				string resultMessage = Class_iLanceDB.iLanceDB_UpdateCommand("RegisterLight", COLUMNS, CONDITION);
 
-				iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+				Class_iLanceDB.iLanceDB_CloseDatabase();
 
 				if(!String.IsNullOrEmpty(resultMessage))
 				{
@@ -713,10 +713,10 @@ namespace LightControl
 			//DB 읽어서 화면
 			//QUERY..................
 			string CONDITION = string.Format("{0} = 'C_{1}'",DB_GROUP.ColumnNameArr[2],SqlText(keyID));
-			iLanceDB.Class_iLanceDB.iLanceDB_OpenDatabase();
-			iLanceDB.Class_iLanceDB.iLanceDB_SelectCommand(DB_GROUP.TableName, DB_GROUP.ColumnNAMES, CONDITION);
-			iLanceDB.Class_iLanceDB.iLanceDB_DisplayList(listView_TempA,0);
-			iLanceDB.Class_iLanceDB.iLanceDB_CloseDatabase();
+			Class_iLanceDB.iLanceDB_OpenDatabase();
+			Class_iLanceDB.iLanceDB_SelectCommand(DB_GROUP.TableName, DB_GROUP.ColumnNAMES, CONDITION);
+			Class_iLanceDB.iLanceDB_DisplayList(listView_TempA,0);
+			Class_iLanceDB.iLanceDB_CloseDatabase();
             // When the group has no row, the labels keep the values from the previously loaded
             // group.
             if(listView_TempA.Items.Count < 1)

@@ -12,13 +12,10 @@ using System.Security.Cryptography;
 using CodeVendor.Controls;
 using PrintableListView;
 using iLanceDB_Proc;
-using SystemEnv;
 
 using AddressInfo;
 using GroupInfo;
-using UDPModule;
 using TRXmodule;
-using AutoMappingModule;
 using CommonFunction;
 
 

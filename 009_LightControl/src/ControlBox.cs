@@ -2,13 +2,13 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 
-using selreTecDB_Proc;
+using iLanceDB_Proc;
 
 namespace LightControl
 {
     public partial class ControlBox : Form
     {
-        selreTecDB_Proc.selreTecDB Class_selreTecDB = new selreTecDB_Proc.selreTecDB();
+        iLanceDB_Proc.iLanceDB Class_iLanceDB = new iLanceDB_Proc.iLanceDB();
 
         #region Fields
 

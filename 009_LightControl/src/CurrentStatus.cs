@@ -32,7 +32,7 @@ namespace LightControl
             // The connection settings must be set before any query is run.
             Class_iLanceDB.iLanceDB_InitDatabase = COMMONMODULE.DBInformation();
 
-            if (RegistryClass.GGetRegistryKey((uint)(Win32Registry.RegListKeyName.GUBUN_BOARD_TYPE)) == "1")
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.RUNMODE) == "1")
             {
                 // Remove index 2 before index 1 so the second removal still hits 중계기. Board type
                 // "1" leaves only 분전함.
@@ -40,7 +40,7 @@ namespace LightControl
                 toolStripComboBox_Type.Items.RemoveAt(1);
             }
             else
-            if (RegistryClass.GGetRegistryKey((uint)(Win32Registry.RegListKeyName.GUBUN_BOARD_TYPE)) == "2")
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.RUNMODE) == "2")
             {
                 // Board type "2" leaves 중계기 and 점멸기. Any other value keeps all three.
                 toolStripComboBox_Type.Items.RemoveAt(0);

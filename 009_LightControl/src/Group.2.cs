@@ -4,11 +4,9 @@ using System.Text;
 using System.Windows.Forms;
 using CommonFunction;
 using GroupInfo;
-using iLanceDB;
-using Usb;
-using edLib;
-using LogInfo;
+using iLanceDB_Proc;
 using selretec;
+using DB_COL_KEY = LightControl.Group.DB_COL_NUM;
 
 
 
@@ -192,7 +190,7 @@ namespace LightControl
             if (checkbox.StartsWith("P"))   // PAF
             {
                 objDailyLamp = new DailyLampSub();
-                if (!string.IsNullOrEmpty(strTime = objDailyLamp.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)DB_COL_REG.DB_LUXCH)))))
+                if (!string.IsNullOrEmpty(strTime = objDailyLamp.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA)))))
                 {                    
                     s_judge = strTime.Split(split_key);
                 }
@@ -206,7 +204,7 @@ namespace LightControl
             else if (checkbox.StartsWith("A") && !checkbox.StartsWith("ALL"))              // A Type
             {                
                 objDailyLamp = new DailyLampSub();
-                if (!string.IsNullOrEmpty(strTime = objDailyLamp.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)DB_COL_REG.DB_LUXCH)))))
+                if (!string.IsNullOrEmpty(strTime = objDailyLamp.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA)))))
                 {                    
                     s_judge = strTime.Split(split_key);
                 }
@@ -268,7 +266,7 @@ namespace LightControl
             {
                 index = 0;
                 objDailyLamp = new DailyLampSub();
-                if (!string.IsNullOrEmpty(strTime = objDailyLamp.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)DB_COL_REG.DB_LUXCH)))))
+                if (!string.IsNullOrEmpty(strTime = objDailyLamp.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA)))))
                 {                    
                     s_judge = strTime.Split(split_key);
                 }
@@ -281,7 +279,7 @@ namespace LightControl
             {
                 index = 1;
                 objDailyLamp = new DailyLampSub();
-                if (!string.IsNullOrEmpty(strTime = objDailyLamp.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)DB_COL_REG.DB_LUXCH)))))
+                if (!string.IsNullOrEmpty(strTime = objDailyLamp.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA)))))
                 {                    
                     s_judge = strTime.Split(split_key);
                 }

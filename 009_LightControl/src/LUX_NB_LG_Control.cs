@@ -7,7 +7,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using CommonFunction;
-using selreTecDB_Proc;
+using iLanceDB_Proc;
 
 namespace LightControl
 {
@@ -21,7 +21,7 @@ namespace LightControl
         private const char STARTBYTE_CB = 'T';                                                   // Send List Byte
 
         CommonClass COMMONMODULE = new CommonClass();
-        public selreTecDB Class_selreTecDB;
+        public iLanceDB Class_iLanceDB;
         int First_L_ID = 0;
         int AreaID = 0;
         int Debug_Fl = 0;
@@ -62,8 +62,8 @@ namespace LightControl
         {
             InitializeComponent();
 
-            this.Class_selreTecDB = new selreTecDB();
-            this.Class_selreTecDB.selreTecDB_InitDatabase = this.COMMONMODULE.DBInformation();
+            this.Class_iLanceDB = new iLanceDB();
+            this.Class_iLanceDB.iLanceDB_InitDatabase = this.COMMONMODULE.DBInformation();
 
             // Lux_ID must parse as an int. A value of 0 means no row is preselected.
             First_L_ID = int.Parse(Lux_ID);
@@ -101,10 +101,10 @@ namespace LightControl
             string Sorting_String = "Lux_id asc";                                       // Order By문
 
             listView_LUX.Items.Clear();
-            this.Class_selreTecDB.selreTecDB_OpenDatabase();
-            this.Class_selreTecDB.selreTecDB_SelectCommand(Table_Name, Column_Name, Search_String, Sorting_String);
-            this.Class_selreTecDB.selreTecDB_DisplayList(listView_LUX, 0);
-            this.Class_selreTecDB.selreTecDB_CloseDatabase();
+            this.Class_iLanceDB.iLanceDB_OpenDatabase();
+            this.Class_iLanceDB.iLanceDB_SelectCommand(Table_Name, Column_Name, Search_String, Sorting_String);
+            this.Class_iLanceDB.iLanceDB_DisplayList(listView_LUX, 0);
+            this.Class_iLanceDB.iLanceDB_CloseDatabase();
 
             if (listView_LUX.Items.Count > 0)
             {
@@ -172,10 +172,10 @@ namespace LightControl
                 string Receive_search = "RXID = 'L_" + Lux_ID.ToString() + "'";
 
                 listView_Lux_Value.Items.Clear();
-                this.Class_selreTecDB.selreTecDB_OpenDatabase();
-                this.Class_selreTecDB.selreTecDB_SelectCommand(Receive_Tabname, Receive_Column, Receive_search);
-                this.Class_selreTecDB.selreTecDB_DisplayList(listView_Lux_Value, 0);
-                this.Class_selreTecDB.selreTecDB_CloseDatabase();
+                this.Class_iLanceDB.iLanceDB_OpenDatabase();
+                this.Class_iLanceDB.iLanceDB_SelectCommand(Receive_Tabname, Receive_Column, Receive_search);
+                this.Class_iLanceDB.iLanceDB_DisplayList(listView_Lux_Value, 0);
+                this.Class_iLanceDB.iLanceDB_CloseDatabase();
 
                 if (listView_Lux_Value.Items.Count > 0)
                 {
@@ -408,10 +408,10 @@ namespace LightControl
             string Search_String = "";                                                                              // Where문
 
             listView_max_log.Items.Clear();
-            this.Class_selreTecDB.selreTecDB_OpenDatabase();
-            this.Class_selreTecDB.selreTecDB_SelectCommand(Table_Name, Column_Name, Search_String);
-            this.Class_selreTecDB.selreTecDB_DisplayList(listView_max_log, 0);
-            this.Class_selreTecDB.selreTecDB_CloseDatabase();
+            this.Class_iLanceDB.iLanceDB_OpenDatabase();
+            this.Class_iLanceDB.iLanceDB_SelectCommand(Table_Name, Column_Name, Search_String);
+            this.Class_iLanceDB.iLanceDB_DisplayList(listView_max_log, 0);
+            this.Class_iLanceDB.iLanceDB_CloseDatabase();
 
             // An empty table gives empty text here, and nothing is reloaded.
             if (listView_max_log.Items[0].SubItems[0].Text != "")
@@ -450,10 +450,10 @@ namespace LightControl
             string Search_String = "[index] >" + number.ToString() + " and Control_Time like '" + s_date + "%'"; // Where문
             string Sorting_String = "Control_number desc";                                        // Order By문
             listView_Control_Log.Items.Clear();
-            this.Class_selreTecDB.selreTecDB_OpenDatabase();
-            this.Class_selreTecDB.selreTecDB_SelectCommand(Table_Name, Column_Name, Search_String, Sorting_String);
-            this.Class_selreTecDB.selreTecDB_DisplayList(listView_Control_Log, 0);
-            this.Class_selreTecDB.selreTecDB_CloseDatabase();
+            this.Class_iLanceDB.iLanceDB_OpenDatabase();
+            this.Class_iLanceDB.iLanceDB_SelectCommand(Table_Name, Column_Name, Search_String, Sorting_String);
+            this.Class_iLanceDB.iLanceDB_DisplayList(listView_Control_Log, 0);
+            this.Class_iLanceDB.iLanceDB_CloseDatabase();
 
             if (listView_Control_Log.Items.Count > 0)
             {
@@ -491,10 +491,10 @@ namespace LightControl
             string Where = "Control_Number like '" + searchnum + "%'";
             listView_result.Items.Clear();
 
-            this.Class_selreTecDB.selreTecDB_OpenDatabase();
-            string RecvString = this.Class_selreTecDB.selreTecDB_SelectCommand(Table_Name, Column_Name, Where);
-            this.Class_selreTecDB.selreTecDB_DisplayList(listView_result, 0);
-            this.Class_selreTecDB.selreTecDB_CloseDatabase();
+            this.Class_iLanceDB.iLanceDB_OpenDatabase();
+            string RecvString = this.Class_iLanceDB.iLanceDB_SelectCommand(Table_Name, Column_Name, Where);
+            this.Class_iLanceDB.iLanceDB_DisplayList(listView_result, 0);
+            this.Class_iLanceDB.iLanceDB_CloseDatabase();
 
             if (listView_result.Items.Count > 0)
             {
@@ -547,9 +547,9 @@ namespace LightControl
             temp.Append("PC클라이언트");
             temp.Append("'");
 
-            this.Class_selreTecDB.selreTecDB_OpenDatabase();
-            this.Class_selreTecDB.selreTecDB_InsertCommand(Table_Name, Column_Name, temp.ToString());
-            this.Class_selreTecDB.selreTecDB_CloseDatabase();
+            this.Class_iLanceDB.iLanceDB_OpenDatabase();
+            this.Class_iLanceDB.iLanceDB_InsertCommand(Table_Name, Column_Name, temp.ToString());
+            this.Class_iLanceDB.iLanceDB_CloseDatabase();
         }
 
         #endregion
@@ -935,9 +935,9 @@ namespace LightControl
             temp.Append("S");
             temp.Append("'");
 
-            this.Class_selreTecDB.selreTecDB_OpenDatabase();
-            this.Class_selreTecDB.selreTecDB_InsertCommand(Table_Name, Column_Name, temp.ToString());
-            this.Class_selreTecDB.selreTecDB_CloseDatabase();
+            this.Class_iLanceDB.iLanceDB_OpenDatabase();
+            this.Class_iLanceDB.iLanceDB_InsertCommand(Table_Name, Column_Name, temp.ToString());
+            this.Class_iLanceDB.iLanceDB_CloseDatabase();
         }
 
         #endregion
@@ -1017,10 +1017,10 @@ namespace LightControl
 
             listView_Re_Send_LUX.Items.Clear();
 
-            this.Class_selreTecDB.selreTecDB_OpenDatabase();
-            this.Class_selreTecDB.selreTecDB_SelectCommand(Table_Name, Column_Name, Search_String, Sorting_String);
-            this.Class_selreTecDB.selreTecDB_DisplayList(listView_Re_Send_LUX, 0);
-            this.Class_selreTecDB.selreTecDB_CloseDatabase();
+            this.Class_iLanceDB.iLanceDB_OpenDatabase();
+            this.Class_iLanceDB.iLanceDB_SelectCommand(Table_Name, Column_Name, Search_String, Sorting_String);
+            this.Class_iLanceDB.iLanceDB_DisplayList(listView_Re_Send_LUX, 0);
+            this.Class_iLanceDB.iLanceDB_CloseDatabase();
 
             if (listView_Re_Send_LUX.Items.Count > 0)
             {
@@ -1079,7 +1079,7 @@ namespace LightControl
         #region 최대 log 번호 확인 타이머!
         private void timer_Log_chk_Tick(object sender, EventArgs e)
         {
-            // Skipped while the worker runs, because the worker uses the same Class_selreTecDB
+            // Skipped while the worker runs, because the worker uses the same Class_iLanceDB
             // instance. Stopping and restarting the timer keeps a slow query from overlapping the
             // next tick.
             if (!backgroundWorker_Send.IsBusy)
@@ -1102,10 +1102,10 @@ namespace LightControl
             string Search_String = "";                                                                              // Where문
 
             listView_event_maxchk.Items.Clear();
-            this.Class_selreTecDB.selreTecDB_OpenDatabase();
-            this.Class_selreTecDB.selreTecDB_SelectCommand(Table_Name, Column_Name, Search_String);
-            this.Class_selreTecDB.selreTecDB_DisplayList(listView_event_maxchk, 0);
-            this.Class_selreTecDB.selreTecDB_CloseDatabase();
+            this.Class_iLanceDB.iLanceDB_OpenDatabase();
+            this.Class_iLanceDB.iLanceDB_SelectCommand(Table_Name, Column_Name, Search_String);
+            this.Class_iLanceDB.iLanceDB_DisplayList(listView_event_maxchk, 0);
+            this.Class_iLanceDB.iLanceDB_CloseDatabase();
 
             if (listView_event_maxchk.Items[0].SubItems[0].Text != "")
             {
@@ -1139,10 +1139,10 @@ namespace LightControl
             string Sorting_String = "[index] asc";                                        // Order By문
 
             listView_event_chk.Items.Clear();
-            this.Class_selreTecDB.selreTecDB_OpenDatabase();
-            this.Class_selreTecDB.selreTecDB_SelectCommand(Table_Name, Column_Name, Search_String, Sorting_String);
-            this.Class_selreTecDB.selreTecDB_DisplayList(listView_event_chk, 0);
-            this.Class_selreTecDB.selreTecDB_CloseDatabase();
+            this.Class_iLanceDB.iLanceDB_OpenDatabase();
+            this.Class_iLanceDB.iLanceDB_SelectCommand(Table_Name, Column_Name, Search_String, Sorting_String);
+            this.Class_iLanceDB.iLanceDB_DisplayList(listView_event_chk, 0);
+            this.Class_iLanceDB.iLanceDB_CloseDatabase();
 
             if (listView_event_chk.Items.Count > 0)
             {

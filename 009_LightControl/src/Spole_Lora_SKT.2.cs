@@ -371,7 +371,7 @@ namespace LightControl
 				this.listView_Temp.Items.Clear();
 				string tablename = DB_IOT_SPOLE.TableName;
 				string colstring = DB_IOT_SPOLE.ColumnNAMES;
-				string wherestr = DB_IOT_SPOLE.ColumnNameArr[(int)DB_IOT_SPOLE.COLNAME.SPOLE_ID] + " =  '" + EscapeSql(this.G_SPOLE_ID) + "' ";
+				string wherestr = DB_IOT_SPOLE.ColumnNameArr[(int)DB_IOT_SPOLE.COLNAME.SPOLE_ID] + " =  '" + EscapeSql(G_SPOLE_ID) + "' ";
 				
 				Class_iLanceDB.iLanceDB_OpenDatabase();
 				Class_iLanceDB.iLanceDB_SelectCommand(tablename,colstring,wherestr);

@@ -4,8 +4,6 @@ using System.IO.Ports;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using signal_pole_form;
-using HardwarePort;
 using System.Net;
 using System.IO;
 using System.Net.Sockets;

@@ -4,7 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
 
-using TRXModule;
+using TRXmodule;
 using PrintableListView;
 using CommonFunction;
 using iLanceDB_Proc;
@@ -14,15 +14,6 @@ namespace LightControl
     /// <exclude />
     public partial class Spole_Lora_SKT : Form
     {
-        /// <summary>
-        /// Doubles each single quote so the value can sit inside a '...' SQL literal. A null input
-        /// is returned as null.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            return value == null ? value : value.Replace("'", "''");
-        }
-
         /// <summary>
         /// Reloads the group list and fills the LoRa group combo from it, so the combo's order
         /// always follows the list view.

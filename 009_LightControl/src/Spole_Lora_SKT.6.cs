@@ -9,23 +9,10 @@ using System.Runtime.InteropServices; //DllImport(API 함수 호출)
 using Microsoft.Win32; // Registry
 using System.Reflection; //Assembly
 using iLanceDB_Proc;    // DB Data Moudule
-using GlobalCount;      // ProgressBar 사용시..
-using ADODB;
 using System.Runtime.Serialization.Formatters.Binary;
 using AddressInfo;
-using GMap.NET;
-using GMap.NET.MapProviders;
-using UtilityGlobal;
-using static UtilityGlobal.Define;
-using STC_DataGridView;
 using CommonFunction;
-using MU_STRING;
-using Kisa36;
-using TrxInfo;
-using TrxBinder;
-using QRCoder;
 using System.Drawing.Printing;
-using LightControl.Marker;
 
 namespace LightControl
 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using CommonFunction;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using iLanceUIControl;
 
 namespace LightControl
 {

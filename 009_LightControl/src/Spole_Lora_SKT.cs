@@ -395,8 +395,6 @@ namespace LightControl
         private IContainer components = null;
         #endregion
 
-        public static string G_SPOLE_ID;
-
         private CommonClass COMMONMODULE = new CommonClass();
 
         private iLanceDB Class_iLanceDB;

@@ -3,7 +3,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Threading;
-using Class_iLanceDB;
+using iLanceDB_Proc;
 using CommonFunction;
 
 

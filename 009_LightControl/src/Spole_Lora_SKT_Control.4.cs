@@ -3,11 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Timers;
 using System.IO.Ports;
-using System.Speech;
 
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using System.Windows.Controls;
 
 using CommonFunction;
 
@@ -412,10 +410,10 @@ namespace LightControl
             // The list is cleared first so rows from an earlier query are not kept alongside the
             // new ones.
             listView_Subscription.Items.Clear();
-            Class_selreTecDB.selreTecDB_OpenDatabase();
-            Class_selreTecDB.selreTecDB_SelectCommand(table_name, colum_name, Wherestr);
-            Class_selreTecDB.selreTecDB_DisplayList(listView_Subscription, 0);
-            Class_selreTecDB.selreTecDB_CloseDatabase();
+            Class_iLanceDB.iLanceDB_OpenDatabase();
+            Class_iLanceDB.iLanceDB_SelectCommand(table_name, colum_name, Wherestr);
+            Class_iLanceDB.iLanceDB_DisplayList(listView_Subscription, 0);
+            Class_iLanceDB.iLanceDB_CloseDatabase();
         }
         /// <summary>
         /// Fills listView_ControlGroup with lights whose Control_Groupnum is empty or 1, using the
@@ -428,10 +426,10 @@ namespace LightControl
             string Wherestr = "Control_Groupnum = '' or Control_Groupnum = 1";
 
             listView_ControlGroup.Items.Clear();
-            Class_selreTecDB.selreTecDB_OpenDatabase();
-            Class_selreTecDB.selreTecDB_SelectCommand(table_name, colum_name, Wherestr);
-            Class_selreTecDB.selreTecDB_DisplayList(listView_ControlGroup, 0);
-            Class_selreTecDB.selreTecDB_CloseDatabase();
+            Class_iLanceDB.iLanceDB_OpenDatabase();
+            Class_iLanceDB.iLanceDB_SelectCommand(table_name, colum_name, Wherestr);
+            Class_iLanceDB.iLanceDB_DisplayList(listView_ControlGroup, 0);
+            Class_iLanceDB.iLanceDB_CloseDatabase();
         }
         /// <summary>
         /// Queues a subscription request for the lights in the chosen scope. With

@@ -39,8 +39,6 @@ namespace LightControl
 
         string Cmd_Kinds = "";
 
-        private System.ComponentModel.IContainer components = null;
-
         private Panel panel2;
         private Panel panel5;
         private Panel panel_right_top4;
@@ -211,7 +209,7 @@ namespace LightControl
             Class_iLanceDB.iLanceDB_OpenDatabase();
             Class_iLanceDB.iLanceDB_SelectCommand(TableName, ColumnName, WhereStr);
 
-            Class_iLanceDB.iLanceDB_DisplayList(listView_temp, 0L);
+            Class_iLanceDB.iLanceDB_DisplayList(listView_temp, 0);
             Class_iLanceDB.iLanceDB_CloseDatabase();
 
             if (listView_temp.Items.Count > 0)
@@ -245,7 +243,7 @@ namespace LightControl
             Class_iLanceDB.iLanceDB_OpenDatabase();
             Class_iLanceDB.iLanceDB_SelectCommand(TableName, ColumnName, WhereStr, OrberStr);
 
-            Class_iLanceDB.iLanceDB_DisplayList(listView_Group, 0L);
+            Class_iLanceDB.iLanceDB_DisplayList(listView_Group, 0);
             Class_iLanceDB.iLanceDB_CloseDatabase();
 
             if (listView_Group.Items.Count > 0)
@@ -312,7 +310,7 @@ namespace LightControl
             Class_iLanceDB.iLanceDB_OpenDatabase();
             Class_iLanceDB.iLanceDB_SelectCommand(TableName, ColumnName, WhereStr, OrberStr);
 
-            Class_iLanceDB.iLanceDB_DisplayList(listView_ISpole, 0L);
+            Class_iLanceDB.iLanceDB_DisplayList(listView_ISpole, 0);
             Class_iLanceDB.iLanceDB_CloseDatabase();
 
             if(listView_ISpole.Items.Count > 0)
@@ -593,7 +591,7 @@ namespace LightControl
             listView_Re_Send_ISpole.Items.Clear();
             Class_iLanceDB.iLanceDB_OpenDatabase();
             Class_iLanceDB.iLanceDB_SelectCommand(TableName, ColumnName, WhereStr, OrderStr);
-            Class_iLanceDB.iLanceDB_DisplayList(listView_Re_Send_ISpole, 0L);
+            Class_iLanceDB.iLanceDB_DisplayList(listView_Re_Send_ISpole, 0);
             Class_iLanceDB.iLanceDB_CloseDatabase();
 
             if (listView_Re_Send_ISpole.Items.Count > 0)

@@ -58,7 +58,7 @@ namespace LightControl{
         public Spole_Lora_SKT_DetailLog(string _Control_Number){
             InitializeComponent();        
             Control_Number=_Control_Number;
-            Control_ID=RegistryClass.GGetRegistryKey(iLanceGlobal.RegKeyValueBase.ESAGUNFIRST_ID);
+            Control_ID=RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.LoginID);
             Class_iLanceDB=new iLanceDB_Proc.iLanceDB();
             Class_iLanceDB.iLanceDB_InitDatabase = COMMONMODULE.DBInformation();
             // The floor must be read before the detail query, which uses it in its subquery.

@@ -3,8 +3,6 @@ using System.Text;
 using System.Windows.Forms;
 using selretec;
 using CommonFunction;
-using ilance.Paging;
-using ilance.Event;
 using iLanceDB_Proc;
 using CodeVendor.Controls;
 
@@ -864,7 +862,7 @@ namespace LightControl
             NBMsg[seq++] = 0x0A;
             //CR, LF
 
-            str = this.ByteToHexString(NBMsg, seq);
+            str = ByteToHexString(NBMsg, seq);
 
             return str;
         }
