@@ -367,6 +367,23 @@ namespace CommonFunction
         public string[] ColumnNameArr = new string[(int)(ColumnIndex.END) + 1];
         public string[] J_ColumnNameArr = new string[(int)(ColumnIndex.END) + 1];
 
+        /// <summary>
+        /// Relay/pole event search names (BSL_ControlBox), read through an instance
+        /// (DB_Event.LAMPEVENT_INDEX.EVENT_PART). The fault flags follow the numbers of the search
+        /// boxes that use them (Err1 BULB_OPEN_ERROR ... Err9 VCHM_1200_ERR on ERR_1 ... ERR_9; Err2
+        /// reuses Err1's flag); the lamp-state and error-code names take the last ERR columns.
+        /// </summary>
+        public class LampEventPosition
+        {
+            public readonly int EVENT_PART = (int)ColumnIndex.ServiceType, CMD_OPTION = (int)ColumnIndex.Event_Type,
+                EVENT_DATE = (int)ColumnIndex.Event_Time, RELAY_ID = (int)ColumnIndex.RELAY_ID, SPOLE_ID = (int)ColumnIndex.SPOLE_ID,
+                BULB_OPEN_ERROR = (int)ColumnIndex.ERR_1, OUT_DATA_ERROR = (int)ColumnIndex.ERR_3, VALUE_ERROR = (int)ColumnIndex.ERR_4,
+                CODE_ERROR = (int)ColumnIndex.ERR_5, OTHER_ERROR = (int)ColumnIndex.ERR_6, DIRECT_CONTROL = (int)ColumnIndex.ERR_7,
+                INPUT_EXTEND_BOARD_ERR = (int)ColumnIndex.ERR_8, VCHM_1200_ERR = (int)ColumnIndex.ERR_9,
+                ARSOLE_STATUS = (int)ColumnIndex.ERR_12, WARNING_LIGHT_STATUS = (int)ColumnIndex.ERR_13, SPOLE_ERROR_CODE = (int)ColumnIndex.ERR_14;
+        }
+        public readonly LampEventPosition LAMPEVENT_INDEX = new LampEventPosition();
+
         public string TableName = "EventList";
 
         public Event_TABLE()
