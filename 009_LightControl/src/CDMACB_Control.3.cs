@@ -462,7 +462,7 @@ namespace LightControl
             sb1.Append('\n');
 
             retMsg = sb1.ToString();
-            insertChangeIDInfo(this.textBox_Num.Text.PadLeft(5, '0'), this.numericGroupID.Value.ToString());
+            insertChangeIDInfo(this.textBox_Num.Text.PadLeft(5, '0'), this.numericGroupID.Value.ToString(), sb2.ToString());
             return retMsg;
 		}
 		#endregion

@@ -534,12 +534,12 @@ namespace LightControl
             // sorts descending. Later clicks alternate.
             if (clmLv.Sorting == SortOrder.Ascending || clmLv.Sorting == SortOrder.None)
             {
-                clmLv.ListViewItemSorter = new ListViewItemComparer(e.Column, "desc");
+                clmLv.ListViewItemSorter = new ListViewItemComparer(e.Column, SortOrder.Descending);
                 clmLv.Sorting = SortOrder.Descending;
             }
             else
             {
-                clmLv.ListViewItemSorter = new ListViewItemComparer(e.Column, "asc");
+                clmLv.ListViewItemSorter = new ListViewItemComparer(e.Column, SortOrder.Ascending);
                 clmLv.Sorting = SortOrder.Ascending;
             }
 
