@@ -169,9 +169,9 @@ namespace SystemEnvInfo
 
                 // The order is looked up by device and, when given, by pole. An empty pole matches
                 // on the device alone.
-                strWhere = DB_AS.ColumnNameArr[(int)DB_Index.MainID] + " = '" + SqlText(ParaArray[(int)PIndex.MainID]) + "'";
+                strWhere = DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.ObjectID] + " = '" + SqlText(ParaArray[(int)PIndex.MainID]) + "'";
                 if (!string.IsNullOrEmpty(ParaArray[(int)PIndex.SubID]))
-                    strWhere += " AND " + DB_AS.ColumnNameArr[(int)DB_Index.SubID] + " = '" + SqlText(ParaArray[(int)PIndex.SubID]) + "'";
+                    strWhere += " AND " + DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.XPOLE_ID] + " = '" + SqlText(ParaArray[(int)PIndex.SubID]) + "'";
 
                 Class_iLanceDB.iLanceDB_OpenDatabase();
                 Class_iLanceDB.iLanceDB_SelectCommand(DB_AS.TableName, DB_AS.ColumnNAMES, strWhere);
@@ -193,14 +193,14 @@ namespace SystemEnvInfo
                     // With several matching rows the last one wins, both for the fields and for
                     // G_ID, which later keys the update. With no match, G_ID keeps its empty
                     // initial value.
-                    G_ID = lvItem.SubItems[(int)DB_Index.USER_ID_INDEX].Text;
-                    comboBox_ObjectID.Text = lvItem.SubItems[(int)DB_Index.MainID].Text;
-                    comboBox_XPOLE.Text = lvItem.SubItems[(int)DB_Index.SubID].Text;
-                    textBox_CO.Text = lvItem.SubItems[(int)DB_Index.InstallCO].Text;
-                    textBox_Name.Text = lvItem.SubItems[(int)DB_Index.InstallPart].Text;
+                    G_ID = lvItem.SubItems[(int)AS_TABLE.ColumnIndex.PID].Text;
+                    comboBox_ObjectID.Text = lvItem.SubItems[(int)AS_TABLE.ColumnIndex.ObjectID].Text;
+                    comboBox_XPOLE.Text = lvItem.SubItems[(int)AS_TABLE.ColumnIndex.XPOLE_ID].Text;
+                    textBox_CO.Text = lvItem.SubItems[(int)AS_TABLE.ColumnIndex.Install_CO].Text;
+                    textBox_Name.Text = lvItem.SubItems[(int)AS_TABLE.ColumnIndex.Install_Name].Text;
 
                     //--> 연락처 처리
-                    string[] strTel = lvItem.SubItems[(int)DB_Index.InstallTel].Text.Trim().Split(CSEPARATOR2);
+                    string[] strTel = lvItem.SubItems[(int)AS_TABLE.ColumnIndex.HP].Text.Trim().Split(CSEPARATOR2);
                     // The phone is stored as three parts joined by '-'. Any other count leaves the
                     // three phone fields unchanged.
                     if ((strTel != null) && (strTel.GetLength(0) == 3))
@@ -211,7 +211,7 @@ namespace SystemEnvInfo
                     }
 
                     //--> 날짜/시간 처리
-                    string[] strData = lvItem.SubItems[(int)DB_Index.Date].Text.Trim().Split(CSEPARATOR1);
+                    string[] strData = lvItem.SubItems[(int)AS_TABLE.ColumnIndex.AS_Time].Text.Trim().Split(CSEPARATOR1);
                     // The stored date is the date picker text and the time picker text joined by
                     // one space, as RegistedUpdateDB writes it. It is split back only when exactly
                     // two parts come out; otherwise the pickers keep their current value.
@@ -221,14 +221,14 @@ namespace SystemEnvInfo
                         dateTimePicker_Time.Text = strData[1];
                     }
 
-                    label_OrderName.Text = lvItem.SubItems[(int)DB_Index.Login].Text;
-                    textBox_Content.Text = lvItem.SubItems[(int)DB_Index.Memo].Text;
-                    textBox_Result.Text = lvItem.SubItems[(int)DB_Index.Result].Text;
+                    label_OrderName.Text = lvItem.SubItems[(int)AS_TABLE.ColumnIndex.OrderName].Text;
+                    textBox_Content.Text = lvItem.SubItems[(int)AS_TABLE.ColumnIndex.AS_Content].Text;
+                    textBox_Result.Text = lvItem.SubItems[(int)AS_TABLE.ColumnIndex.AS_Result].Text;
 
                     //--> 점검 결과
                     if (ExecMode >= 2)
                     {
-                        strData = lvItem.SubItems[(int)DB_Index.ResultDate].Text.Trim().Split(CSEPARATOR1);
+                        strData = lvItem.SubItems[(int)AS_TABLE.ColumnIndex.AS_Result_Time].Text.Trim().Split(CSEPARATOR1);
                         if ((strData != null) && (strData.GetLength(0) == 2))
                         {
                             dateTimePicker_RstDate.Text = strData[0];
@@ -300,7 +300,7 @@ namespace SystemEnvInfo
         {
             //--> 수정할 데이터 값 정리
             StringBuilder strBuilder = new StringBuilder();
-            strBuilder.Append(DB_AS.ColumnNameArr[(int)DB_Index.USER_ID_INDEX]);
+            strBuilder.Append(DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.PID]);
             string strColumns = strBuilder.ToString();
 
             StringBuilder strValues = new StringBuilder();
@@ -325,37 +325,37 @@ namespace SystemEnvInfo
             //--> 수정할 데이터 값 정리
             StringBuilder strBuilder = new StringBuilder();
 
-            strBuilder.Append(DB_AS.ColumnNameArr[(int)DB_Index.MainID] + " = '");
+            strBuilder.Append(DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.ObjectID] + " = '");
             strBuilder.Append(SqlText(comboBox_ObjectID.Text));
             strBuilder.Append("', ");
-            strBuilder.Append(DB_AS.ColumnNameArr[(int)DB_Index.SubID] + " = '");
+            strBuilder.Append(DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.XPOLE_ID] + " = '");
             strBuilder.Append(SqlText(comboBox_XPOLE.Text));
             strBuilder.Append("', ");
 
-            strBuilder.Append(DB_AS.ColumnNameArr[(int)DB_Index.InstallCO] + " = '");
+            strBuilder.Append(DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.Install_CO] + " = '");
             strBuilder.Append(SqlText(textBox_CO.Text));
             strBuilder.Append("' ,");
-            strBuilder.Append(DB_AS.ColumnNameArr[(int)DB_Index.InstallPart] + " = '");
+            strBuilder.Append(DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.Install_Name] + " = '");
             strBuilder.Append(SqlText(textBox_Name.Text));
             strBuilder.Append("', ");
 
-            strBuilder.Append(DB_AS.ColumnNameArr[(int)DB_Index.InstallTel] + " = '");
+            strBuilder.Append(DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.HP] + " = '");
             strBuilder.Append(SqlText(comboBox_HPA.Text + "-" + textBox_HPB.Text + "-" + textBox_HPC.Text));
             strBuilder.Append("', ");
-            strBuilder.Append(DB_AS.ColumnNameArr[(int)DB_Index.Date] + " = '");
+            strBuilder.Append(DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.AS_Time] + " = '");
             strBuilder.Append(dateTimePicker_Date.Text + " " + dateTimePicker_Time.Text);
             strBuilder.Append("', ");
 
-            strBuilder.Append(DB_AS.ColumnNameArr[(int)DB_Index.Login] + " = '");
+            strBuilder.Append(DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.OrderName] + " = '");
             strBuilder.Append(SqlText(label_OrderName.Text));
             strBuilder.Append("', ");
 
-            strBuilder.Append(DB_AS.ColumnNameArr[(int)DB_Index.Memo] + " = '");
+            strBuilder.Append(DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.AS_Content] + " = '");
             strBuilder.Append(SqlText(textBox_Content.Text));
             strBuilder.Append("' ");
 
             string strColumns = strBuilder.ToString();
-            string strWhere = DB_AS.ColumnNameArr[(int)DB_Index.USER_ID_INDEX] + " = '" + kid + " '";
+            string strWhere = DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.PID] + " = '" + kid + " '";
 
             //--> Database 점검 정보 저장
             Class_iLanceDB.iLanceDB_OpenDatabase();
@@ -372,15 +372,15 @@ namespace SystemEnvInfo
             //--> 수정할 데이터 값 정리
             StringBuilder strBuilder = new StringBuilder();
 
-            strBuilder.Append(DB_AS.ColumnNameArr[(int)DB_Index.Result] + " = '");
+            strBuilder.Append(DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.AS_Result] + " = '");
             strBuilder.Append(SqlText(textBox_Result.Text));
             strBuilder.Append("', ");
-            strBuilder.Append(DB_AS.ColumnNameArr[(int)DB_Index.ResultDate] + " = '");
+            strBuilder.Append(DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.AS_Result_Time] + " = '");
             strBuilder.Append(dateTimePicker_RstDate.Text + " " + dateTimePicker_RstTime.Text);
             strBuilder.Append("' ");
 
             string strColumns = strBuilder.ToString();
-            string strWhere = DB_AS.ColumnNameArr[(int)DB_Index.USER_ID_INDEX] + " = '" + kid + " '";
+            string strWhere = DB_AS.ColumnNameArr[(int)AS_TABLE.ColumnIndex.PID] + " = '" + kid + " '";
 
             //--> Database 점검 결과 저장
             Class_iLanceDB.iLanceDB_OpenDatabase();
@@ -399,7 +399,7 @@ namespace SystemEnvInfo
         private void comboBox_CO_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox combo = (ComboBox)sender;
-            textBox_Name.Text = listView_Temp.Items[combo.SelectedIndex].SubItems[(int)DB_Index.MainID].Text;
+            textBox_Name.Text = listView_Temp.Items[combo.SelectedIndex].SubItems[(int)AS_TABLE.ColumnIndex.ObjectID].Text;
         }
 
         //--> 업체 목록을 이용 하여 점검자 선택
