@@ -130,7 +130,8 @@ namespace SystemEnvInfo
             RegistryClass.GSaveRegistry(9, textBox_SQLDB.Text);
             RegistryClass.GSaveRegistry(11, textBox_SQLUser.Text);
             RegistryClass.GSaveRegistry(12, textBox_SQLPwd.Text);
-            RegistryClass.GSaveRegistry(13, checkBox_MSSQL.Checked ? "T" : "F");
+            // A checked box keeps a stored "L" (SQL Server on this machine); only "F" switches to Access.
+            RegistryClass.GSaveRegistry(13, checkBox_MSSQL.Checked ? (RegistryClass.GGetRegistryKey(13) == "L" ? "L" : "T") : "F");
             // Stored as "A,B", for example "30,15". Network_Load restores the two boxes only when
             // splitting on ',' gives exactly two parts.
             RegistryClass.GSaveRegistry(0x13, textBox_OBJ_A.Text + "," + textBox_OBJ_B.Text);
@@ -1801,7 +1802,8 @@ namespace SystemEnvInfo
         private void Network_Load(object sender, EventArgs e)
         {
             listView_Temp.Items.Clear();
-            string conditionVal = "";
+            // The site row that RegistedUpdateDB writes and INIT_ENV_INFO reads.
+            string conditionVal = Env_Info_DB.ColumnNameArr[0] + " = 'SELRIBEX'";
             Class_iLanceDB.iLanceDB_OpenDatabase();
             Class_iLanceDB.iLanceDB_SelectCommand(Env_Info_DB.TableName, Env_Info_DB.ColumnNAMES, conditionVal);
             Class_iLanceDB.iLanceDB_DisplayList(listView_Temp, 0);
@@ -1820,10 +1822,10 @@ namespace SystemEnvInfo
             }
             // Preselects the second frequency as a default before the stored frequency is applied.
             comboBox_VHF.SelectedIndex = 1;
-            // Requires at least one row in the table with at least 22 sub-items, up to index 0x15.
-            // An empty table throws here. The indices read in this method match the ColumnNameArr
-            // positions that RegistedUpdateDB writes, such as 4 for the server address and 5 for
-            // the port, so the two must change together.
+            // Requires the 'SELRIBEX' row with at least 22 sub-items, up to index 0x15; without it
+            // this throws (INIT_ENV_INFO inserts the row). The indices read in this method match the
+            // ColumnNameArr positions that RegistedUpdateDB writes, such as 4 for the server address
+            // and 5 for the port, so the two must change together.
             ListViewItem item = listView_Temp.Items[0];
             string addMsg = item.SubItems[4].Text;
             textBox_Port.Text = string.IsNullOrEmpty(item.SubItems[5].Text) ? "17017" : item.SubItems[5].Text;
@@ -1876,7 +1878,7 @@ namespace SystemEnvInfo
             textBox_SQLDB.Text = RegistryClass.GGetRegistryKey(9);
             textBox_SQLUser.Text = RegistryClass.GGetRegistryKey(11);
             textBox_SQLPwd.Text = RegistryClass.GGetRegistryKey(12);
-            checkBox_MSSQL.Checked = RegistryClass.GGetRegistryKey(13) == "T";
+            checkBox_MSSQL.Checked = RegistryClass.GGetRegistryKey(13) == "T" || RegistryClass.GGetRegistryKey(13) == "L";
             string str2 = RegistryClass.GGetRegistryKey(0x13);
             char[] separator = new char[] { ',' };
             if (!string.IsNullOrEmpty(str2))
@@ -1895,6 +1897,13 @@ namespace SystemEnvInfo
             // The repeat-count control has Minimum 1, and setting Value below Minimum throws.
             // Stored values under 1 are therefore raised to 1.
             numericUpDown_VHFTX_R.Value = (num < 1M) ? ((decimal) 1) : num;
+            // Saved as "from~to" in the pickers' HH시mm분 format.
+            string[] vhfTime = item.SubItems[0x12].Text.Split('~');
+            if (vhfTime.Length == 2)
+            {
+                dateTimePicker_VHFTime_F.Text = vhfTime[0];
+                dateTimePicker_VHFTime_T.Text = vhfTime[1];
+            }
             checkBox_TXB.Checked = checkBox_TXA.Checked = false;
             string str3 = item.SubItems[0x11].Text;
             // Decodes the mask written on save: 1 is TXA, 2 is TXB and 3 is both. Any other value,

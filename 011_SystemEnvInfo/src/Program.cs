@@ -15,6 +15,9 @@ namespace SystemEnvInfo
             // SetCompatibleTextRenderingDefault throws.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // As the console does at its start: the 'SELRIBEX' settings row that Network loads and
+            // saves is made when missing, and copied into the registry.
+            new INIT_ENV_INFO();
             Application.Run(new Network("S"));
         }
     }
