@@ -32,7 +32,7 @@ namespace GroupInfo
 
         /// <summary>
         /// Today's on and off times of the area as "HH:mm,HH:mm"; "" when the area is not 1..9 or
-        /// the table has no row for today.
+        /// the table has no times of the area for today.
         /// </summary>
         public string GetDailyLampTimer(int area)
         {
@@ -49,8 +49,9 @@ namespace GroupInfo
 
             if (listView_TempA.Items.Count < 1) return "";
 
-            ListViewItem item = listView_TempA.Items[0];
-            return item.SubItems[0].Text.Trim() + "," + item.SubItems[1].Text.Trim();
+            string on = listView_TempA.Items[0].SubItems[0].Text.Trim();
+            string off = listView_TempA.Items[0].SubItems[1].Text.Trim();
+            return (on == "" || off == "") ? "" : on + "," + off;
         }
 
         /// <summary>
