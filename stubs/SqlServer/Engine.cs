@@ -65,13 +65,15 @@ sealed class SqlEngine : IDisposable
             if (r.FieldCount == 0) return new Result { Affected = r.RecordsAffected, Command = st.Command };
             var rows = new List<object[]>();
             string[] decl = new string[r.FieldCount];
+            for (int i = 0; i < decl.Length; i++)
+                try { decl[i] = r.GetDataTypeName(i); } catch (InvalidOperationException) { }
             while (r.Read())
             {
                 var row = new object[r.FieldCount];
                 for (int i = 0; i < row.Length; i++)
                 {
                     row[i] = r.IsDBNull(i) ? null : r.GetValue(i);
-                    if (rows.Count == 0) decl[i] = r.GetDataTypeName(i);
+                    if (rows.Count == 0 && decl[i] == null) decl[i] = r.GetDataTypeName(i);
                 }
                 rows.Add(row);
             }
@@ -86,7 +88,8 @@ sealed class SqlEngine : IDisposable
     // The declared type of a table column gives its SQL Server type; an expression's type follows its values.
     static Column Shape(string name, string decl, List<object[]> rows, int i)
     {
-        var col = new Column { Name = name, Size = 4 };
+        // SQL Server names a column only by its alias or its own name; an expression without alias has none.
+        var col = new Column { Name = Regex.IsMatch(name, @"^[\p{L}_][\p{L}\p{N}_$#@]*$") ? name : "", Size = 4 };
         bool declared = decl != null && decl != "INTEGER" && decl != "REAL" && decl != "TEXT" && decl != "BLOB";
         var values = rows.Select(row => row[i]).Where(v => v != null).ToList();
         if (declared)
@@ -102,7 +105,7 @@ sealed class SqlEngine : IDisposable
                 _ => ColType.NVarChar
             };
         }
-        else if (values.Count == 0) col.Type = ColType.NVarChar;
+        else if (values.Count == 0) col.Type = decl == "INTEGER" ? ColType.Int : decl == "REAL" ? ColType.Float : ColType.NVarChar;
         else if (values.Any(v => v is byte[])) col.Type = ColType.Binary;
         else if (values.All(v => v is long)) col.Type = ColType.Int;
         else if (values.All(v => v is long || v is double)) col.Type = ColType.Float;
@@ -141,7 +144,7 @@ sealed class SqlEngine : IDisposable
         string m = Regex.Replace(e.Message, @"^SQLite Error \d+: '(.*)'\.$", "$1", RegexOptions.Singleline);
         Match x;
         if ((x = Regex.Match(m, @"^no such table: (?:main\.)?(.*)$")).Success) return new SqlError(208, $"Invalid object name '{x.Groups[1].Value}'.");
-        if ((x = Regex.Match(m, @"^(?:no such column|table \S+ has no column named): (.*)$")).Success) return new SqlError(207, $"Invalid column name '{x.Groups[1].Value}'.");
+        if ((x = Regex.Match(m, @"^(?:no such column: |table \S+ has no column named )(.*)$")).Success) return new SqlError(207, $"Invalid column name '{x.Groups[1].Value}'.");
         if ((x = Regex.Match(m, @"^near ""(.*)"": syntax error$")).Success) return new SqlError(102, $"Incorrect syntax near '{x.Groups[1].Value}'.");
         if (m.StartsWith("UNIQUE constraint failed")) return new SqlError(2627, "Violation of PRIMARY KEY constraint. Cannot insert duplicate key. " + m);
         if (m.StartsWith("NOT NULL constraint failed")) return new SqlError(515, "Cannot insert the value NULL into a column that does not allow nulls. " + m);
