@@ -40,7 +40,16 @@ static class Program
         listener.Start();
         Console.WriteLine($"SQL Server stand-in listening on 127.0.0.1:{o.Port}, database {o.Database}, file {o.DbPath}");
         if (o.ParentPid > 0)
-            new Thread(() => { Process.GetProcessById(o.ParentPid).WaitForExit(); Environment.Exit(0); }) { IsBackground = true }.Start();
+            new Thread(() =>
+            {
+                // stops with the process that started it (a test run)
+                while (true)
+                {
+                    Thread.Sleep(1000);
+                    try { if (Process.GetProcessById(o.ParentPid).HasExited) break; } catch (ArgumentException) { break; }
+                }
+                Environment.Exit(0);
+            }) { IsBackground = true }.Start();
         while (true)
         {
             var client = listener.AcceptTcpClient();
