@@ -1,4 +1,7 @@
+using System;
+using System.Windows.Forms;
 using GroupInfo;
+using selretec;
 using Xunit;
 
 namespace iLight.Tests
@@ -24,6 +27,55 @@ namespace iLight.Tests
         public void Fixed_times_take_the_offset_off_within_the_day(string mode, string schedule, string offset, string expected)
         {
             Assert.Equal(expected, Slot(mode, schedule, offset));
+        }
+
+        // Area 3 today: 18:20 on, 07:02 off; tomorrow's row and area 5 must not be taken.
+        static string SunRows()
+        {
+            SqlStandIn.Start();
+            string today = DateTime.Today.ToString("MM-dd");
+            SqlStandIn.Execute("DELETE FROM SunTimeTable");
+            SqlStandIn.Execute("INSERT INTO SunTimeTable (SUNDATE, Area3D, Area3S, Area5D, Area5S) VALUES ('" + today + "', '18:20', '07:02', '19:00', '05:30')");
+            SqlStandIn.Execute("INSERT INTO SunTimeTable (SUNDATE, Area3D, Area3S) VALUES ('" + DateTime.Today.AddDays(1).ToString("MM-dd") + "', '18:21', '07:01')");
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.AREA, "3");
+            return today;
+        }
+
+        [Fact]
+        public void Sun_times_of_the_area_give_the_P_and_A_times_and_the_daily_offsets()
+        {
+            SunRows();
+            var sub = new DailyLampSub();
+            Assert.Equal("18:20,07:02", sub.GetDailyLampTimer(3));
+            Assert.Equal("", sub.GetDailyLampTimer(4));
+            // P and A take the side the caller asks for from the sun times, not the stored schedule.
+            Assert.Equal("P 18:10", PAF.Get_PAF_Time(0, "P", "12:00~13:00", "10"));
+            Assert.Equal("A 07:07", PAF.Get_PAF_Time(1, "A", "12:00~13:00", "-5"));
+
+            // Start-up (005 Init_EnvINfo) keeps the offsets from 18:50/06:50 in registry 18, which
+            // the frame builders read as "JD,SD".
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.OFFSET, "0,0");
+            sub.SaveDailyOffsetTimer();
+            Assert.Equal("-30,12", RegistryClass.GGetRegistryKey(18));
+            Assert.Equal("0,0", sub.GetDailyOffsetTimer(4));
+        }
+
+        [Fact]
+        public void Sun_time_window_saves_the_edited_times_of_the_area()
+        {
+            string today = SunRows();
+            using (var form = new DailyLamp())
+            {
+                form.Show();
+                var on = (DateTimePicker)form.Controls.Find("dateTimePicker_JD", true)[0];
+                var off = (DateTimePicker)form.Controls.Find("dateTimePicker_SD", true)[0];
+                Assert.Equal("18:20", on.Value.ToString("HH:mm"));
+                on.Value = DateTime.Today.AddHours(19).AddMinutes(5);
+                off.Value = DateTime.Today.AddHours(6).AddMinutes(45);
+                ((Button)form.Controls.Find("button_Save", true)[0]).PerformClick();
+            }
+            var row = SqlStandIn.Query("SELECT Area3D, Area3S, Area5D FROM SunTimeTable WHERE SUNDATE = '" + today + "'")[0];
+            Assert.Equal(new object[] { "19:05", "06:45", "19:00" }, row);
         }
     }
 }

@@ -37,7 +37,7 @@ namespace GroupInfo
             this.listView_Sun.Location = new System.Drawing.Point(0, 0);
             this.listView_Sun.MultiSelect = false;
             this.listView_Sun.Name = "listView_Sun";
-            this.listView_Sun.Size = new System.Drawing.Size(984, 511);
+            this.listView_Sun.Size = new System.Drawing.Size(1300, 511);
             this.listView_Sun.TabIndex = 0;
             this.listView_Sun.UseCompatibleStateImageBehavior = false;
             this.listView_Sun.View = System.Windows.Forms.View.Details;
@@ -56,7 +56,7 @@ namespace GroupInfo
             this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel1.Location = new System.Drawing.Point(0, 511);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(984, 50);
+            this.panel1.Size = new System.Drawing.Size(1300, 50);
             this.panel1.TabIndex = 1;
             // 
             // label_Area
@@ -139,7 +139,7 @@ namespace GroupInfo
             // button_Close
             // 
             this.button_Close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.button_Close.Location = new System.Drawing.Point(897, 12);
+            this.button_Close.Location = new System.Drawing.Point(1213, 12);
             this.button_Close.Name = "button_Close";
             this.button_Close.Size = new System.Drawing.Size(75, 25);
             this.button_Close.TabIndex = 7;
@@ -151,7 +151,7 @@ namespace GroupInfo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(984, 561);
+            this.ClientSize = new System.Drawing.Size(1300, 561);
             this.Controls.Add(this.listView_Sun);
             this.Controls.Add(this.panel1);
             this.Name = "DailyLamp";

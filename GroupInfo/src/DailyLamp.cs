@@ -26,11 +26,11 @@ namespace GroupInfo
             Class_iLanceDB = new iLanceDB();
             Class_iLanceDB.iLanceDB_InitDatabase = COMMONMODULE.DBInformation();
 
-            listView_Sun.Columns.Add("날짜", 60);
+            listView_Sun.Columns.Add("날짜", 55);
             for (int area = 1; area <= 9; area++)
             {
-                listView_Sun.Columns.Add(string.Format("지역{0} 점등", area), 50);
-                listView_Sun.Columns.Add(string.Format("지역{0} 소등", area), 50);
+                listView_Sun.Columns.Add(string.Format("지역{0} 점등", area), 68);
+                listView_Sun.Columns.Add(string.Format("지역{0} 소등", area), 68);
             }
         }
 
