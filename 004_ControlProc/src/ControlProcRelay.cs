@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using ControlProc;
 using iLanceDB_Proc;
 using selretec;
+using GroupInfo;
 using System.Drawing;
 using System.Collections;
 

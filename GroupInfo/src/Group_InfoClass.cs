@@ -1,11 +1,10 @@
 using System.Linq;
 
-namespace ControlProc
+namespace GroupInfo
 {
     /// <summary>
     /// 그룹 정보: the Group_Info row that GetGroup.Group_Load (004 ControlProcCB.cs) unpacks and the
-    /// 004 frame builders read, indices 0..28. Namespace ControlProc because 004 names it
-    /// unqualified there. Entries start empty, not null.
+    /// 004 frame builders read, indices 0..28. Entries start empty, not null.
     /// </summary>
     public static class Group_InfoClass
     {
