@@ -15,8 +15,10 @@ namespace SystemEnvInfo
             // SetCompatibleTextRenderingDefault throws.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            // As the console does at its start: the 'SELRIBEX' settings row that Network loads and
-            // saves is made when missing, and copied into the registry.
+            // As the console does at its start: the registry settings are read into RegistryClass's
+            // cache, and the 'SELRIBEX' settings row that Network loads and saves is made when
+            // missing, and copied into the registry.
+            new selretec.RegistryClass();
             new INIT_ENV_INFO();
             Application.Run(new Network("S"));
         }
