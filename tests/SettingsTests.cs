@@ -1,14 +1,88 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
+using selretec;
 using SystemEnvInfo;
 using Xunit;
 
 namespace iLight.Tests
 {
-    // 011: list export through ExcelAuto (Excel stand-in).
+    // 011: the settings window's save and load (registry and the Env_Info 'SELRIBEX' row), the start's copy of that
+    // row into the registry, and a list's export through ExcelAuto (Excel stand-in).
     public class SettingsTests
     {
+        public SettingsTests()
+        {
+            SqlStandIn.Start();
+            RegistryClass.GSaveRegistry(0x1d, "");   // SERVER: all tabs shown
+        }
+
+        static T Control<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void Network_saves_settings_that_its_next_start_shows_again()
+        {
+            SqlStandIn.Execute("DELETE FROM Env_Info");
+            SqlStandIn.Execute("INSERT INTO Env_Info (Env_Index, AREANAME) VALUES ('OTHER', '다른곳')");
+            RegistryClass.GSaveRegistry(13, "L");   // SQL Server on this machine
+            new INIT_ENV_INFO();   // as the program's start: makes the 'SELRIBEX' row
+
+            var form = new Network("S");
+            form.Show();
+            Control<TextBox>(form, "textBox_AREANAME").Text = "남구";
+            Control<ComboBox>(form, "comboBox_AREA").SelectedIndex = 4;
+            Control<TextBox>(form, "Info_NuJeonLevel").Text = "25";
+            Control<NumericUpDown>(form, "numericUpDown_SystemID").Value = 3;
+            Control<CheckBox>(form, "checkBox_TXB").Checked = true;
+            Control<CheckBox>(form, "checkBox_Print").Checked = true;
+            Control<Button>(form, "button_Connect").PerformClick();
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+
+            var again = new Network("S");
+            again.Show();
+            Assert.Equal("남구", Control<TextBox>(again, "textBox_AREANAME").Text);
+            Assert.Equal(4, Control<ComboBox>(again, "comboBox_AREA").SelectedIndex);
+            Assert.Equal("25", Control<TextBox>(again, "Info_NuJeonLevel").Text);
+            Assert.Equal(3, Control<NumericUpDown>(again, "numericUpDown_SystemID").Value);
+            Assert.True(Control<CheckBox>(again, "checkBox_TXB").Checked);
+            Assert.False(Control<CheckBox>(again, "checkBox_TXA").Checked);
+            Assert.True(Control<CheckBox>(again, "checkBox_Print").Checked);
+            Assert.True(Control<CheckBox>(again, "checkBox_MSSQL").Checked);
+            again.Close();
+
+            Assert.Equal("L", RegistryClass.GGetRegistryKey(13));
+            Assert.Equal("5", RegistryClass.GGetRegistryKey(15));
+            Assert.Equal(new object[] { "5", "남구", "25", "3", "2" },
+                SqlStandIn.Query("SELECT AREA, AREANAME, LEAKAGE, VHFSysID, VHFTXData FROM Env_Info WHERE Env_Index = 'SELRIBEX'")[0]);
+            Assert.Equal("다른곳", SqlStandIn.Query("SELECT AREANAME FROM Env_Info WHERE Env_Index = 'OTHER'")[0][0]);
+        }
+
+        [Fact]
+        public void INIT_ENV_INFO_makes_the_site_row_when_missing_and_copies_it_into_the_registry()
+        {
+            SqlStandIn.Execute("DELETE FROM Env_Info");
+            RegistryClass.GSaveRegistry(16, "before");
+            new INIT_ENV_INFO();
+            Assert.Single(SqlStandIn.Query("SELECT Env_Index FROM Env_Info WHERE Env_Index = 'SELRIBEX'"));
+            Assert.Equal("before", RegistryClass.GGetRegistryKey(16));
+
+            SqlStandIn.Execute("INSERT INTO Env_Info (Env_Index, AREANAME) VALUES ('OTHER', '다른곳')");
+            SqlStandIn.Execute("UPDATE Env_Info SET CDMA = '010-123-4567', IPADDR = '10.0.0.5', PORT = '17018', AREA = '3', "
+                + "AREANAME = '북구', VHFTXTime = '08시00분~09시00분', VHF = '143.060' WHERE Env_Index = 'SELRIBEX'");
+            new INIT_ENV_INFO();
+            Assert.Equal("010-123-4567", RegistryClass.GGetRegistryKey(4));
+            Assert.Equal("10.0.0.5", RegistryClass.GGetRegistryKey(7));
+            Assert.Equal("17018", RegistryClass.GGetRegistryKey(8));
+            Assert.Equal("3", RegistryClass.GGetRegistryKey(15));
+            Assert.Equal("북구", RegistryClass.GGetRegistryKey(16));
+            Assert.Equal("08시00분~09시00분", RegistryClass.GGetRegistryKey(42));
+            Assert.Equal("143.060", RegistryClass.GGetRegistryKey(45));
+        }
+
         [Fact]
         public void ExcelAuto_writes_the_visible_columns_of_a_list()
         {
