@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using selretec;
@@ -81,6 +82,28 @@ namespace iLight.Tests
             Assert.Equal("북구", RegistryClass.GGetRegistryKey(16));
             Assert.Equal("08시00분~09시00분", RegistryClass.GGetRegistryKey(42));
             Assert.Equal("143.060", RegistryClass.GGetRegistryKey(45));
+        }
+
+        [Fact]
+        public void UserList_registers_and_edits_an_operator_with_quotes_kept()
+        {
+            SqlStandIn.Execute("DELETE FROM LogUser_Info WHERE Login_ID LIKE 'op%'");
+            var form = new UserList(true);
+            form.Show();
+            Control<TextBox>(form, "textBox_ID").Text = "op1";
+            Control<TextBox>(form, "textBox_PWD").Text = "pa'ss";
+            Control<ComboBox>(form, "comboBox_Grade").SelectedIndex = 2;
+            Control<TextBox>(form, "textBox_Name").Text = "김'운영";
+            Control<ToolStripButton>(form, "Reg_toolStripButton").PerformClick();
+
+            var list = Control<ListView>(form, "ListView_User");
+            list.Items.Cast<ListViewItem>().First(i => i.Text == "op1").Selected = true;
+            Control<TextBox>(form, "textBox_ID").Text = "op2";
+            Control<ToolStripButton>(form, "Mod_toolStripButton").PerformClick();
+            form.Close();
+
+            Assert.Equal(new object[] { "op2", "pa'ss", Control<ComboBox>(form, "comboBox_Grade").Items[2], "김'운영" },
+                SqlStandIn.Query("SELECT Login_ID, Login_Pwd, Login_Grade, Login_Name FROM LogUser_Info WHERE Login_ID LIKE 'op%'").Single());
         }
 
         [Fact]

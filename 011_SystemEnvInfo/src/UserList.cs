@@ -100,12 +100,8 @@ namespace SystemEnvInfo
         {
             if (CheckInput() == false) return;
 
-            string values = "'" + SqlEscape(textBox_ID.Text.Trim()) + "', '" + SqlEscape(textBox_PWD.Text.Trim()) + "', '"
-                          + SqlEscape(comboBox_Grade.Text) + "', '" + SqlEscape(textBox_Name.Text.Trim()) + "'";
-
-            Class_iLanceDB.iLanceDB_OpenDatabase();
-            string errorMessage = Class_iLanceDB.iLanceDB_InsertCommand(DB_USER.TableName, DB_USER.ColumnNAMES, values);
-            Class_iLanceDB.iLanceDB_CloseDatabase();
+            string errorMessage = Class_iLanceDB.iLanceDB_ParamCommand("INSERT INTO " + DB_USER.TableName + " (" + DB_USER.ColumnNAMES + ") VALUES (@p0, @p1, @p2, @p3)",
+                textBox_ID.Text.Trim(), textBox_PWD.Text.Trim(), comboBox_Grade.Text, textBox_Name.Text.Trim());
 
             if (!string.IsNullOrEmpty(errorMessage))
                 CommonClass.DBMessageBox_Show(errorMessage, "DB Error");
@@ -118,15 +114,10 @@ namespace SystemEnvInfo
             if (ListView_User.SelectedItems.Count == 0 || CheckInput() == false) return;
 
             string oldID = ListView_User.SelectedItems[0].SubItems[(int)PDA_LOGIN.ColumnIndex.ID].Text;
-            string fields = DB_USER.ColumnNameArr[(int)PDA_LOGIN.ColumnIndex.ID] + " = '" + SqlEscape(textBox_ID.Text.Trim()) + "', "
-                          + DB_USER.ColumnNameArr[(int)PDA_LOGIN.ColumnIndex.PWD] + " = '" + SqlEscape(textBox_PWD.Text.Trim()) + "', "
-                          + DB_USER.ColumnNameArr[(int)PDA_LOGIN.ColumnIndex.GRADE] + " = '" + SqlEscape(comboBox_Grade.Text) + "', "
-                          + DB_USER.ColumnNameArr[(int)PDA_LOGIN.ColumnIndex.NAME] + " = '" + SqlEscape(textBox_Name.Text.Trim()) + "' ";
-            string where = DB_USER.ColumnNameArr[(int)PDA_LOGIN.ColumnIndex.ID] + " = '" + SqlEscape(oldID) + "'";
-
-            Class_iLanceDB.iLanceDB_OpenDatabase();
-            string errorMessage = Class_iLanceDB.iLanceDB_UpdateCommand(DB_USER.TableName, fields, where);
-            Class_iLanceDB.iLanceDB_CloseDatabase();
+            string[] col = DB_USER.ColumnNameArr;
+            string errorMessage = Class_iLanceDB.iLanceDB_ParamCommand("UPDATE " + DB_USER.TableName + " SET " + col[0] + " = @p0, " + col[1] + " = @p1, "
+                + col[2] + " = @p2, " + col[3] + " = @p3 WHERE " + col[0] + " = @p4",
+                textBox_ID.Text.Trim(), textBox_PWD.Text.Trim(), comboBox_Grade.Text, textBox_Name.Text.Trim(), oldID);
 
             if (!string.IsNullOrEmpty(errorMessage))
                 CommonClass.DBMessageBox_Show(errorMessage, "DB Error");
@@ -143,9 +134,7 @@ namespace SystemEnvInfo
             if (MessageBox.Show("[" + id + "] 사용자를 삭제하시겠습니까?", "사용자 삭제", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
 
-            Class_iLanceDB.iLanceDB_OpenDatabase();
-            string errorMessage = Class_iLanceDB.iLanceDB_DeleteCommand(DB_USER.TableName, DB_USER.ColumnNameArr[(int)PDA_LOGIN.ColumnIndex.ID] + " = '" + SqlEscape(id) + "'");
-            Class_iLanceDB.iLanceDB_CloseDatabase();
+            string errorMessage = Class_iLanceDB.iLanceDB_ParamCommand("DELETE FROM " + DB_USER.TableName + " WHERE " + DB_USER.ColumnNameArr[0] + " = @p0", id);
 
             if (!string.IsNullOrEmpty(errorMessage))
                 CommonClass.DBMessageBox_Show(errorMessage, "DB Error");
@@ -169,11 +158,6 @@ namespace SystemEnvInfo
                 return false;
             }
             return true;
-        }
-
-        private static string SqlEscape(string value)
-        {
-            return (value == null) ? value : value.Replace("'", "''");
         }
 
         protected override void Dispose(bool disposing)

@@ -1,7 +1,4 @@
 using System;
-using System.Data.Common;
-using System.Data.OleDb;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using CommonFunction;
 using iLanceDB_Proc;
@@ -72,38 +69,17 @@ namespace GroupInfo
             int column = 2 * comboBox_Area.SelectedIndex + 1;
             string jd = string.Format("{0:00}:{1:00}", dateTimePicker_JD.Value.Hour, dateTimePicker_JD.Value.Minute);
             string sd = string.Format("{0:00}:{1:00}", dateTimePicker_SD.Value.Hour, dateTimePicker_SD.Value.Minute);
-            string sql = string.Format("UPDATE {0} SET {1} = @jd, {2} = @sd WHERE {3} = @sundate",
+            string sql = string.Format("UPDATE {0} SET {1} = @p0, {2} = @p1 WHERE {3} = @p2",
                 DB_SUN.TableName, DB_SUN.ColumnNameArr[column], DB_SUN.ColumnNameArr[column + 1], DB_SUN.ColumnNameArr[0]);
 
-            // Access (Jet) binds the @ markers by position, SQL Server by name: both in this order.
-            string connect = COMMONMODULE.DBInformation();
-            try
+            string errorMessage = Class_iLanceDB.iLanceDB_ParamCommand(sql, jd, sd, item.Text);
+            if (errorMessage != "")
             {
-                using (DbConnection connection = connect.Contains("Microsoft.Jet.OLEDB") ? (DbConnection)new OleDbConnection(connect) : new SqlConnection(connect))
-                using (DbCommand command = connection.CreateCommand())
-                {
-                    command.CommandText = sql;
-                    AddParameter(command, "@jd", jd);
-                    AddParameter(command, "@sd", sd);
-                    AddParameter(command, "@sundate", item.Text);
-                    connection.Open();
-                    command.ExecuteNonQuery();
-                }
-                item.SubItems[column].Text = jd;
-                item.SubItems[column + 1].Text = sd;
+                MessageBox.Show("[DailyLamp 저장]" + errorMessage);
+                return;
             }
-            catch (Exception ex)
-            {
-                MessageBox.Show("[DailyLamp 저장]" + ex.Message);
-            }
-        }
-
-        static void AddParameter(DbCommand command, string name, string value)
-        {
-            DbParameter parameter = command.CreateParameter();
-            parameter.ParameterName = name;
-            parameter.Value = value;
-            command.Parameters.Add(parameter);
+            item.SubItems[column].Text = jd;
+            item.SubItems[column + 1].Text = sd;
         }
 
         private void button_Close_Click(object sender, EventArgs e)
