@@ -1012,37 +1012,6 @@ namespace iLanceDB_Proc
             return ret;// iLanceDB_UpdateCommand
         }// iLanceDB_UpdateCommand
 
-        /// <summary>
-        /// Runs one statement whose values go as parameters @p0, @p1 … in their order (the SQL of the windows that were
-        /// added later; Access binds the markers by position). Returns "" or the error text, as the other commands do.
-        /// </summary>
-        public string iLanceDB_ParamCommand(string sql, params object[] values)
-        {
-            try
-            {
-                bool local = DBConnectionString.IndexOf("Microsoft.Jet.OLEDB") > 0;
-                using (IDbConnection conn = local ? (IDbConnection)new OleDbConnection(DBConnectionString) : new SqlConnection(DBConnectionString))
-                using (IDbCommand command = conn.CreateCommand())
-                {
-                    command.CommandText = sql;
-                    for (int i = 0; i < values.Length; i++)
-                    {
-                        IDbDataParameter parameter = command.CreateParameter();
-                        parameter.ParameterName = "@p" + i;
-                        parameter.Value = values[i] ?? DBNull.Value;
-                        command.Parameters.Add(parameter);
-                    }
-                    conn.Open();
-                    command.ExecuteNonQuery();
-                }
-                return "";
-            }
-            catch (Exception se)
-            {
-                return se.Message;
-            }
-        }
-
         public int MultiDeleteCommand(string table, string wherecmd)
         {
             int ret = 0;

@@ -100,7 +100,7 @@ namespace SystemEnvInfo
         {
             if (CheckInput() == false) return;
 
-            string errorMessage = Class_iLanceDB.iLanceDB_ParamCommand("INSERT INTO " + DB_USER.TableName + " (" + DB_USER.ColumnNAMES + ") VALUES (@p0, @p1, @p2, @p3)",
+            string errorMessage = Run("INSERT INTO " + DB_USER.TableName + " (" + DB_USER.ColumnNAMES + ") VALUES (@p0, @p1, @p2, @p3)",
                 textBox_ID.Text.Trim(), textBox_PWD.Text.Trim(), comboBox_Grade.Text, textBox_Name.Text.Trim());
 
             if (!string.IsNullOrEmpty(errorMessage))
@@ -115,7 +115,7 @@ namespace SystemEnvInfo
 
             string oldID = ListView_User.SelectedItems[0].SubItems[(int)PDA_LOGIN.ColumnIndex.ID].Text;
             string[] col = DB_USER.ColumnNameArr;
-            string errorMessage = Class_iLanceDB.iLanceDB_ParamCommand("UPDATE " + DB_USER.TableName + " SET " + col[0] + " = @p0, " + col[1] + " = @p1, "
+            string errorMessage = Run("UPDATE " + DB_USER.TableName + " SET " + col[0] + " = @p0, " + col[1] + " = @p1, "
                 + col[2] + " = @p2, " + col[3] + " = @p3 WHERE " + col[0] + " = @p4",
                 textBox_ID.Text.Trim(), textBox_PWD.Text.Trim(), comboBox_Grade.Text, textBox_Name.Text.Trim(), oldID);
 
@@ -134,7 +134,7 @@ namespace SystemEnvInfo
             if (MessageBox.Show("[" + id + "] 사용자를 삭제하시겠습니까?", "사용자 삭제", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
 
-            string errorMessage = Class_iLanceDB.iLanceDB_ParamCommand("DELETE FROM " + DB_USER.TableName + " WHERE " + DB_USER.ColumnNameArr[0] + " = @p0", id);
+            string errorMessage = Run("DELETE FROM " + DB_USER.TableName + " WHERE " + DB_USER.ColumnNameArr[0] + " = @p0", id);
 
             if (!string.IsNullOrEmpty(errorMessage))
                 CommonClass.DBMessageBox_Show(errorMessage, "DB Error");
@@ -145,6 +145,22 @@ namespace SystemEnvInfo
         private void Exit_toolStripButton_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        /// <summary>
+        /// Runs one statement with its values as parameters; "" or the error text, as iLanceDB's commands answer.
+        /// </summary>
+        private static string Run(string sql, params object[] values)
+        {
+            try
+            {
+                DbQuery.Execute(sql, values);
+                return "";
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
         }
 
         /// <summary>

@@ -72,10 +72,13 @@ namespace GroupInfo
             string sql = string.Format("UPDATE {0} SET {1} = @p0, {2} = @p1 WHERE {3} = @p2",
                 DB_SUN.TableName, DB_SUN.ColumnNameArr[column], DB_SUN.ColumnNameArr[column + 1], DB_SUN.ColumnNameArr[0]);
 
-            string errorMessage = Class_iLanceDB.iLanceDB_ParamCommand(sql, jd, sd, item.Text);
-            if (errorMessage != "")
+            try
             {
-                MessageBox.Show("[DailyLamp 저장]" + errorMessage);
+                DbQuery.Execute(sql, jd, sd, item.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("[DailyLamp 저장]" + ex.Message);
                 return;
             }
             item.SubItems[column].Text = jd;
