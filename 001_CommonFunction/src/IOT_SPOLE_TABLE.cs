@@ -36,8 +36,8 @@ namespace CommonFunction
         private string ColumnNAMES_B = "InstallPT,InstallDate,NewAddr,Longitude,Latitude,";
         private string ColumnNAMES_C = "PoleType,LampCnt,ImageFile,OnOff,";
         private string ColumnNAMES_D = "STATUS,Register,MAP_PT,JunjuNumber,SpoleType,AreaAddr,HanJeonNumber,support,ImageFile2,ImageFile3,";
-        private string ColumnNAMES_E = "DeviceEUI,Lora_GroupNum,state,Pole_mechanism,OpeningGroup_Name,OpeningGroup_Num,";
-        private string ColumnNAMES_F = "Control_GroupNum,Serial_Number,QR_ID,LSI_Type,OEM_Code";
+        private string ColumnNAMES_E = "DeviceEUI,Lora_GroupNum,state,Pole_mechanism,Opening_GroupName,Opening_Group,";
+        private string ColumnNAMES_F = "Control_GroupNum,Serial_Number,QR_ID,LORA_LSITYPE,OEM_CODE";
         public string[] ColumnNameArr;
         public string TableName = "IOT_SPOLE_TABLE";
 
@@ -57,7 +57,7 @@ namespace CommonFunction
     public class IOT_SPOLE_TABLE_DISPLAY
     {
         public string ColumnNAMES = "SPOLE_ID,SpoleName,Lora_GroupNum,PoleType,LampCnt,NewAddr,STATUS,HanJeonNumber,AreaAddr,InstallPT,SpoleType,JunjuNumber,Latitude,Longitude,Pole_mechanism,";
-        public string ColumnNAMES_A = "DeviceEUI,OpeningGroup_Name,OpeningGroup_Num,Control_GroupNum,Serial_Number,QR_ID,Relay_ID,Lora_GroupNum";
+        public string ColumnNAMES_A = "DeviceEUI,Opening_GroupName,Opening_Group,Control_GroupNum,Serial_Number,QR_ID,Relay_ID,Lora_GroupNum";
         public string[] ColumnNameArr;
         public string TableName = "IOT_SPOLE_TABLE";
 

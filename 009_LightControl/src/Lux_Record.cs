@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using CommonFunction;
 
 namespace LightControl
 {
@@ -32,10 +33,9 @@ namespace LightControl
         private void button_Search_Click(object sender, EventArgs e)
         {
             listView_Record.Items.Clear();
-            // Event_Time is stored as "yyyy-MM-dd HH:mm:ss" text, as the control window reads it.
             DbQuery.Fill(listView_Record, "SELECT Event_Time, Context, Lux1, Lux2 FROM NB_LG_Lux_TRXEvent"
-                + " WHERE ID = @p0 AND Type IN ('R', 'E') AND Event_Time LIKE @p1 ORDER BY [index] DESC",
-                LuxID, dateTimePicker_Date.Value.ToString("yyyy-MM-dd") + "%");
+                + " WHERE ID = @p0 AND Type IN ('R', 'E') AND Event_Time >= @p1 AND Event_Time < @p2 ORDER BY [index] DESC",
+                LuxID, dateTimePicker_Date.Value.Date, dateTimePicker_Date.Value.Date.AddDays(1));
         }
 
         private void button_Close_Click(object sender, EventArgs e)
