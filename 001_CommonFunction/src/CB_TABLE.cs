@@ -336,7 +336,7 @@ namespace CommonFunction
             MAG_A, MAG_B, RxVolt, Door, GDStatus, RxLevel, NuJeon, SMS_Error, SMS_User,
             Event_Memo, ERR_1, ERR_2, ERR_3, ERR_4, ERR_5, ERR_6, ERR_7,
             ERR_8, ERR_9, ERR_10, ERR_11, ERR_12, ERR_13, ERR_14,
-            ValRxLevel, ValNuJeon, ValMAG_A, ValMAG_B, ValRxVolt,
+            ValRxLevel, ValNuJeon, ValMAG_A, ValMAG_B, ValRxVolt, CBLINE_PWR, rcvData,
             END
         }
         public string ColumnNAMES = "";
@@ -349,7 +349,7 @@ namespace CommonFunction
         private string ColumnNAMES_C = "MAG_A,MAG_B,RxVolt,Door,GDStatus,RxLevel,NuJeon,SMS_Error,SMS_User,";
         private string ColumnNAMES_D = "Event_Memo,ERR_1,ERR_2,ERR_3,ERR_4,ERR_5,ERR_6,ERR_7,";
         private string ColumnNAMES_E = "ERR_8,ERR_9,ERR_10,ERR_11,ERR_12,ERR_13,ERR_14,";
-        private string ColumnNAMES_F = "ValRxLevel,ValNuJeon,ValMAG_A,ValMAG_B,ValRxVolt";
+        private string ColumnNAMES_F = "ValRxLevel,ValNuJeon,ValMAG_A,ValMAG_B,ValRxVolt,CBLINE_PWR,rcvData";
         
         public string J_ColumnNAMES = "";
         /// <summary>
@@ -362,7 +362,7 @@ namespace CommonFunction
         private string J_ColumnNAMES_C = "EventList.MAG_A,EventList.MAG_B,RxVolt,Door,GDStatus,RxLevel,NuJeon,SMS_Error,SMS_User,";
         private string J_ColumnNAMES_D = "Event_Memo,ERR_1,ERR_2,ERR_3,ERR_4,ERR_5,ERR_6,ERR_7,";
         private string J_ColumnNAMES_E = "ERR_8,ERR_9,ERR_10,ERR_11,ERR_12,ERR_13,ERR_14,";
-        private string J_ColumnNAMES_F = "ValRxLevel,ValNuJeon,ValMAG_A,ValMAG_B,ValRxVolt";
+        private string J_ColumnNAMES_F = "ValRxLevel,ValNuJeon,ValMAG_A,ValMAG_B,ValRxVolt,CBLINE_PWR,rcvData";
         
         public string[] ColumnNameArr = new string[(int)(ColumnIndex.END) + 1];
         public string[] J_ColumnNameArr = new string[(int)(ColumnIndex.END) + 1];

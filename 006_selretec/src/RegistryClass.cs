@@ -73,6 +73,8 @@ namespace selretec
       FTPPORT,
       POLE_Type,
       LoginID,
+      ConnectDate,
+      ConnectTime,
       END
     }
     #endregion

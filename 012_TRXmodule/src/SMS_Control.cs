@@ -185,11 +185,11 @@ namespace TRXmodule
             bool bResult = true;
 
             StringBuilder sbString = new StringBuilder();
-            sbString.Append(DB_SMSTX.ColumnNameArr[(int)enumSMS_TX_COLUNM.보낸사람]);          sbString.Append(",");
-            sbString.Append(DB_SMSTX.ColumnNameArr[(int)enumSMS_TX_COLUNM.발송일시]);          sbString.Append(",");
-            sbString.Append(DB_SMSTX.ColumnNameArr[(int)enumSMS_TX_COLUNM.문자종류]);          sbString.Append(",");
-            sbString.Append(DB_SMSTX.ColumnNameArr[(int)enumSMS_TX_COLUNM.SMS문자열]);         sbString.Append(",");
-            sbString.Append(DB_SMSTX.ColumnNameArr[(int)enumSMS_TX_COLUNM.비교시간]);          
+            sbString.Append(DB_SMSTX.ColumnNameArr[(int)SMS_TX_TABLE.ColumnIndex.TXUser]);          sbString.Append(",");
+            sbString.Append(DB_SMSTX.ColumnNameArr[(int)SMS_TX_TABLE.ColumnIndex.SMS_Time]);          sbString.Append(",");
+            sbString.Append(DB_SMSTX.ColumnNameArr[(int)SMS_TX_TABLE.ColumnIndex.SMS_Type]);          sbString.Append(",");
+            sbString.Append(DB_SMSTX.ColumnNameArr[(int)SMS_TX_TABLE.ColumnIndex.SMS_Content]);         sbString.Append(",");
+            sbString.Append(DB_SMSTX.ColumnNameArr[(int)SMS_TX_TABLE.ColumnIndex.SMS_Users]);          
 
             string adddData = sbString.ToString();
 

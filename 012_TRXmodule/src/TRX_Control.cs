@@ -96,7 +96,7 @@ namespace TRXmodule
         {
             //최초 DB 오픈하기 - 무조건 open해 놓기
             Class_iLanceDB = new iLanceDB();
-            if (RegistryClass.GGetRegistryKey((int)RegistryItem.RegisteredSYS) == "T")
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLCHK) == "T")
                 Class_iLanceDB.iLanceDB_InitDatabase = COMMONMODULE.DBInformation();
             else
                 Class_iLanceDB.iLanceDB_InitDatabase = COMMONMODULE.DBInformation();
@@ -106,7 +106,7 @@ namespace TRXmodule
             RXPOLE_ColumnNameArr = RXPOLE_ColumnNAMES.Trim().Split(Spliter_dot);
             RXBSL_ColumnNameArr = RXBSL_ColumnNAMES.Trim().Split(Spliter_dot);
             
-            RXLEVEL = RegistryClass.GGetRegistryKey((int)RegistryItem.RegisteredRXLEVEL);
+            RXLEVEL = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.RXLEVEL);
             RXLEVEL = string.IsNullOrEmpty(RXLEVEL) ? "50" : RXLEVEL;
 
         }
@@ -159,12 +159,12 @@ namespace TRXmodule
                 }
 
                 RegistedUpdateDB_CB(RxDataFromTCP.RxFormatArray.CB_ID
-                    , RxDataFromTCP.RxFormatArray.DOOR
-                    , RxDataFromTCP.RxFormatArray.INVOLT
-                    , RxDataFromTCP.RxFormatArray.MAG_A
-                    , RxDataFromTCP.RxFormatArray.MAG_B
                     , RxDataFromTCP.RxFormatArray.OnOff
                     , RxDataFromTCP.RxFormatArray.RXLEVEL
+                    , RxDataFromTCP.RxFormatArray.MAG_A
+                    , RxDataFromTCP.RxFormatArray.MAG_B
+                    , RxDataFromTCP.RxFormatArray.DOOR
+                    , RxDataFromTCP.RxFormatArray.INVOLT
                     , realstatusrelay.ToString()
                     );
 
@@ -289,7 +289,7 @@ namespace TRXmodule
                     {
                         for (int j = 0; j < bancnt; j++)
                         {
-                            string status = RxDataFromTCP.RxFormatArray.DJSCAN_STATUS_Defalut[i][j];
+                            string status = RxDataFromTCP.RxFormatArray.DJSCAN_STATUS[i][j];
                             string pole_id = Get_POLE_ID(cb_id,Convert.ToString(i+1), (j+1));
                             RegistedUpdateDB_POLE_Default(pole_id
                                 , COMMONMODULE.Convert_ToInt16(status)
@@ -354,35 +354,35 @@ namespace TRXmodule
                 //필드명
                 StringBuilder CB_colname = new StringBuilder();
                 string pw_status = (((pa == "1") || (pc != "0") || (pd != "0")) ? "이상" : "정상");
-                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.COMSTATUS] + " = '");
+                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.STATUS] + " = '");
                 CB_colname.Append(pw_status);
                 CB_colname.Append("', ");
-                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.PWERRFLAG] + " = ");
+                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.OnOff] + " = ");
                 CB_colname.Append((pa == "1") ? true : false);
                 CB_colname.Append(", ");
-                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.SUSINLEVEL] + " = '");
+                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.SuSinLevel] + " = '");
                 CB_colname.Append(pb);
                 CB_colname.Append("', ");
-                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.USWON_A] + " = '");
+                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.MAG_A] + " = '");
                 CB_colname.Append(pc);
                 CB_colname.Append("', ");
-                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.USWON_B] + " = '");
+                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.MAG_B] + " = '");
                 CB_colname.Append(pd);
                 CB_colname.Append("', ");
-                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.DOORFLAG] + " = ");
+                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.DoorSW] + " = ");
                 CB_colname.Append((pe == "1") ? true : false);
                 CB_colname.Append(", ");
-                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.RXINVOLT] + " = '");
+                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.InputVolt] + " = '");
                 CB_colname.Append(pf);
                 CB_colname.Append("', ");
-                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.RELAYSTATUS] + " = '");
+                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.RelayStatus] + " = '");
                 CB_colname.Append(pg);
                 CB_colname.Append("' ");
 
                 string sql_cmd = CB_colname.ToString();
 
                 //
-                string sql_where = DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.SPEC] + " = " + cb_id + " ";
+                string sql_where = DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.CB_ID] + " = " + cb_id + " ";
                 
                 //iLanceDB Open------------------------------------
                 Class_iLanceDB.iLanceDB_InitDatabase = COMMONMODULE.DBInformation();
@@ -432,7 +432,7 @@ namespace TRXmodule
             {
                 //필드명
                 StringBuilder fieldname = new StringBuilder();
-                fieldname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.RXIDX]);
+                fieldname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.RXID]);
                 fieldname.Append(" ");
                 string sql_col = fieldname.ToString();
 
@@ -476,11 +476,11 @@ namespace TRXmodule
             try
             {
                 listView_Temp.Items.Clear();
-                string sql_where = string.Format("{0} = '{1}_{2}' ", DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.RXIDX], mode, int.Parse(id));
+                string sql_where = string.Format("{0} = '{1}_{2}' ", DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.RXID], mode, int.Parse(id));
                 
                 //iLanceDB Open------------------------------------
                 Class_iLanceDB.iLanceDB_OpenDatabase();
-                Class_iLanceDB.iLanceDB_SelectCommand(DB_RXSTATUS.TableName, DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.RXIDX], sql_where);
+                Class_iLanceDB.iLanceDB_SelectCommand(DB_RXSTATUS.TableName, DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.RXID], sql_where);
                 Class_iLanceDB.iLanceDB_DisplayList(listView_Temp, 0);
                 Class_iLanceDB.iLanceDB_CloseDatabase();
                 if (listView_Temp.Items.Count < 1)
@@ -490,51 +490,51 @@ namespace TRXmodule
 
                 //편집 내용
                 StringBuilder colname = new StringBuilder();
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.TIMEA1] + " = '");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.Schedule_A1] + " = '");
                 colname.Append(ta1);
                 colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.TIMEA2] + " = '");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.Schedule_A2] + " = '");
                 colname.Append(ta2);
                 colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.TIMEB1] + " = '");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.Schedule_B1] + " = '");
                 colname.Append(tb1);
                 colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.TIMEB2] + " = '");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.Schedule_B2] + " = '");
                 colname.Append(tb2);
                 colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.TXINTERVAL] + " = '");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.TXInterval] + " = '");
                 colname.Append(TXInterval);
                 colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.GISOGTIME] + " = '");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.GiSogTime] + " = '");
                 colname.Append(GiSogTime);
                 colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.JEYEOTIME] + " = '");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.JeYeoTime] + " = '");
                 colname.Append(JeYeoTime);
                 colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.CHEUGJEONGTIME] + " = '");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.CheugJeongTime] + " = '");
                 colname.Append(CheugJeongTime);
                 colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.GDMODE] + " = '");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.GDMode] + " = '");
                 colname.Append(GDMode);
                 colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.JEYEOMODE] + " = '");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.JeYeoMode] + " = '");
                 colname.Append(JeYeoMode);
                 colname.Append("', ");
                 int erpaccnt = (string.IsNullOrEmpty(TXErrorCount) ? 0 : Convert.ToInt32(TXErrorCount));
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.TXERRORCOUNT] + " = ");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.TXErrorCount] + " = ");
                 colname.Append(erpaccnt);
                 colname.Append(" ,");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.EVENTINFO] + " = '");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.EventVal] + " = '");
                 colname.Append(eventval);
                 colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.EVENTTIME] + " = '");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.RxSTime] + " = '");
                 colname.Append(System.DateTime.Now.ToShortDateString() + " " + System.DateTime.Now.ToLongTimeString());
                 colname.Append("' ");
 
                 string sql_cmd = colname.ToString();
 
                 string sql_exp = string.Format("{0} = '{1}_{2}'",
-                    DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.RXIDX]
+                    DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.RXID]
                     , mode
                     , int.Parse(id));
 
@@ -804,33 +804,33 @@ namespace TRXmodule
                 string sql_col = "";
                 string sql_val = "";
 
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.EVENTTYPE]); column_str.Append(",");
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.EVENTDATETIME]); column_str.Append(",");
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.EVENTSOURCE]); column_str.Append(",");
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ServiceType]); column_str.Append(",");
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.Event_Time]); column_str.Append(",");
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.Event_Type]); column_str.Append(",");
                 column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CB_ID]); column_str.Append(",");
                 column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CBLINE_ID]); column_str.Append(",");
 
                 if (ErrStatus != null)
                 {                                                                                                                 
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CB_STATUS]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.PWRError]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.DJGN]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.COMError]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ETC]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SELFETC]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CBLINE_NUJEON]); column_str.Append(",");//누전값
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.PowerOnOff]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.MAG_A]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.MAG_B]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.Door]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.NuJeon]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.RxLevel]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ValNuJeon]); column_str.Append(",");//누전값
                     column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CBLINE_PWR]); column_str.Append(",");//전력값
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CBLINE_STATUS]); column_str.Append(",");//CBLINE_STATUS
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SUSIN]); column_str.Append(",");//RXLEVEL
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.MAG_A]); column_str.Append(",");//MAG_A
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.MAG_B]); column_str.Append(",");//MAG_B
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CMODE]); column_str.Append(",");//CMODE
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.RSINV]); column_str.Append(",");//입력전압
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CBLINEStatus]); column_str.Append(",");//CBLINE_STATUS
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ValRxLevel]); column_str.Append(",");//RXLEVEL
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ValMAG_A]); column_str.Append(",");//MAG_A
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ValMAG_B]); column_str.Append(",");//MAG_B
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.RelayStatus]); column_str.Append(",");//CMODE
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ValRxVolt]); column_str.Append(",");//입력전압
                     column_str.Append("rcvData ");//수신 Data
                     column_str.Append(",");
                 }
 
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CMDSTR]); column_str.Append("");
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.Event_Memo]); column_str.Append("");
 
                 sql_col = column_str.ToString();
 
@@ -896,31 +896,31 @@ namespace TRXmodule
                 string sql_col = "";
                 string sql_val = "";
 
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.EVENTTYPE]); column_str.Append(",");
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.EVENTDATETIME]); column_str.Append(",");
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.EVENTSOURCE]); column_str.Append(",");
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ServiceType]); column_str.Append(",");
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.Event_Time]); column_str.Append(",");
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.Event_Type]); column_str.Append(",");
                 column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CB_ID]); column_str.Append(",");
                 column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CBLINE_ID]); column_str.Append(",");
                 column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.POLE_ID]); column_str.Append(",");
 
                 if (ErrStatus != null)
                 {                                                                                                                 
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_LIGHTON]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_INVERTERERR]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_PWERR]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_ELOW]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_LIGHTOFF]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_STANDBY]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_STOP]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_POWEROFF]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.POLE_STATUS]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.POLE_ALL_STATUS]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CurrentA]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CurrentB]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.DimmerA]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.DimmerB]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_1]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_2]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_3]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_4]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_5]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_6]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_7]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_8]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_9]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_10]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_11]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_12]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_13]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_14]); column_str.Append(",");
                 } 
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CMDSTR]); column_str.Append("");
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.Event_Memo]); column_str.Append("");
 
                 sql_col = column_str.ToString();
 
@@ -997,7 +997,7 @@ namespace TRXmodule
                     , RxDataFromTCP.RxFormatArray.GDMode
                     );
             bool linestatus = false;
-            string pkData = string.Format("{0:00}0", RegistryClass.GGetRegistryKey((int)RegistryItem.RegisteredPKNA));
+            string pkData = string.Format("{0:00}0", RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.LEAKAGE));
             int busun = 0;
             
             for (int i = 0; i < 8; i++)
@@ -1292,7 +1292,7 @@ namespace TRXmodule
                 listView_PoleList.Items.Clear();
                 string sql_order_by = DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SPOLE_ID] + " ASC ";
 
-                string sql_where = DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.RELAYID] + " = " + relayidnumber.ToString() + " ";
+                string sql_where = DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.Relay_ID] + " = " + relayidnumber.ToString() + " ";
                 Class_iLanceDB.iLanceDB_OpenDatabase();
                 Class_iLanceDB.iLanceDB_SelectCommand(DB_SPOLE.TableName, "SPOLE_ID,SPOLE_NO", sql_where, sql_order_by);
                 Class_iLanceDB.iLanceDB_DisplayList(listView_PoleList, 0);
@@ -1443,7 +1443,7 @@ namespace TRXmodule
             {
                 //편집 내용
                 StringBuilder colname = new StringBuilder();
-                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.RECVRESULT] + " = '");
+                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SPOLEstatus] + " = '");
                 colname.Append(result);
                 colname.Append("', ");
                 colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.STATUS] + " = '");
@@ -1477,7 +1477,7 @@ namespace TRXmodule
             {
                 //편집 내용
                 StringBuilder colname = new StringBuilder();
-                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.RECVRESULT] + " = '");
+                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SPOLEstatus] + " = '");
                 colname.Append(result);
                 colname.Append("' ");
 
@@ -1512,19 +1512,19 @@ namespace TRXmodule
             {
                 //편집 내용
                 StringBuilder colname = new StringBuilder();
-                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.JDOFFSET] + " = '");
+                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.OffsetTime_J] + " = '");
                 colname.Append(pa);
                 colname.Append("', ");
-                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SDOFFSET] + " = '");
+                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.OffsetTime_S] + " = '");
                 colname.Append(pb);
                 colname.Append("', ");
-                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SCHEDULE_A1] + " = '");
+                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.Schedule_A1] + " = '");
                 colname.Append(pc);
                 colname.Append("', ");
-                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SCHEDULE_A2] + " = '");
+                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.Schedule_A2] + " = '");
                 colname.Append(pd);
                 colname.Append("', ");
-                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SDTIMER] + " = '");
+                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.GiSogTime] + " = '");
                 colname.Append(pe);
                 colname.Append("' ");
 
@@ -1562,28 +1562,28 @@ namespace TRXmodule
                 string sql_col = "";
                 string sql_val = "";
 
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.EVENTTYPE]);
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ServiceType]);
                 column_str.Append(",");
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.EVENTDATETIME]);
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.Event_Time]);
                 column_str.Append(",");
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.EVENTSOURCE]);
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.Event_Type]);
                 column_str.Append(",");
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.RELAYID]);
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.RELAY_ID]);
                 column_str.Append(",");
                 column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_ID]);
                 column_str.Append(",");
                 if (ErrStatus != null)
                 {
 
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CB_STATUS]); //comStatus
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.PowerOnOff]); //comStatus
                     column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SELFETC]);//Scanerror
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.RxLevel]);//Scanerror
                     column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SUSIN]); //susin
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ValRxLevel]); //susin
                     column_str.Append(",");
                 }
 
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CMDSTR]);//cmdstr
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.Event_Memo]);//cmdstr
                 column_str.Append("");
 
                 sql_col = column_str.ToString();
@@ -1635,31 +1635,31 @@ namespace TRXmodule
                 string sql_col = "";
                 string sql_val = "";
 
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.EVENTTYPE]);
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ServiceType]);
                 column_str.Append(",");
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.EVENTDATETIME]);
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.Event_Time]);
                 column_str.Append(",");
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.EVENTSOURCE]);
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.Event_Type]);
                 column_str.Append(",");
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.RELAYID]);
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.RELAY_ID]);
                 column_str.Append(",");
                 column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_ID]);
                 column_str.Append(",");
 
                 if (ErrStatus != null)
                 {
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_LIGHTON]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_INVERTERERR]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_PWERR]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_ELOW]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_LIGHTOFF]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_STANDBY]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_STOP]); column_str.Append(",");
-                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.SPOLE_POWEROFF]);
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_1]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_2]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_3]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_4]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_5]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_6]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_7]); column_str.Append(",");
+                    column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.ERR_8]);
                     column_str.Append(",");
                 }
 
-                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.CMDSTR]);
+                column_str.Append(DB_Event.ColumnNameArr[(int)Event_TABLE.ColumnIndex.Event_Memo]);
                 column_str.Append("");
 
                 sql_col = column_str.ToString();
@@ -1745,7 +1745,7 @@ namespace TRXmodule
             }
 
 
-            cgsms_cgfld_data = ",0,0,0";
+            cgsms_cgfld_data += ",0,0,0";
             if (BSL_RxDataFromTCP.BSL_RxFormatArray.OnOff == "1")
             {
                 ErrStatus[0] = false;
@@ -1939,10 +1939,10 @@ namespace TRXmodule
                 string sql_col = "";
                 string sql_val = "";
 
-                column_str.Append(DB_TRXEvent.ColumnNameArr[(int)TRXEvent_TABLE.ColumnIndex.EVENTDATETIME]); column_str.Append(",");
-                column_str.Append(DB_TRXEvent.ColumnNameArr[(int)TRXEvent_TABLE.ColumnIndex.COMMANDTYPE]); column_str.Append(",");
-                column_str.Append(DB_TRXEvent.ColumnNameArr[(int)TRXEvent_TABLE.ColumnIndex.FROMID]); column_str.Append(",");
-                column_str.Append(DB_TRXEvent.ColumnNameArr[(int)TRXEvent_TABLE.ColumnIndex.TOID]); column_str.Append(",");
+                column_str.Append(DB_TRXEvent.ColumnNameArr[(int)TRXEvent_TABLE.ColumnIndex.Event_Time]); column_str.Append(",");
+                column_str.Append(DB_TRXEvent.ColumnNameArr[(int)TRXEvent_TABLE.ColumnIndex.Event_Type]); column_str.Append(",");
+                column_str.Append(DB_TRXEvent.ColumnNameArr[(int)TRXEvent_TABLE.ColumnIndex.From_ID]); column_str.Append(",");
+                column_str.Append(DB_TRXEvent.ColumnNameArr[(int)TRXEvent_TABLE.ColumnIndex.To_ID]); column_str.Append(",");
                 column_str.Append(DB_TRXEvent.ColumnNameArr[(int)TRXEvent_TABLE.ColumnIndex.CMD]); column_str.Append(" ");
                 sql_col = column_str.ToString();
 
