@@ -21,10 +21,9 @@ namespace CSockets {
     public event SocketReceive OnSocketReceive;
 
     /// <summary>
-    /// A zero timeout makes every WaitOne below return at once with the event's current state
-    /// instead of blocking.
+    /// How long each send or receive waits for its callback, in ms (as long as the connect wait).
     /// </summary>
-    private const int TimeOutVal = 0;
+    private const int TimeOutVal = 20000;
 
     // ManualResetEvent instances signal completion. 
     private ManualResetEvent connectDone = new ManualResetEvent(false); 
