@@ -540,7 +540,9 @@ CREATE TABLE [EventList] (
     [ValNuJeon] nvarchar(255) NULL,
     [ValMAG_A] nvarchar(255) NULL,
     [ValMAG_B] nvarchar(255) NULL,
-    [ValRxVolt] nvarchar(255) NULL
+    [ValRxVolt] nvarchar(255) NULL,
+    [CBLINE_PWR] nvarchar(255) NULL,
+    [rcvData] nvarchar(max) NULL
 )
 GO
 
