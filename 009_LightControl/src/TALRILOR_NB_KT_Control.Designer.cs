@@ -1395,6 +1395,7 @@ namespace LightControl
             this.timer_Log_chk.Interval = 5000;
             this.timer_Log_chk.Tick += new System.EventHandler(this.timer_Log_chk_Tick);
 
+            this.timer_receive_chk.Enabled = true;
             this.timer_receive_chk.Interval = 1000;
             this.timer_receive_chk.Tick += new System.EventHandler(this.timer_receive_chk_Tick);
 

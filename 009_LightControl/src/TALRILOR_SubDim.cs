@@ -27,6 +27,7 @@ namespace LightControl
         public TALRILOR_SubDim(TALRILOR_Control _main, string g_id, string cb_id, string company)
         {
             InitializeComponent();
+            main = _main;
             // The lamp boxes start at index 0, the "10%" item, which encodes as 90.
             cbBox_ALamp1.SelectedIndex = 0;
             cbBox_ALamp2.SelectedIndex = 0;
