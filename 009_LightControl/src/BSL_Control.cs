@@ -31,6 +31,7 @@ namespace LightControl
         private string First_Relay_ID = "";
         private string First_SPOLE_ID = "";
         private int max_TRX_event_index = 0;
+        private bool Start_fl = true;
 
         public BSL_Control(bool sms, string group_id, string relay_id, string spole_id)
         {
@@ -305,7 +306,6 @@ namespace LightControl
             listView_TempEvent.Items.Clear();
             CommonFunction.DbQuery.Fill(listView_TempEvent, "SELECT TOP 100 [Index], Event_Time, From_ID, To_ID, CMD FROM TRXEvent WHERE Event_Type = @p0 AND [Index] > @p1 ORDER BY [Index] DESC",
                 "보안등", max_TRX_event_index);
-            bool first = max_TRX_event_index == 0;
             for (int i = listView_TempEvent.Items.Count - 1; i >= 0; i--)
             {
                 ListViewItem ev = listView_TempEvent.Items[i];
@@ -314,13 +314,14 @@ namespace LightControl
                 item.SubItems.Add(ev.SubItems[3].Text);
                 item.SubItems.Add(ev.SubItems[4].Text);
                 listView_Control_Log.Items.Insert(0, item);
-                if (!first && ev.SubItems[2].Text.StartsWith("중계기"))
+                if (!Start_fl && ev.SubItems[2].Text.StartsWith("중계기"))
                 {
                     Print_CMDText(ev.SubItems[2].Text + " " + ev.SubItems[4].Text + " 수신");
                 }
                 int index;
                 if (int.TryParse(ev.Text, out index) && index > max_TRX_event_index) max_TRX_event_index = index;
             }
+            Start_fl = false;
         }
 
         private void timer_Log_chk_Tick(object sender, EventArgs e)

@@ -31,6 +31,7 @@ namespace LightControl
         private string First_CB_ID = "";
         private int AreaID = 0;
         private int max_TRX_event_index = 0;
+        private bool Start_fl = true;
 
         private const char STARTBYTE_CB = (char)0x0B;
 
@@ -45,7 +46,7 @@ namespace LightControl
             // and selects that cabinet. Without a cabinet the whole group is the target.
             First_CB_ID = cb_id == "0" ? "" : cb_id;
             Group_list(group_id);
-            if (group_id != "" && First_CB_ID == "")
+            if (group_id != "" && (cb_id == "" || cb_id == "0"))
             {
                 radioButton_Group.Checked = true;
             }
@@ -292,7 +293,6 @@ namespace LightControl
             listView_TempEvent.Items.Clear();
             CommonFunction.DbQuery.Fill(listView_TempEvent, "SELECT TOP 100 [Index], Event_Time, From_ID, To_ID, CMD FROM TRXEvent WHERE Event_Type = @p0 AND [Index] > @p1 ORDER BY [Index] DESC",
                 "가로등", max_TRX_event_index);
-            bool first = max_TRX_event_index == 0;
             for (int i = listView_TempEvent.Items.Count - 1; i >= 0; i--)
             {
                 ListViewItem ev = listView_TempEvent.Items[i];
@@ -301,13 +301,14 @@ namespace LightControl
                 item.SubItems.Add(ev.SubItems[3].Text);
                 item.SubItems.Add(ev.SubItems[4].Text);
                 listView_Control_Log.Items.Insert(0, item);
-                if (!first && ev.SubItems[2].Text.StartsWith("분전함"))
+                if (!Start_fl && ev.SubItems[2].Text.StartsWith("분전함"))
                 {
                     Print_CMDText(ev.SubItems[2].Text + " " + ev.SubItems[4].Text + " 수신");
                 }
                 int index;
                 if (int.TryParse(ev.Text, out index) && index > max_TRX_event_index) max_TRX_event_index = index;
             }
+            Start_fl = false;
         }
 
         private void timer_Log_chk_Tick(object sender, EventArgs e)
