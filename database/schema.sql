@@ -707,8 +707,9 @@ CREATE TABLE [c2_rxstatus_info] (
 )
 GO
 
+-- CB_ID is the box number as 009 CDMACB_Control writes it, padded to 5 digits ('00042'), the same text as C2V_GroupInfo.C2VID.
 CREATE TABLE [CdmaCB_Info] (
-    [CB_ID] int NULL,
+    [CB_ID] nvarchar(255) NULL,
     [C_Code] nvarchar(255) NULL,
     [TXInterval] nvarchar(255) NULL,
     [TSetCount] nvarchar(255) NULL,
@@ -737,7 +738,7 @@ GO
 
 -- Rows moved to the trash by the list windows (009 InsertToTrash): the same columns, then the reason.
 CREATE TABLE [CdmaCB_Info_Trash] (
-    [CB_ID] int NULL,
+    [CB_ID] nvarchar(255) NULL,
     [C_Code] nvarchar(255) NULL,
     [TXInterval] nvarchar(255) NULL,
     [TSetCount] nvarchar(255) NULL,
