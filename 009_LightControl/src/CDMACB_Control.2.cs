@@ -768,23 +768,24 @@ namespace LightControl
         }
 
         /// <summary>
-        /// Returns one half of a "start~end" offset string. Example: "00:10~00:20" gives "00:10"
-        /// for index 0 and "00:20" for index 1.
+        /// Returns one half of a "start~end" offset string (minutes). Example: "10~-5" gives "10"
+        /// for index 0 and "-5" for index 1.
         /// </summary>
         private string Get_Offset_Time(int index, string offsettime)             // 290
         {
             char[] text = new char[] { '~' };
             string[] errortext = offsettime.Split(text);
             // Exactly one '~' is required. With no '~' or more than one, both halves fall back to
-            // "00:00", so an empty cell yields "00:00".
+            // "0" minutes (the offset boxes and Get_PAF_Time read them as numbers), so an empty
+            // cell yields "0".
             if (errortext != null && errortext.GetLength(0) == 2)
             {
             }
             else
             {
                 errortext = new string[2];
-                errortext[0] = "00:00";
-                errortext[1] = "00:00";
+                errortext[0] = "0";
+                errortext[1] = "0";
             }
             return errortext[index];
         }
