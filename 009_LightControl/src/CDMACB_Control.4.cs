@@ -10,15 +10,9 @@ using CommonFunction;
 using iLanceDB_Proc;
 using CodeVendor.Controls;
 
-using Group;
-using TRX;
-using PrintLibrary;
-using EnvInfo;
 using GroupInfo;
 
-using SiteInfo;
 
-using AddrLib;
 using selretec;
 #endregion USING
 
@@ -540,12 +534,12 @@ namespace LightControl
             // sorts descending. Later clicks alternate.
             if (clmLv.Sorting == SortOrder.Ascending || clmLv.Sorting == SortOrder.None)
             {
-                clmLv.ListViewItemSorter = new ListViewItemComparer(e.Column, "desc");
+                clmLv.ListViewItemSorter = new ListViewItemComparer(e.Column, SortOrder.Descending);
                 clmLv.Sorting = SortOrder.Descending;
             }
             else
             {
-                clmLv.ListViewItemSorter = new ListViewItemComparer(e.Column, "asc");
+                clmLv.ListViewItemSorter = new ListViewItemComparer(e.Column, SortOrder.Ascending);
                 clmLv.Sorting = SortOrder.Ascending;
             }
 
