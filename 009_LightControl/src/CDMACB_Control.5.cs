@@ -16,17 +16,9 @@ namespace LightControl
         /// </summary>
         private void Select_Memo(string type, string id)
         {
-            string tableName = "Equipment_history";
-            string column = "[index] ,InsertDate, Memo, history_number";
-            string query = "KINDS = '" + SqlQuote(type) + "' and ID = '" + SqlQuote(id) + "'";
-            string order = "InsertDate desc";
-
             listView_History.Items.Clear();
-
-            Class_iLanceDB.iLanceDB_OpenDatabase();
-            Class_iLanceDB.iLanceDB_SelectCommand(tableName, column, query, order);
-            Class_iLanceDB.iLanceDB_DisplayList(listView_History, 0);
-            Class_iLanceDB.iLanceDB_CloseDatabase();
+            DbQuery.Fill(listView_History, "SELECT [index], InsertDate, Memo, history_number FROM Equipment_history"
+                + " WHERE KINDS = @p0 AND ID = @p1 ORDER BY InsertDate desc", type, id);
 
             for (int i = 0; i < listView_History.Items.Count; i++)
             {
@@ -41,11 +33,7 @@ namespace LightControl
         private void Select_Data(string type, string id)
         {
             listView_Data.Items.Clear();
-
-            Class_iLanceDB.iLanceDB_OpenDatabase();
-            Class_iLanceDB.iLanceDB_SelectCommand("cdmacb_info", "Name, Rcv_Time", "cb_id = '" + SqlQuote(id) + "'");
-            Class_iLanceDB.iLanceDB_DisplayList(listView_Data, 0);
-            Class_iLanceDB.iLanceDB_CloseDatabase();
+            DbQuery.Fill(listView_Data, "SELECT Name, Rcv_Time FROM cdmacb_info WHERE cb_id = @p0", id);
 
             if (listView_Data.Items.Count > 0)
             {
