@@ -733,7 +733,7 @@ namespace CommonFunction
         /// The trailing space after the comma ends up inside the next entry, " DimData1".
         /// </summary>
         private string ColumnNAMES_H = "RsvSchedule_A1,RsvSchedule_A2,RsvSchedule_B1,RsvSchedule_B2, ";
-        private string ColumnNAMES_I = "DimData1, DimData2, Modem";
+        private string ColumnNAMES_I = "DimData1, DimData2, Modem,ai_fl,ai_time_range,ai_on_lux,ai_off_lux,ai_delaytime_lux";
 
         //  Column array
         public string[] ColumnNameArr = new string[57];
@@ -747,7 +747,8 @@ namespace CommonFunction
             // Concatenation order A..I fixes each column's position. Inserting a name shifts every
             // later ColumnIndex value.
             ColumnNAMES = ColumnNAMES_A + ColumnNAMES_B + ColumnNAMES_C + ColumnNAMES_D + ColumnNAMES_E + ColumnNAMES_F + ColumnNAMES_G + ColumnNAMES_H + ColumnNAMES_I;
-            // The split yields 56 names, matching ColumnIndex up to Modem = 55.
+            // The split yields 61 names: ColumnIndex up to Modem = 55, then the IOT보안등 (IS) columns
+            // 56-60 (ai_fl … ai_delaytime_lux) that Group reads and writes by position.
             ColumnNameArr = ColumnNAMES.Trim().Split(tokens);
         }
 
