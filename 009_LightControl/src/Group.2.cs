@@ -314,7 +314,7 @@ namespace LightControl
 
         /// <summary>
         /// Offsets are stored as "on~off" minute values, e.g. "15~10". Index 0 returns the on
-        /// offset and index 1 the off offset. A malformed value yields "00:00".
+        /// offset and index 1 the off offset. A malformed value yields 0 minutes.
         /// </summary>
         private string Get_Offset_Time(int index, string offsettime)
         {
@@ -327,7 +327,7 @@ namespace LightControl
             }
             else
             {
-                s_judge = new string[2] { "00:00", "00:00" };
+                s_judge = new string[2] { "0", "0" };
             }
 
             return s_judge[index];

@@ -529,14 +529,14 @@ namespace LightControl
         }
         /// <summary>
         /// Builds one end of a schedule entry as the mode followed by the time, for example "P" and
-        /// 18:00 give "P" plus the TimeTOString text; "ALL" gives "  24:00", padded with two
-        /// spaces.
+        /// 18:00 give "P" plus the TimeTOString text; "ALL" gives "T24:00", the all-night half
+        /// that SchduleTime reads back and writes.
         /// </summary>
         string Calc_TimeString(string mode, DateTimePicker data)
         {
             string strTime = "";
             if (mode.Equals("ALL"))
-                strTime = "  24:00";
+                strTime = "T24:00";
             else
                 strTime = mode + TimeTOString(data);
 
