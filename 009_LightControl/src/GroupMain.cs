@@ -256,7 +256,7 @@ namespace LightControl
             }
             if (string.IsNullOrEmpty(comboBox_GDMODE.Text) == false)
             {
-                where += and + DB_GROUP.ColumnNameArr[8] + " = " + Convert.ToString(comboBox_GDMODE.SelectedIndex - 1) + " ";
+                where += and + DB_GROUP.ColumnNameArr[8] + " = '" + comboBox_GDMODE.Text + "' ";
             }
             // Every condition is added with a leading " AND ", so only the first one is stripped.
             // With no filters the clause stays empty.
