@@ -589,7 +589,7 @@ GO
 
 CREATE TABLE [Group_Info] (
     [RegDate] nvarchar(255) NULL,
-    [GroupMode] nvarchar(255) NULL,
+    [GroupMode] bit NULL,
     [GroupCode] nvarchar(255) NULL,
     [GroupName] nvarchar(255) NULL,
     [GroupMemo] nvarchar(max) NULL,
@@ -609,7 +609,7 @@ CREATE TABLE [Group_Info] (
     [SD_B1] nvarchar(255) NULL,
     [JD_B2] nvarchar(255) NULL,
     [SD_B2] nvarchar(255) NULL,
-    [RsvFlag] nvarchar(255) NULL,
+    [RsvFlag] bit NULL,
     [RsvTime] nvarchar(255) NULL,
     [RsvTxTime] nvarchar(255) NULL,
     [RsvValue] nvarchar(255) NULL,
@@ -644,7 +644,7 @@ CREATE TABLE [Group_Info] (
     [DimData1] nvarchar(255) NULL,
     [DimData2] nvarchar(255) NULL,
     [Modem] nvarchar(255) NULL,
-    [ai_fl] bit NULL,
+    [ai_fl] int NULL,
     [ai_time_range] nvarchar(255) NULL,
     [ai_on_lux] nvarchar(255) NULL,
     [ai_off_lux] nvarchar(255) NULL,
