@@ -959,7 +959,6 @@ namespace LightControl
             // 
             // comboBox_JD_A1
             // 
-            this.comboBox_JD_A1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_JD_A1.FormattingEnabled = true;
             this.comboBox_JD_A1.Items.AddRange(new object[] {
             "P",
@@ -1058,7 +1057,6 @@ namespace LightControl
             // 
             // comboBox_JD_A2
             // 
-            this.comboBox_JD_A2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_JD_A2.FormattingEnabled = true;
             this.comboBox_JD_A2.Items.AddRange(new object[] {
             "P",
@@ -1157,7 +1155,6 @@ namespace LightControl
             // 
             // comboBox_JD_B1
             // 
-            this.comboBox_JD_B1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_JD_B1.FormattingEnabled = true;
             this.comboBox_JD_B1.Items.AddRange(new object[] {
             "P",
@@ -1256,7 +1253,6 @@ namespace LightControl
             // 
             // comboBox_JD_B2
             // 
-            this.comboBox_JD_B2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_JD_B2.FormattingEnabled = true;
             this.comboBox_JD_B2.Items.AddRange(new object[] {
             "P",
@@ -2092,7 +2088,6 @@ namespace LightControl
             // 
             // comboBox_BSL_JD_A1
             // 
-            this.comboBox_BSL_JD_A1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_BSL_JD_A1.FormattingEnabled = true;
             this.comboBox_BSL_JD_A1.Items.AddRange(new object[] {
             "P",
@@ -2197,7 +2192,6 @@ namespace LightControl
             // 
             // comboBox_BSL_JD_A2
             // 
-            this.comboBox_BSL_JD_A2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_BSL_JD_A2.FormattingEnabled = true;
             this.comboBox_BSL_JD_A2.Items.AddRange(new object[] {
             "P",
@@ -2767,7 +2761,6 @@ namespace LightControl
             // 
             // comboBox_IS_JD_A1
             // 
-            this.comboBox_IS_JD_A1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_IS_JD_A1.FormattingEnabled = true;
             this.comboBox_IS_JD_A1.Items.AddRange(new object[] {
             "P",
@@ -2872,7 +2865,6 @@ namespace LightControl
             // 
             // comboBox_IS_JD_A2
             // 
-            this.comboBox_IS_JD_A2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_IS_JD_A2.FormattingEnabled = true;
             this.comboBox_IS_JD_A2.Items.AddRange(new object[] {
             "P",
