@@ -496,6 +496,9 @@ namespace LightControl
             else if (selretec.RegistryClass.GGetRegistryKey(31) == "2")   // Bounce : BSL만 사용
                 tabControl_Main.TabPages.Remove(tabPage_CB);
 
+            // Under Mono a page left after the selected one is removed stays hidden until it is selected anew.
+            tabControl_Main.SelectedIndex = -1;
+            tabControl_Main.SelectedIndex = 0;
         }
 
         /// <summary>

@@ -448,8 +448,8 @@ namespace LightControl
             {
                 From.CustomFormat = "24시00분";
                 To.CustomFormat = "24시00분";
-                From.Text = "00:00";
-                To.Text = "00:00";
+                From.Value = Convert.ToDateTime("00:00");
+                To.Value = Convert.ToDateTime("00:00");
                 sd.Text = "T";
             }
             else

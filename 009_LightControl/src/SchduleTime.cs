@@ -169,7 +169,7 @@ namespace LightControl
                 {
                     comboBox_BSL_JD_A1.Text = tt[0].Substring(0, 1);
                     // The picker parses the remaining "HH:mm", so "P18:30" becomes 18:30.
-                    dateTimePicker_BSL_JDTime_A1.Text = tt[0].Remove(0, 1);
+                    dateTimePicker_BSL_JDTime_A1.Value = Convert.ToDateTime(tt[0].Remove(0, 1));
                 }
                 if (tt[1].Substring(1, 2) == "24")
                 {
@@ -179,7 +179,7 @@ namespace LightControl
                 else
                 {
                     comboBox_BSL_SD_A1.Text = tt[1].Substring(0, 1);
-                    dateTimePicker_BSL_SDTime_A1.Text = tt[1].Remove(0, 1);
+                    dateTimePicker_BSL_SDTime_A1.Value = Convert.ToDateTime(tt[1].Remove(0, 1));
                 }
             }
 
@@ -195,7 +195,7 @@ namespace LightControl
                 else
                 {
                     comboBox_BSL_JD_A2.Text = tt[0].Substring(0, 1);
-                    dateTimePicker_BSL_JDTime_A2.Text = tt[0].Remove(0, 1);
+                    dateTimePicker_BSL_JDTime_A2.Value = Convert.ToDateTime(tt[0].Remove(0, 1));
                 }
                 if (tt[1].Substring(1, 2) == "24")
                 {
@@ -205,7 +205,7 @@ namespace LightControl
                 else
                 {
                     comboBox_BSL_SD_A2.Text = tt[1].Substring(0, 1);
-                    dateTimePicker_BSL_SDTime_A2.Text = tt[1].Remove(0, 1);
+                    dateTimePicker_BSL_SDTime_A2.Value = Convert.ToDateTime(tt[1].Remove(0, 1));
                 }
             }
 
@@ -221,7 +221,7 @@ namespace LightControl
                 else
                 {
                     comboBox_BSL_JD_B1.Text = tt[0].Substring(0, 1);
-                    dateTimePicker_BSL_JDTime_B1.Text = tt[0].Remove(0, 1);
+                    dateTimePicker_BSL_JDTime_B1.Value = Convert.ToDateTime(tt[0].Remove(0, 1));
                 }
                 if (tt[1].Substring(1, 2) == "24")
                 {
@@ -231,7 +231,7 @@ namespace LightControl
                 else
                 {
                     comboBox_BSL_SD_B1.Text = tt[1].Substring(0, 1);
-                    dateTimePicker_BSL_SDTime_B1.Text = tt[1].Remove(0, 1);
+                    dateTimePicker_BSL_SDTime_B1.Value = Convert.ToDateTime(tt[1].Remove(0, 1));
                 }
             }
 
@@ -248,7 +248,7 @@ namespace LightControl
                 else
                 {
                     comboBox_BSL_JD_B2.Text = tt[0].Substring(0, 1);
-                    dateTimePicker_BSL_JDTime_B2.Text = tt[0].Remove(0, 1);
+                    dateTimePicker_BSL_JDTime_B2.Value = Convert.ToDateTime(tt[0].Remove(0, 1));
                 }
                 if (tt[1].Substring(1, 2) == "24")
                 {
@@ -258,7 +258,7 @@ namespace LightControl
                 else
                 {
                     comboBox_BSL_SD_B2.Text = tt[1].Substring(0, 1);
-                    dateTimePicker_BSL_SDTime_B2.Text = tt[1].Remove(0, 1);
+                    dateTimePicker_BSL_SDTime_B2.Value = Convert.ToDateTime(tt[1].Remove(0, 1));
                 }
             }
         }
@@ -276,8 +276,8 @@ namespace LightControl
                 To.CustomFormat = "24시00분";
                 // Both values are reset to midnight. The shown text stays fixed while "ALL" is
                 // selected.
-                From.Text = "00:00";
-                To.Text = "00:00";
+                From.Value = Convert.ToDateTime("00:00");
+                To.Value = Convert.ToDateTime("00:00");
                 // All-night forces the off-time code to "T".
                 sd.Text = "T";
             }
