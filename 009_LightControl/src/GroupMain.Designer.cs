@@ -345,7 +345,8 @@ namespace LightControl
             this.comboBox_Type.Items.AddRange(new object[] {
             "",
             "가로등",
-            "보안등"});
+            "보안등",
+            "IOT보안등"});
             this.comboBox_Type.Location = new System.Drawing.Point(127, 50);
             this.comboBox_Type.Name = "comboBox_Type";
             this.comboBox_Type.Size = new System.Drawing.Size(95, 24);
