@@ -1,0 +1,157 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LightControl;
+using selretec;
+using Xunit;
+
+namespace iLight.Tests
+{
+    // 009 group windows against the SQL Server stand-in: Group (operating-group editor) saves a new group
+    // and opens it again, its reserve schedule goes through SchduleTime, GroupMain lists and filters the groups.
+    public class GroupTests
+    {
+        public GroupTests()
+        {
+            SqlStandIn.Start();
+            SqlStandIn.Execute("DELETE FROM Group_Info");
+            RegistryClass.GSaveRegistry(31, "0");   // RUNMODE: all group tabs
+            // Area 3's sun times today: on 18:20 (P), off 07:02 (A).
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.AREA, "3");
+            SqlStandIn.Execute("DELETE FROM SunTimeTable");
+            SqlStandIn.Execute("INSERT INTO SunTimeTable (SUNDATE, Area3D, Area3S) VALUES ('" + DateTime.Today.ToString("MM-dd") + "', '18:20', '07:02')");
+        }
+
+        static T Control<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        static DateTime Today(int hour, int minute)
+        {
+            return DateTime.Today.AddHours(hour).AddMinutes(minute);
+        }
+
+        [Fact]
+        public void A_new_IS_group_is_saved_with_its_schedule_offsets_and_lux_options_and_opens_again_for_editing()
+        {
+            var form = new Group(0, "I_");   // as GroupMain's 그룹등록 and the IOT보안등 windows open a new group
+            form.Show();
+            Control<NumericUpDown>(form, "numericUpDown_IS_Group").Value = 7;
+            Control<TextBox>(form, "textBox_GName_IS").Text = "북측 보안등";
+            // A1: P on 10 minutes before sunset, A off 10 minutes after sunrise; A2: fixed times.
+            Control<DateTimePicker>(form, "dateTimePicker_IS_JDTime_A1").Value = Today(18, 10);
+            Control<DateTimePicker>(form, "dateTimePicker_IS_SDTime_A1").Value = Today(7, 12);
+            Control<ComboBox>(form, "comboBox_IS_JD_A2").SelectedIndex = 2;
+            Control<ComboBox>(form, "comboBox_IS_SD_A2").SelectedIndex = 2;
+            Control<DateTimePicker>(form, "dateTimePicker_IS_JDTime_A2").Value = Today(23, 0);
+            Control<DateTimePicker>(form, "dateTimePicker_IS_SDTime_A2").Value = Today(5, 0);
+            Control<ComboBox>(form, "comboBox_IS_AI").SelectedIndex = 1;
+            Control<NumericUpDown>(form, "numericUpDown_ON_LUX").Value = 200;
+            Control<NumericUpDown>(form, "numericUpDown_OFF_LUX").Value = 1000;
+            Control<CheckBox>(form, "checkBox_IS_Event_3").Checked = true;
+            Control<Button>(form, "button_IS_Register").PerformClick();
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+
+            const string columns = "SELECT GroupName, Schedule_A1, OffsetTime_A1, JD_A1, SD_A1, Schedule_A2, OffsetTime_A2, JD_A2, "
+                + "ai_fl, ai_on_lux, ai_off_lux, Event_3 FROM Group_Info WHERE GroupCode = 'I_7'";
+            Assert.Equal(new object[] { "북측 보안등", "18:10~07:12", "10~-10", "P", "A", "23:00~05:00", "0~0", "T", 2, "200", "1000", true },
+                SqlStandIn.Query(columns).Single());
+
+            var again = new Group(1, "I_7");   // GroupMain's 그룹편집
+            again.Show();
+            Assert.False(Control<NumericUpDown>(again, "numericUpDown_IS_Group").Enabled);
+            Assert.Equal("그룹수정", Control<Button>(again, "button_IS_Register").Text);
+            Assert.Equal(Today(18, 10), Control<DateTimePicker>(again, "dateTimePicker_IS_JDTime_A1").Value);
+            Assert.Equal(Today(7, 12), Control<DateTimePicker>(again, "dateTimePicker_IS_SDTime_A1").Value);
+            Assert.Equal(-10, Control<NumericUpDown>(again, "numericUpDown_IS_SDOffsetTime_A1").Value);
+            Assert.Equal(Today(23, 0), Control<DateTimePicker>(again, "dateTimePicker_IS_JDTime_A2").Value);
+            Assert.Equal(1, Control<ComboBox>(again, "comboBox_IS_AI").SelectedIndex);
+            Assert.Equal(200, Control<NumericUpDown>(again, "numericUpDown_ON_LUX").Value);
+            Assert.True(Control<CheckBox>(again, "checkBox_IS_Event_3").Checked);
+
+            Control<TextBox>(again, "textBox_GName_IS").Text = "북측";
+            Control<Button>(again, "button_IS_Register").PerformClick();
+            Assert.Equal(new object[] { "북측", "18:10~07:12", "10~-10" },
+                SqlStandIn.Query("SELECT GroupName, Schedule_A1, OffsetTime_A1 FROM Group_Info WHERE GroupCode = 'I_7'").Single());
+        }
+
+        [Fact]
+        public void A_group_row_without_offsets_opens_with_zero_minute_offsets()
+        {
+            SqlStandIn.Execute("INSERT INTO Group_Info (GroupCode, GroupName, Schedule_A1, JD_A1, SD_A1) VALUES ('B_3', '남측', '19:00~05:30', 'T', 'T')");
+            var form = new Group(1, "B_3");
+            form.Show();
+            Assert.Equal(0, Control<NumericUpDown>(form, "numericUpDown_BSL_JDOffsetTime_A1").Value);
+            Assert.Equal(Today(19, 0), Control<DateTimePicker>(form, "dateTimePicker_BSL_JDTime_A1").Value);
+            Assert.Equal(Today(5, 30), Control<DateTimePicker>(form, "dateTimePicker_BSL_SDTime_A1").Value);
+        }
+
+        [Fact]
+        public void The_reserve_schedule_goes_through_SchduleTime_and_keeps_an_all_night_slot()
+        {
+            var form = new Group(0, "B_");
+            form.Show();
+            Control<NumericUpDown>(form, "numericUpDown_BSL_Group").Value = 4;
+            Control<ComboBox>(form, "comboBox_BSL_JD_A1").SelectedIndex = 3;   // ALL
+            Control<ComboBox>(form, "comboBox_BSL_JD_A2").SelectedIndex = 2;
+            Control<ComboBox>(form, "comboBox_BSL_SD_A2").SelectedIndex = 2;
+            Control<DateTimePicker>(form, "dateTimePicker_BSL_JDTime_A2").Value = Today(19, 0);
+            Control<DateTimePicker>(form, "dateTimePicker_BSL_SDTime_A2").Value = Today(5, 0);
+
+            // The check opens SchduleTime with the slots' texts; its 저장 is pressed once it shows.
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<SchduleTime>().FirstOrDefault();
+                if (dialog == null) return;
+                timer.Stop();
+                Control<Button>(dialog, "button_DL_ExecOP").PerformClick();
+            };
+            timer.Start();
+            Control<CheckBox>(form, "checkBox_SL_Rsv").Checked = true;
+            timer.Dispose();
+            Assert.True(Control<CheckBox>(form, "checkBox_SL_Rsv").Checked);
+            Assert.Equal("T24:00~T24:00", Control<Label>(form, "label_Schedule_BSL_A1").Text);
+            Assert.Equal("T19:00~T05:00", Control<Label>(form, "label_Schedule_BSL_A2").Text);
+
+            Control<Button>(form, "button_BSL_Register").PerformClick();
+            Assert.Equal(new object[] { "24:00~24:00", "ALL", "T", "T24:00~T24:00", "T19:00~T05:00", true },
+                SqlStandIn.Query("SELECT Schedule_A1, JD_A1, SD_A1, RsvSchedule_A1, RsvSchedule_A2, RsvFlag FROM Group_Info WHERE GroupCode = 'B_4'").Single());
+
+            var again = new Group(1, "B_4");
+            again.Show();
+            Assert.Equal("ALL", Control<ComboBox>(again, "comboBox_BSL_JD_A1").Text);
+            Assert.Equal("24시00분", Control<DateTimePicker>(again, "dateTimePicker_BSL_JDTime_A1").CustomFormat);
+            Assert.True(Control<CheckBox>(again, "checkBox_SL_Rsv").Checked);
+        }
+
+        [Fact]
+        public void GroupMain_lists_the_groups_and_filters_them_by_type_and_GD_mode()
+        {
+            SqlStandIn.Execute("INSERT INTO Group_Info (GroupMode, GroupCode, GroupName, Schedule_A1, JD_A1, SD_A1, OffsetTime_A1, RelayStatus) VALUES "
+                + "(1, 'C_1', '일격등 가로등', '18:30~06:00', 'T', 'T', '10~0', '일격등'), (1, 'C_2', '가로등', '18:30~06:00', 'T', 'T', '0~0', '사용안함'), "
+                + "(0, 'B_5', '보안등', '19:00~05:00', 'T', 'T', '0~0', ''), (1, 'I_6', 'IOT', '19:00~05:00', 'T', 'T', '0~0', '')");
+            var form = new GroupMain(true);
+            form.Show();
+            var list = Control<ListView>(form, "ListView_Group");
+            Assert.Equal(4, list.Items.Count);
+
+            Control<ComboBox>(form, "comboBox_Type").SelectedIndex = 2;   // 보안등
+            Control<Button>(form, "button_Search").PerformClick();
+            var row = list.Items.Cast<ListViewItem>().Single();
+            Assert.Equal(new[] { "단방향", "보안등", "보안등", "5", "T19:00~T05:00" }, row.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(5).Select(s => s.Text));
+
+            Control<ComboBox>(form, "comboBox_Type").SelectedIndex = 3;   // IOT보안등
+            Control<Button>(form, "button_Search").PerformClick();
+            Assert.Equal("6", list.Items.Cast<ListViewItem>().Single().SubItems[3].Text);
+
+            Control<ComboBox>(form, "comboBox_Type").SelectedIndex = 1;   // 가로등
+            Control<ComboBox>(form, "comboBox_GDMODE").SelectedIndex = 2; // 일격등
+            Control<Button>(form, "button_Search").PerformClick();
+            row = list.Items.Cast<ListViewItem>().Single();
+            Assert.Equal(new[] { "양방향", "가로등", "일격등 가로등", "1", "T18:20~T06:00" }, row.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(5).Select(s => s.Text));
+        }
+    }
+}
