@@ -153,5 +153,55 @@ namespace iLight.Tests
             row = list.Items.Cast<ListViewItem>().Single();
             Assert.Equal(new[] { "양방향", "가로등", "일격등 가로등", "1", "T18:20~T06:00" }, row.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(5).Select(s => s.Text));
         }
+
+        [Fact]
+        public void GroupMove_moves_the_checked_cabinets_and_their_map_rows_to_the_other_group()
+        {
+            foreach (string t in new[] { "CB_Info", "RegisterLight" }) SqlStandIn.Execute("DELETE FROM " + t);
+            SqlStandIn.Execute("INSERT INTO Group_Info (GroupCode) VALUES ('C_1'), ('C_2'), ('B_1')");
+            SqlStandIn.Execute("INSERT INTO CB_Info (CB_ID, CBName, GroupCode) VALUES (11, '1번', '1'), (12, '2번', '1'), (21, '3번', '2')");
+            SqlStandIn.Execute("INSERT INTO RegisterLight (RegID, GroupID) VALUES ('C_11', '1'), ('C_12', '1')");
+            var form = new GroupMove(true);
+            form.Show();
+            Assert.Equal(new object[] { "1", "2" }, Control<ComboBox>(form, "comboBox_From").Items.Cast<object>());
+            Control<ComboBox>(form, "comboBox_From").SelectedIndex = 0;
+            Control<ComboBox>(form, "comboBox_To").SelectedIndex = 1;
+            Control<ListView>(form, "listView_From").Items[1].Checked = true;
+            Control<Button>(form, "button_Move").PerformClick();
+
+            Assert.Equal(new[] { "11" }, Control<ListView>(form, "listView_From").Items.Cast<ListViewItem>().Select(i => i.Text));
+            Assert.Equal(new[] { "12", "21" }, Control<ListView>(form, "listView_To").Items.Cast<ListViewItem>().Select(i => i.Text));
+            Assert.Equal(new object[] { "C_11", "1" }, SqlStandIn.Query("SELECT RegID, GroupID FROM RegisterLight ORDER BY RegID")[0]);
+            Assert.Equal(new object[] { "C_12", "2" }, SqlStandIn.Query("SELECT RegID, GroupID FROM RegisterLight ORDER BY RegID")[1]);
+        }
+
+        [Fact]
+        public void MGroupMain_registers_edits_and_deletes_management_groups()
+        {
+            foreach (string t in new[] { "MGroup_Info", "BSL_Info" }) SqlStandIn.Execute("DELETE FROM " + t);
+            var form = new MGroupMain(true);
+            form.Show();
+            Control<NumericUpDown>(form, "numericUpDown_GroupID").Value = 3;
+            Control<TextBox>(form, "textBox_GName").Text = "동부";
+            Control<TextBox>(form, "textBox_AdminName").Text = "홍길동";
+            Control<Button>(form, "button_Reg").PerformClick();
+            Control<ComboBox>(form, "comboBox_Type").SelectedIndex = 1;
+            Control<NumericUpDown>(form, "numericUpDown_GroupID").Value = 4;
+            Control<Button>(form, "button_Reg").PerformClick();
+
+            var list = Control<ListView>(form, "ListView_MGroup");
+            Assert.Equal(new[] { "보안등 4  ", "가로등 3 동부 홍길동" },
+                list.Items.Cast<ListViewItem>().Select(i => string.Join(" ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(4).Select(s => s.Text))));
+            list.Items[1].Selected = true;
+            Assert.Equal("동부", Control<TextBox>(form, "textBox_GName").Text);
+            Control<TextBox>(form, "textBox_GName").Text = "동부권";
+            Control<Button>(form, "button_Mod").PerformClick();
+            Assert.Equal("동부권", SqlStandIn.Query("SELECT GroupName FROM MGroup_Info WHERE GroupCode = 'C_3'").Single()[0]);
+
+            // B_4 is named by no 보안등, so it goes (one still named is refused with a message box).
+            list.Items[0].Selected = true;
+            Control<Button>(form, "button_Del").PerformClick();
+            Assert.Equal(new object[] { "C_3" }, SqlStandIn.Query("SELECT GroupCode FROM MGroup_Info").Select(r => r[0]));
+        }
     }
 }
