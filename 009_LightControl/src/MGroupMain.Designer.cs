@@ -286,7 +286,7 @@ namespace LightControl
             // columnHeader3
             // 
             this.columnHeader3.Text = "그룹명칭";
-            this.columnHeader3.Width = 180;
+            this.columnHeader3.Width = 150;
             // 
             // columnHeader4
             // 
@@ -306,12 +306,12 @@ namespace LightControl
             // columnHeader7
             // 
             this.columnHeader7.Text = "메모";
-            this.columnHeader7.Width = 200;
+            this.columnHeader7.Width = 140;
             // 
             // columnHeader8
             // 
             this.columnHeader8.Text = "등록일자";
-            this.columnHeader8.Width = 150;
+            this.columnHeader8.Width = 110;
             // 
             // button_Close
             // 
