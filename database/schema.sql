@@ -589,7 +589,7 @@ GO
 
 CREATE TABLE [Group_Info] (
     [RegDate] nvarchar(255) NULL,
-    [GroupMode] nvarchar(255) NULL,
+    [GroupMode] bit NULL,
     [GroupCode] nvarchar(255) NULL,
     [GroupName] nvarchar(255) NULL,
     [GroupMemo] nvarchar(max) NULL,
@@ -609,7 +609,7 @@ CREATE TABLE [Group_Info] (
     [SD_B1] nvarchar(255) NULL,
     [JD_B2] nvarchar(255) NULL,
     [SD_B2] nvarchar(255) NULL,
-    [RsvFlag] nvarchar(255) NULL,
+    [RsvFlag] bit NULL,
     [RsvTime] nvarchar(255) NULL,
     [RsvTxTime] nvarchar(255) NULL,
     [RsvValue] nvarchar(255) NULL,
@@ -644,7 +644,7 @@ CREATE TABLE [Group_Info] (
     [DimData1] nvarchar(255) NULL,
     [DimData2] nvarchar(255) NULL,
     [Modem] nvarchar(255) NULL,
-    [ai_fl] bit NULL,
+    [ai_fl] int NULL,
     [ai_time_range] nvarchar(255) NULL,
     [ai_on_lux] nvarchar(255) NULL,
     [ai_off_lux] nvarchar(255) NULL,
@@ -707,8 +707,9 @@ CREATE TABLE [c2_rxstatus_info] (
 )
 GO
 
+-- CB_ID is the box number as 009 CDMACB_Control writes it, padded to 5 digits ('00042'), the same text as C2V_GroupInfo.C2VID.
 CREATE TABLE [CdmaCB_Info] (
-    [CB_ID] int NULL,
+    [CB_ID] nvarchar(255) NULL,
     [C_Code] nvarchar(255) NULL,
     [TXInterval] nvarchar(255) NULL,
     [TSetCount] nvarchar(255) NULL,
@@ -737,7 +738,7 @@ GO
 
 -- Rows moved to the trash by the list windows (009 InsertToTrash): the same columns, then the reason.
 CREATE TABLE [CdmaCB_Info_Trash] (
-    [CB_ID] int NULL,
+    [CB_ID] nvarchar(255) NULL,
     [C_Code] nvarchar(255) NULL,
     [TXInterval] nvarchar(255) NULL,
     [TSetCount] nvarchar(255) NULL,
