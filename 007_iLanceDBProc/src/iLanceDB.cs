@@ -238,6 +238,7 @@ namespace iLanceDB_Proc
             } // End Local DB
             
         } // iLanceDB_DisplayList
+        public void iLanceDB_DisplayList(ListView Dis_listView) => iLanceDB_DisplayList(Dis_listView, 0);
 
 
         private Double GetMELRORA_Val(string val_array, int index)
@@ -328,6 +329,7 @@ namespace iLanceDB_Proc
         }// iLanceDB_CloseDatabase
 
         
+        public string iLanceDB_SelectCommand(string table, string Selection) => iLanceDB_SelectCommand(table, Selection, "");
         /* Select Command 1 */
         public string iLanceDB_SelectCommand(string table, string Selection, string wherecmd)
         {
