@@ -9,7 +9,6 @@ using System.Windows.Forms;
 namespace i_LightN_2013
 {
     [PermissionSet(SecurityAction.Demand, Name="FullTrust")]
-	[ComVisibleAttribute(true)]
 	public partial class MainForm : System.Windows.Forms.Form
 	{
         #region 지역화기능
@@ -130,8 +129,8 @@ namespace i_LightN_2013
                     if (position.IndexOf(',') > 0)
                     {
                          
-                        string tmpX = position.Split(',')[0];
-                        string tmpY = position.Split(',')[1];
+                        tmpX = position.Split(',')[0];
+                        tmpY = position.Split(',')[1];
 
                         mapMoveAction(tmpX, tmpY);
                     }
@@ -298,8 +297,8 @@ namespace i_LightN_2013
                     if (position.IndexOf(',') > 0)
                     {
                          
-                        string tmpX = position.Split(',')[0];
-                        string tmpY = position.Split(',')[1];
+                        tmpX = position.Split(',')[0];
+                        tmpY = position.Split(',')[1];
 
                         mapMoveAction(tmpX, tmpY);
 
@@ -344,6 +343,8 @@ namespace i_LightN_2013
             catch
             {
             }
+            // The count a MAP file asked for is done, so the next MAP file may start one again.
+            MAPfileDetect = true;
         }
 
         private void backgroundWorker2_DoWork(object sender, DoWorkEventArgs e)
@@ -912,13 +913,13 @@ namespace i_LightN_2013
             {
                 // A list with no sort order counts as ascending, so the first click on a column
                 // sorts it descending. Later clicks alternate between the two orders.
-                lv.ListViewItemSorter = new ListViewItemComparer(e.Column, "desc");
+                lv.ListViewItemSorter = new CommonFunction.ListViewItemComparer(e.Column, SortOrder.Descending);
                 lv.Sorting = SortOrder.Descending;
             }
             else
             {
 
-                lv.ListViewItemSorter = new ListViewItemComparer(e.Column, "asc");
+                lv.ListViewItemSorter = new CommonFunction.ListViewItemComparer(e.Column, SortOrder.Ascending);
                 lv.Sorting = SortOrder.Ascending;
             }
 

@@ -16,7 +16,6 @@ using WFPanel = BSE.Windows.Forms.Panel;
 
 namespace i_LightN_2013
 {
-    [ComVisible(true)]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public partial class MainForm : System.Windows.Forms.Form
     {

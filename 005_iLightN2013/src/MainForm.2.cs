@@ -146,6 +146,8 @@ namespace i_LightN_2013
                 fileSystemWatcher_MAP.Path = selretec.RegistryClass.Real_GGetRegistryKey(1) + COMMONMODULE.MAA_PATH;
                 fileSystemWatcher_REF.Path = selretec.RegistryClass.Real_GGetRegistryKey(1) + REF_PATH;
                 panel_area.Width = 288;
+                gp = panel_area.CreateGraphics();
+                area_height = panel_area.Height;
                 label_loginNM.Text = loginName + " 님";
                 label_loginTime.Text = loginTime;
                 label_grade.Text = loginRole();

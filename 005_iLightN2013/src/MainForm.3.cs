@@ -6,8 +6,6 @@ using System.Xml.Serialization;
 using System.Net.Sockets;
 using System.Security.Permissions;
 using i_LightN_2013;
-using iLarUI;
-using iLarUI.CodeVendor.Controls.Grouping;
 using CommonFunction;
 using iLanceDB_Proc;
 using LightControl;

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.Windows.Forms;
 using System.Threading;
-using PrintableListViewLib;
 using FlatTabControl;
 using System.Net.Sockets;
 using System.Resources;
 using CodeVendor.Controls;
 using CommonFunction;
-using MACTrackBarLib;
-using etc;
 using System.Media;
 using Timer = System.Threading.Timer;
 
@@ -32,6 +29,9 @@ namespace i_LightN_2013
             Label senderLabelC = sender as Label;
 
             textColorCng3(senderLabelC, senderLabelC.Name);
+            // The last label clicked on each side is kept for the 목록 갱신 buttons: security lamps and relays
+            // (panel22) for button3, street lights and control boxes for button2.
+            if (panel22.Contains(senderLabelC)) boanLabel = senderLabelC; else garoLabel = senderLabelC;
             // Because of this clear, the cases that run no query (remote, other, terminal open)
             // leave the list empty.
             listView_SResult_List.Items.Clear();
@@ -467,7 +467,7 @@ namespace i_LightN_2013
             // 0 in ascending order.
             if (listView_SResult_List.Sorting != SortOrder.Ascending)
             {
-                listView_SResult_List.ListViewItemSorter = new ListViewItemComparer(0, "asc");
+                listView_SResult_List.ListViewItemSorter = new ListViewItemComparer(0, SortOrder.Ascending);
                 listView_SResult_List.Sorting = System.Windows.Forms.SortOrder.Ascending;
                 listView_SResult_List.Sort();
             }

@@ -4,7 +4,6 @@ using System;
 using BSE.Windows.Forms;
 using System.IO;
 using CodeVendor.Controls;
-using MACTrackBarLib;
 using System.Security.Permissions;
 namespace i_LightN_2013
 {

@@ -4,22 +4,17 @@ using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using System.Resources;
 using System.Security.Permissions;
-using COUNTER.BaseClasses;
 using System.Runtime.InteropServices;
 
-using CHCNetSDK;
 using System.Timers;
 
 using GroupInfo;
 using selretec;
-using Security;
 using FlatTabControl;
 using BSE.Windows.Forms;
-using COUNTER;
 
 namespace i_LightN_2013
 {
-    [ComVisible(true)]
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class MainForm : Form
     {

@@ -15,7 +15,6 @@ using CommonFunction;
 using GroupInfo;
 using iLanceDB_Proc;
 using LightControl;
-using MACTrackBarLib;
 using BSE.Windows.Forms;
 using SelectedListViewItemCollection = System.Windows.Forms.ListView.SelectedListViewItemCollection;
 

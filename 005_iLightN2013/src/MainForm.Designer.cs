@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Security.Permissions;
 
 using System.Net.Sockets;
-using SerialCommunication_Control;
 using CodeVendor.Controls;
 using PrintableListView;
 using BSE.Windows.Forms;

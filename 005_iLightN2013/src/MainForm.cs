@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.IO;
-using CtrlInfo;
 using i_LightN_2013.Properties;
 using System.ComponentModel.Design;
 using System.Runtime.InteropServices;
