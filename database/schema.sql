@@ -49,7 +49,9 @@ CREATE TABLE [CB_Info] (
     [InstallTel] nvarchar(255) NULL,
     [CDMAUSIM] nvarchar(255) NULL,
     [JeonLyu] nvarchar(255) NULL,
-    [InstallPart] nvarchar(255) NULL
+    [InstallPart] nvarchar(255) NULL,
+    [lux_value] nvarchar(255) NULL,
+    [QR_ID] nvarchar(255) NULL
 )
 GO
 
@@ -101,6 +103,8 @@ CREATE TABLE [CB_Info_Trash] (
     [CDMAUSIM] nvarchar(255) NULL,
     [JeonLyu] nvarchar(255) NULL,
     [InstallPart] nvarchar(255) NULL,
+    [lux_value] nvarchar(255) NULL,
+    [QR_ID] nvarchar(255) NULL,
     [Trash_History] nvarchar(max) NULL
 )
 GO
@@ -248,7 +252,8 @@ CREATE TABLE [BSL_Info] (
     [ImageFile3] nvarchar(255) NULL,
     [areaAddr] nvarchar(255) NULL,
     [BSL_ID] nvarchar(255) NULL,
-    [CB_ID] int NULL
+    [CB_ID] int NULL,
+    [QR_ID] nvarchar(255) NULL
 )
 GO
 
@@ -289,6 +294,7 @@ CREATE TABLE [BSL_Info_Trash] (
     [areaAddr] nvarchar(255) NULL,
     [BSL_ID] nvarchar(255) NULL,
     [CB_ID] int NULL,
+    [QR_ID] nvarchar(255) NULL,
     [Trash_History] nvarchar(max) NULL
 )
 GO

@@ -14,7 +14,7 @@ namespace CommonFunction
             RegDate, CBName, CB_ID, GroupCode, ManageGroup, CompanyCode, PT, Road, NewAddr, Date, 
             ArrangePT, Longitude, Latitude, CDMA, CDMACO, CDMAModem, CDMABoard, GyeLyangID, JeonLYeog, JeonWonType,
             MainCP, MCC, YeYagTime, STATUS, Register, MAP_PT, SuSinLevel, InputVolt, OnOff, DoorSW,
-            MAG_A, MAG_B, RelayStatus, ImageFile, areaAddr, HanJeonNumber, ImageFile2, ImageFile3, NB_USIM_NUM, NB_Company, END
+            MAG_A, MAG_B, RelayStatus, ImageFile, areaAddr, HanJeonNumber, ImageFile2, ImageFile3, NB_USIM_NUM, NB_Company, lux_value, QR_ID, END
         }
 
         public string ColumnNAMES = "";
@@ -23,10 +23,10 @@ namespace CommonFunction
         private string ColumnNAMES_C = "CDMA,CDMACO,CDMAModem,CDMABoard,";
         private string ColumnNAMES_D = "GyeLyangID,JeonLYeog,JeonWonType,MainCP,";
         private string ColumnNAMES_E = "MCC,YeYagTime,STATUS,Register,MAP_PT,";
-        private string ColumnNAMES_F = "SuSinLevel,InputVolt,OnOff,DoorSW,MAG_A,MAG_B,RelayStatus,ImageFile, areaAddr, HanJeonNumber,ImageFile2,ImageFile3, NB_USIM_NUM, NB_Company";
+        private string ColumnNAMES_F = "SuSinLevel,InputVolt,OnOff,DoorSW,MAG_A,MAG_B,RelayStatus,ImageFile, areaAddr, HanJeonNumber,ImageFile2,ImageFile3, NB_USIM_NUM, NB_Company, lux_value, QR_ID";
         /// <summary>
         /// Split replaces this array with one of its own. Its length equals the number of names,
-        /// which is (int)ColumnIndex.END (40 here), not END + 1. The END slot is never a valid
+        /// which is (int)ColumnIndex.END (42 here), not END + 1. The END slot is never a valid
         /// index.
         /// </summary>
         public string[] ColumnNameArr = new string[(int)(ColumnIndex.END) + 1];
@@ -146,7 +146,7 @@ namespace CommonFunction
         {
             RegDate, Relay_ID, RelayName, GroupCode, ManageGroup, CompanyCode, PT, Road, NewAddr, Date, 
             CO, Part, Tel, ArrangePT, Longitude, Latitude, CDMA, CDMACO, CDMAModem, CDMAUSIM, 
-            CDMABoard, YeYagTime, SuSinLevel, InputVolt, OnOff, OPmode, ImageFile, STATUS, Register, MAP_PT, ImageFile2, ImageFile3, areaAddr, END
+            CDMABoard, YeYagTime, SuSinLevel, InputVolt, OnOff, OPmode, ImageFile, STATUS, Register, MAP_PT, ImageFile2, ImageFile3, areaAddr, QR_ID, END
         }
 
         public string ColumnNAMES = "";
@@ -155,7 +155,7 @@ namespace CommonFunction
         private string ColumnNAMES_C = "CDMA,CDMACO,CDMAModem,CDMAUSIM,CDMABoard,";
         private string ColumnNAMES_D = "YeYagTime,";
         private string ColumnNAMES_E = "SuSinLevel,InputVolt,OnOff,OPmode,ImageFile,";
-        private string ColumnNAMES_F = "STATUS,Register,MAP_PT, ImageFile2, ImageFile3, areaAddr";
+        private string ColumnNAMES_F = "STATUS,Register,MAP_PT, ImageFile2, ImageFile3, areaAddr, QR_ID";
         public string[] ColumnNameArr = new string[(int)(ColumnIndex.END) + 1];
         public string TableName = "BSL_Info";
 
@@ -198,10 +198,10 @@ namespace CommonFunction
             /// SumSpole and SumLamp both select GroupCode, so their slots in a result row hold that
             /// column's value.
             /// </summary>
-            idx, Relay_ID, RelayName, GroupCode, ManageGroup, CDMA, SumSpole, SumLamp, PT, END
+            idx, Relay_ID, RelayName, GroupCode, ManageGroup, CDMA, SumSpole, SumLamp, NewAddr, PT, END
         }
         // 순번, 계전기번호, 계전기이름, 그룹, 구간, 통신모뎀, 설치위치
-        public string ColumnNAMES = "BSL_Info.GroupCode,Relay_ID,RelayName,BSL_Info.GroupCode,ManageGroup,CDMA,BSL_Info.GroupCode,BSL_Info.GroupCode,InstallPT";
+        public string ColumnNAMES = "BSL_Info.GroupCode,Relay_ID,RelayName,BSL_Info.GroupCode,ManageGroup,CDMA,BSL_Info.GroupCode,BSL_Info.GroupCode,NewAddr,InstallPT";
         public string[] ColumnNameArr = new string[(int)(ColumnIndex.END) + 1];
         public string TableName = "BSL_Info";
 
@@ -221,7 +221,7 @@ namespace CommonFunction
             Date, NewAddr, Longitude, Latitude, PoleType, LampCnt,  //6~11
             ImageFile, OnOff, STATUS, Register, MAP_PT,  //12~16
             JunjuNumber, SpoleType, AreaAddr, HanJeonNumber, support, //17~21
-            ImageFile2, ImageFile3,
+            ImageFile2, ImageFile3, poleCapacity, Pole_mechanism, QR_ID,
             END
         }
 
@@ -236,7 +236,7 @@ namespace CommonFunction
         /// </summary>
         private string ColumnNAMES_B = "InstallPT,InstallDate, NewAddr,Longitude,Latitude,";
         private string ColumnNAMES_C = "PoleType,LampCnt,ImageFile,OnOff,";
-        private string ColumnNAMES_D = "STATUS,Register,MAP_PT, JunjuNumber, SpoleType, AreaAddr, HanJeonNumber, support, ImageFile2, ImageFile3";
+        private string ColumnNAMES_D = "STATUS,Register,MAP_PT, JunjuNumber, SpoleType, AreaAddr, HanJeonNumber, support, ImageFile2, ImageFile3, poleCapacity, Pole_mechanism, QR_ID";
         public string[] ColumnNameArr = new string[(int)(ColumnIndex.END) + 1];
         public string TableName = "SPOLE_TABLE";
 
