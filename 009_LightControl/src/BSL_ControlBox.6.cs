@@ -22,7 +22,7 @@ namespace LightControl
         /// <summary>DB_GROUP (GROUP_TABLE).</summary>
         private enum G_I { GID = (int)GROUP_TABLE.ColumnIndex.GroupCode }
 
-        /// <summary>DB_BSL (BSL_TABLE). QRNUM is position 33, where Fill_BSL_Info reads the QR number; BSL_TABLE has no column there yet.</summary>
+        /// <summary>DB_BSL (BSL_TABLE).</summary>
         private enum B_I
         {
             REG_DATE = (int)BSL_TABLE.ColumnIndex.RegDate,
@@ -44,7 +44,7 @@ namespace LightControl
             STS_IMAGE = (int)BSL_TABLE.ColumnIndex.ImageFile,
             GIS_LOCATION = (int)BSL_TABLE.ColumnIndex.MAP_PT,
             STS_LOCATION = (int)BSL_TABLE.ColumnIndex.areaAddr,
-            QRNUM = 33,
+            QRNUM = (int)BSL_TABLE.ColumnIndex.QR_ID,
         }
 
         /// <summary>Group_Info rows read with DB_GROUP.ColumnNAMES (GROUP_TABLE).</summary>

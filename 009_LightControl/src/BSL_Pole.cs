@@ -607,7 +607,7 @@ namespace LightControl
             sbUpdate.Append(DB_SPOLE.ColumnNameArr[10] + " = '");   // 등종
             sbUpdate.Append(EscapeSql(textBox_LAMP_Type.Text));
             sbUpdate.Append("', ");
-            sbUpdate.Append(DB_SPOLE.ColumnNameArr[25] + " = '");   // 등용량
+            sbUpdate.Append(DB_SPOLE.ColumnNameArr[25] + " = '");   // 등기구
             sbUpdate.Append(EscapeSql(textBox_LAMP_Mechanism.Text));
             sbUpdate.Append("', ");
             sbUpdate.Append(DB_SPOLE.ColumnNameArr[26] + " = '");   // QR ID
