@@ -39,7 +39,7 @@ namespace LightControl
             CDMANUM = (int)BSL_TABLE.ColumnIndex.CDMA,
             CDMACO = (int)BSL_TABLE.ColumnIndex.CDMACO,
             CDMAID = (int)BSL_TABLE.ColumnIndex.CDMAModem,
-            DRY_CONTACT_1 = (int)BSL_TABLE.ColumnIndex.OnOff,
+            DRY_CONTACT_1 = (int)BSL_TABLE.ColumnIndex.STATUS,
             DRY_CONTACT_2 = (int)BSL_TABLE.ColumnIndex.OPmode,
             STS_IMAGE = (int)BSL_TABLE.ColumnIndex.ImageFile,
             GIS_LOCATION = (int)BSL_TABLE.ColumnIndex.MAP_PT,
