@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LightControl;
+using selretec;
+using Xunit;
+
+namespace iLight.Tests
+{
+    // 009 detail windows: the cabinet (ControlBox) and the relay (BSL_ControlBox) saved through their own Save
+    // buttons, and a save refused for an empty required field. (Their edit modes are not driven here: Mono's
+    // DateTimePicker parses Text only in the picker's own format, and the saved registration date is not in it.)
+    public class ControlBoxTests : IDisposable
+    {
+        readonly string lineMode = Path.Combine(Application.StartupPath, "CB_LineMode.txt");
+        readonly bool madeLineMode;
+
+        public ControlBoxTests()
+        {
+            SqlStandIn.Start();
+            string install = Path.Combine(Path.GetTempPath(), "ilight-cbx-install");
+            Directory.CreateDirectory(install);
+            RegistryClass.GSaveRegistry(1, install);          // install folder (photos, data\)
+            RegistryClass.GSaveRegistry(59, "127.0.0.1");     // map page host: this machine
+            RegistryClass.GSaveRegistry(28, "0");
+            RegistryClass.GSaveRegistry(31, "0");
+            // ControlBox reads its line mode from CB_LineMode.txt beside the program (009 ships it; here the
+            // program is the test runner): "0/0", power and normal.
+            if (!File.Exists(lineMode))
+            {
+                File.WriteAllText(lineMode, "0/0");
+                madeLineMode = true;
+            }
+        }
+
+        public void Dispose()
+        {
+            if (madeLineMode) File.Delete(lineMode);
+        }
+
+        static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        // Clicks a button; every window that opens modally meanwhile (the control dialog the save opens, a message
+        // box) is closed, and the text it showed is returned.
+        static List<string> ClickClosingDialogs(Form form, string button)
+        {
+            var shown = new List<string>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Modal).ToList())
+                {
+                    shown.Add(f.Text + "|" + string.Join("|", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f) as string).Where(v => !string.IsNullOrEmpty(v))));
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try { Get<Button>(form, button).PerformClick(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return shown;
+        }
+
+        [Fact]
+        public void ControlBox_registers_a_cabinet_with_its_circuits()
+        {
+            SqlStandIn.Execute("DELETE FROM CB_Info WHERE CB_ID = 901");
+            SqlStandIn.Execute("DELETE FROM CBLINE_Info WHERE CB_ID = 901");
+            SqlStandIn.Execute("DELETE FROM RegisterLight WHERE RegID = 'C_901'");
+
+            var form = new ControlBox(0, "901");
+            form.Show();
+            Get<TextBox>(form, "textBox_CBNAME").Text = "본관'앞";
+            Get<ComboBox>(form, "comboBox_Group").Text = "G_1";
+            Get<TextBox>(form, "textBox_Latitude").Text = "37.5665";
+            Get<TextBox>(form, "textBox_Longitude").Text = "126.978";
+            Get<TextBox>(form, "textBox_QRID").Text = "12345";
+            Get<ComboBox>(form, "comboBox_Lux").Text = "7";
+            Get<CheckBox>(form, "checkBox_MCC1").Checked = true;
+            Get<CheckBox>(form, "checkBox_MCC3").Checked = true;
+            Get<TextBox>(form, "textBox_D3").Text = "12";
+            Get<ComboBox>(form, "comboBox_M3").Text = "T상";
+            Get<ComboBox>(form, "comboBox_S3").Text = "격등";
+            ClickClosingDialogs(form, "button_Save");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+
+            Assert.Equal(new object[] { "본관'앞", "G_1", "12345", "7", "1분기,3분기" },
+                SqlStandIn.Query("SELECT CBName, GroupCode, QR_ID, lux_value, MCC FROM CB_Info WHERE CB_ID = 901").Single());
+            Assert.Equal(new[] { new object[] { "901-1", "1", "0", "A" }, new object[] { "901-3", "3", "12", "t" } },
+                SqlStandIn.Query("SELECT CBLINE_IDX, CBLINE_ID, POLE_COUNT, MAG_TYPE FROM CBLINE_Info WHERE CB_ID = 901 ORDER BY CBLINE_IDX").ToArray());
+            Assert.Equal(new object[] { "C", "901", "37.5665", "126.978", "G_1" },
+                SqlStandIn.Query("SELECT KINDS, CBID, LOCATION_X, LOCATION_Y, GroupID FROM RegisterLight WHERE RegID = 'C_901'").Single());
+        }
+
+        [Fact]
+        public void ControlBox_refuses_a_cabinet_without_a_group()
+        {
+            SqlStandIn.Execute("DELETE FROM CB_Info WHERE CB_ID = 902");
+            var form = new ControlBox(0, "902");
+            form.Show();
+            Get<TextBox>(form, "textBox_CBNAME").Text = "무그룹";
+
+            var shown = ClickClosingDialogs(form, "button_Save");
+
+            Assert.Contains(shown, s => s.Contains("그룹번호와 분전함번호 입력은 필수사항입니다"));
+            Assert.Empty(SqlStandIn.Query("SELECT CB_ID FROM CB_Info WHERE CB_ID = 902"));
+            Assert.Empty(SqlStandIn.Query("SELECT RegID FROM RegisterLight WHERE RegID = 'C_902'"));
+            form.Close();
+        }
+
+        [Fact]
+        public void BSL_ControlBox_registers_a_relay()
+        {
+            SqlStandIn.Execute("DELETE FROM BSL_Info WHERE Relay_ID = 31");
+            SqlStandIn.Execute("DELETE FROM RegisterLight WHERE RegID = 'B_31'");
+
+            var form = new BSL_ControlBox(0, "31");
+            form.Show();
+            Get<TextBox>(form, "textBox_RelayName").Text = "중계기31";
+            Get<ComboBox>(form, "comboBox_Group").Text = "R_2";
+            Get<TextBox>(form, "textBox_Latitude").Text = "35.1";
+            Get<TextBox>(form, "textBox_Longitude").Text = "129.04";
+            Get<TextBox>(form, "textBox_QRID").Text = "777";
+            ClickClosingDialogs(form, "button_Save");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+
+            Assert.Equal(new object[] { "중계기31", "R_2", "777", "129.04", "35.1", "000", "정상", "1" },
+                SqlStandIn.Query("SELECT RelayName, GroupCode, QR_ID, Longitude, Latitude, CompanyCode, STATUS, OPmode FROM BSL_Info WHERE Relay_ID = 31").Single());
+            Assert.Equal(new object[] { "B", "31", "35.1", "129.04", "R_2" },
+                SqlStandIn.Query("SELECT KINDS, CBID, LOCATION_X, LOCATION_Y, GroupID FROM RegisterLight WHERE RegID = 'B_31'").Single());
+        }
+    }
+}
