@@ -627,7 +627,7 @@ namespace LightControl
 		/// </summary>
 		private void Fill_BSL_Info(ListViewItem e_item)
 		{
-			dateTimePicker_RegDate.Text = e_item.SubItems[0].Text;
+			dateTimePicker_RegDate.Value = COMMONMODULE.Convert_ToDateTime(e_item.SubItems[0].Text);
 			textBox_RelayID.Text = e_item.SubItems[1].Text;
 			comboBox_Group.Text = e_item.SubItems[3].Text;
 			comboBox_MGroup.Text = e_item.SubItems[4].Text;
@@ -644,11 +644,7 @@ namespace LightControl
 			{
 				DateTime temp_Time = COMMONMODULE.Convert_ToDateTime(e_item.SubItems[9].Text);
 			
-				// The picker is set twice. The date part goes first, then the hour and minute are
-				// appended to the same Text. For example, 2 minutes past 7 on the 5th of March
-				// gives the text with "7시2분" after the date part. Minutes are not zero-padded.
-				dateTimePicker_InstallTime.Text = string.Format("{0}년{1}월{2}일",temp_Time.Year, temp_Time.Month, temp_Time.Day);
-				dateTimePicker_InstallTime.Text = dateTimePicker_InstallTime.Text + string.Format("{0}시{1}분",temp_Time.Hour, temp_Time.Minute);
+				dateTimePicker_InstallTime.Value = temp_Time;
 			}
 			
 			// The modem number may be stored with commas or hyphens between its three parts. It is

@@ -152,7 +152,7 @@ namespace LightControl
 			ListViewItem s = listView_CBInfo.Items[id];
 
             txBox_areaName.Text = s.SubItems[34].Text;
-			dateTimePicker_RegDate.Text = s.SubItems[0].Text;//RegDate
+			dateTimePicker_RegDate.Value = COMMONMODULE.Convert_ToDateTime(s.SubItems[0].Text);//RegDate
 			textBox_CBNAME.Text = s.SubItems[1].Text;//CB Name
 			comboBox_Group.Text = s.SubItems[3].Text;// Group_ID
 			comboBox_MGroup.Text = s.SubItems[4].Text;//MGroup_ID
@@ -161,9 +161,7 @@ namespace LightControl
 			if (!string.IsNullOrEmpty(s.SubItems[9].Text))
 			{
 				DateTime temp = COMMONMODULE.Convert_ToDateTime(s.SubItems[9].Text);//Load_ongi_date
-				// Builds the picker text in the form "2020년1월2일3시4분", with no zero padding.
-				dateTimePicker_InstallTime.Text = string.Format("{0}년{1}월{2}일", temp.Year, temp.Month, temp.Day);
-				dateTimePicker_InstallTime.Text += string.Format("{0}시{1}분", temp.Hour, temp.Minute);
+				dateTimePicker_InstallTime.Value = temp;
 			}
 
 			textBox_NewAddr.Text = s.SubItems[8].Text;//새주소
