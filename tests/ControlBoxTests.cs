@@ -11,8 +11,7 @@ using Xunit;
 namespace iLight.Tests
 {
     // 009 detail windows: the cabinet (ControlBox) and the relay (BSL_ControlBox) saved through their own Save
-    // buttons, and a save refused for an empty required field. (Their edit modes are not driven here: Mono's
-    // DateTimePicker parses Text only in the picker's own format, and the saved registration date is not in it.)
+    // buttons and shown again by their edit mode, and a save refused for an empty required field.
     public class ControlBoxTests : IDisposable
     {
         readonly string lineMode = Path.Combine(Application.StartupPath, "CB_LineMode.txt");
@@ -68,7 +67,7 @@ namespace iLight.Tests
         }
 
         [Fact]
-        public void ControlBox_registers_a_cabinet_with_its_circuits()
+        public void ControlBox_registers_a_cabinet_with_its_circuits_and_shows_it_again()
         {
             SqlStandIn.Execute("DELETE FROM CB_Info WHERE CB_ID = 901");
             SqlStandIn.Execute("DELETE FROM CBLINE_Info WHERE CB_ID = 901");
@@ -96,6 +95,17 @@ namespace iLight.Tests
                 SqlStandIn.Query("SELECT CBLINE_IDX, CBLINE_ID, POLE_COUNT, MAG_TYPE FROM CBLINE_Info WHERE CB_ID = 901 ORDER BY CBLINE_IDX").ToArray());
             Assert.Equal(new object[] { "C", "901", "37.5665", "126.978", "G_1" },
                 SqlStandIn.Query("SELECT KINDS, CBID, LOCATION_X, LOCATION_Y, GroupID FROM RegisterLight WHERE RegID = 'C_901'").Single());
+
+            var again = new ControlBox(1, "901");
+            again.Show();
+            Assert.Equal("본관'앞", Get<TextBox>(again, "textBox_CBNAME").Text);
+            Assert.Equal("12345", Get<TextBox>(again, "textBox_QRID").Text);
+            Assert.Equal("7", Get<ComboBox>(again, "comboBox_Lux").Text);
+            Assert.True(Get<CheckBox>(again, "checkBox_MCC3").Checked);
+            Assert.False(Get<CheckBox>(again, "checkBox_MCC2").Checked);
+            Assert.Equal("T상", Get<ComboBox>(again, "comboBox_M3").Text);
+            Assert.Equal("수정", Get<Button>(again, "button_Save").Text);
+            again.Close();
         }
 
         [Fact]
@@ -115,7 +125,7 @@ namespace iLight.Tests
         }
 
         [Fact]
-        public void BSL_ControlBox_registers_a_relay()
+        public void BSL_ControlBox_registers_a_relay_and_shows_it_again()
         {
             SqlStandIn.Execute("DELETE FROM BSL_Info WHERE Relay_ID = 31");
             SqlStandIn.Execute("DELETE FROM RegisterLight WHERE RegID = 'B_31'");
@@ -134,6 +144,13 @@ namespace iLight.Tests
                 SqlStandIn.Query("SELECT RelayName, GroupCode, QR_ID, Longitude, Latitude, CompanyCode, STATUS, OPmode FROM BSL_Info WHERE Relay_ID = 31").Single());
             Assert.Equal(new object[] { "B", "31", "35.1", "129.04", "R_2" },
                 SqlStandIn.Query("SELECT KINDS, CBID, LOCATION_X, LOCATION_Y, GroupID FROM RegisterLight WHERE RegID = 'B_31'").Single());
+
+            var again = new BSL_ControlBox(1, "31");
+            again.Show();
+            Assert.Equal("중계기31", Get<TextBox>(again, "textBox_RelayName").Text);
+            Assert.Equal("777", Get<TextBox>(again, "textBox_QRID").Text);
+            Assert.Equal("R_2", Get<ComboBox>(again, "comboBox_Group").Text);
+            again.Close();
         }
     }
 }
