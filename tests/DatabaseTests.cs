@@ -84,5 +84,19 @@ namespace iLight.Tests
             Assert.Equal(now.Substring(0, 10), list.Items[0].SubItems[1].Text);
             Assert.Equal("2024-03-05 15:04:05", list.Items[0].SubItems[2].Text);
         }
+
+        // 009 CDMACB_Control readRcvData: a text column against a number compares as numbers ('00042' = 42).
+        [Fact]
+        public void A_text_column_compared_with_a_number_compares_as_a_number()
+        {
+            SqlStandIn.Execute("DELETE FROM C2V_GroupInfo");
+            SqlStandIn.Execute("INSERT INTO C2V_GroupInfo (C2VID, C2V_Index, Rcv_ID) VALUES ('00042', '10', 'b'), ('00042', '9', 'a'), ('00043', '1', 'c')");
+            db.iLanceDB_OpenDatabase();
+            db.iLanceDB_SelectCommand("C2V_GroupInfo", "Rcv_ID", "C2VID = " + int.Parse("00042") + " AND C2V_Index BETWEEN 2 AND 10", "Convert(int,C2V_Index)asc");
+            var list = Show();
+            db.iLanceDB_CloseDatabase();
+            Assert.Equal(2, list.Items.Count);
+            Assert.Equal(new[] { "a", "b" }, new[] { list.Items[0].Text, list.Items[1].Text });
+        }
     }
 }

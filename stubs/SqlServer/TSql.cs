@@ -1,6 +1,7 @@
 // Stands in for SQL Server's T-SQL dialect: turns the T-SQL forms the programs send (TOP, [names], string +,
-// GETDATE, DATEADD, DATEDIFF, DATEPART, CONVERT/CAST with styles, CHARINDEX, ISNULL, LEN, SUBSTRING) and the
-// schema's CREATE TABLE into SQLite, and supplies those functions and the case-insensitive collations to SQLite.
+// GETDATE, DATEADD, DATEDIFF, DATEPART, CONVERT/CAST with styles, CHARINDEX, ISNULL, LEN, SUBSTRING, text compared
+// with numbers) and the schema's CREATE TABLE into SQLite, and supplies those functions and the case-insensitive
+// collations to SQLite.
 using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -26,6 +27,8 @@ static class TSql
         "TOP", "LIMIT", "INNER", "LEFT", "RIGHT", "OUTER", "CROSS", "FULL", "UNION", "ALL", "EXISTS", "HAVING", "GROUP",
         "ESCAPE", "COLLATE", "OVER" };
     static readonly HashSet<string> Arith = new() { "+", "-", "*", "/", "%", "&", "|", "^" };
+    static readonly HashSet<string> NumFuncs = new(StringComparer.OrdinalIgnoreCase) {
+        "tsql_len", "tsql_charindex", "tsql_datediff", "tsql_datepart", "count", "sum", "abs" };
 
     // ---- statements ----
     public static List<Stmt> Translate(string sql)
@@ -314,7 +317,47 @@ static class TSql
             units.Insert(ls, (0, new List<T> { new T(K.Word, "tsql_add"), new T(K.Group, null, args) }));
             k = ls;
         }
+
+        // SQL Server compares a character value with a number as a number: a number-valued side of a comparison or a
+        // BETWEEN bound becomes CAST(... AS NUMERIC), whose affinity makes SQLite turn the text column's '00042' into 42.
+        int Cast(int from, int to)
+        {
+            var run = units.GetRange(from, to - from).SelectMany(u => u.toks).ToList();
+            if (!Numeric(run)) return to - from;
+            run.AddRange(new[] { new T(K.Word, "AS"), new T(K.Word, "NUMERIC") });
+            units.RemoveRange(from, to - from);
+            units.Insert(from, (0, new List<T> { new T(K.Word, "CAST"), new T(K.Group, null, run) }));
+            return 1;
+        }
+        bool between = false;
+        for (int k = 0; k < units.Count; k++)
+        {
+            var t = units[k].toks[0];
+            bool cmp = t.K == K.Op && t.S is "=" or "<>" or "!=" or "<" or ">" or "<=" or ">=";
+            if (units[k].kind != 2 || !(cmp || t.Is("BETWEEN") || between && t.Is("AND"))) continue;
+            between = t.Is("BETWEEN");
+            int e = k + 1, s = k;
+            while (e < units.Count && units[e].kind != 2) e++;
+            Cast(k + 1, e);
+            while (cmp && s > 0 && units[s - 1].kind != 2) s--;
+            if (cmp) k = s + Cast(s, k);
+        }
         return units.SelectMany(u => u.toks).ToList();
+    }
+
+    // Number-valued tokens: numbers, arithmetic on them, and the functions that give numbers.
+    static bool Numeric(List<T> ts)
+    {
+        for (int i = 0; i < ts.Count; i++)
+        {
+            var t = ts[i];
+            if (t.K == K.Num || t.K == K.Op && (Arith.Contains(t.S) || t.S == "~") || t.K == K.Group && Numeric(t.Kids)) continue;
+            if (t.K != K.Word || i + 1 == ts.Count || ts[++i].K != K.Group) return false;
+            var args = ts[i].Kids;
+            if (!(NumFuncs.Contains(t.S) || t.Is("tsql_add") && Numeric(args.Where(a => !a.IsOp(",")).ToList())
+                  || t.Is("tsql_convert") && Regex.IsMatch(args[0].S ?? "", @"^'(\w*int|float|real|decimal|numeric|money)"))) return false;
+        }
+        return ts.Count > 0;
     }
 
     // ---- functions and collations given to SQLite ----
