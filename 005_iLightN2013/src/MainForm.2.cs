@@ -147,6 +147,8 @@ namespace i_LightN_2013
                 fileSystemWatcher_REF.Path = selretec.RegistryClass.Real_GGetRegistryKey(1) + REF_PATH;
                 panel_area.Width = 288;
                 gp = panel_area.CreateGraphics();
+                // The workers started below hand their counts to this window's thread (dispatcherUI), which needs its handle.
+                CreateHandle();
                 area_height = panel_area.Height;
                 label_loginNM.Text = loginName + " 님";
                 label_loginTime.Text = loginTime;
@@ -706,10 +708,11 @@ namespace i_LightN_2013
         private int Spole_refresh_fl = 0;
         private int Spole_refresh_time = 0;
         /// <summary>
-        /// Field initialisers run on the thread that builds the form. The dispatcher is therefore
-        /// the one for the thread that constructs MainForm.
+        /// The background workers hand their updates to the window's thread through this. Mono's WPF
+        /// Dispatcher does not implement Invoke(Delegate, object[]) and is not pumped by the WinForms
+        /// message loop, so the form itself (Control.Invoke, the same call form) does that job.
         /// </summary>
-        private System.Windows.Threading.Dispatcher dispatcherUI = System.Windows.Threading.Dispatcher.CurrentDispatcher;
+        private Control dispatcherUI { get { return this; } }
         private string[] jungjun_cbid = new string[1000];
         private string[] CB_BUNKIERR_id = new string[1000];
         private string[] CB_BUNKICUT_id = new string[1000];
