@@ -689,7 +689,23 @@ CREATE TABLE [RXStatus_Info] (
     [RxSTime] nvarchar(255) NULL,
     [DimData1] nvarchar(255) NULL,
     [DimData2] nvarchar(255) NULL,
-    [FwVersion] nvarchar(255) NULL
+    [FwVersion] nvarchar(255) NULL,
+    -- read by the console's cabinet counts and lists (005 MainForm.6.cs CB_C2_Count / CB_C2_List, type "C")
+    [RxGyroTime] nvarchar(255) NULL,
+    [RxETCtime] nvarchar(255) NULL,
+    [CBLINEStatus] nvarchar(255) NULL,
+    [ControlStatus] nvarchar(255) NULL,
+    [Event_1] nvarchar(255) NULL,
+    [Event_2] nvarchar(255) NULL,
+    [Event_3] nvarchar(255) NULL,
+    [Event_4] nvarchar(255) NULL,
+    [Event_5] nvarchar(255) NULL,
+    [Event_6] nvarchar(255) NULL,
+    [Event_7] nvarchar(255) NULL,
+    [Event_8] nvarchar(255) NULL,
+    [Event_9] nvarchar(255) NULL,
+    [Event_10] nvarchar(255) NULL,
+    [CTBOX1] nvarchar(255) NULL
 )
 GO
 
@@ -709,7 +725,11 @@ CREATE TABLE [c2_rxstatus_info] (
     [Event_7] nvarchar(255) NULL,
     [Event_8] nvarchar(255) NULL,
     [Event_9] nvarchar(255) NULL,
-    [Event_10] nvarchar(255) NULL
+    [Event_10] nvarchar(255) NULL,
+    -- read by the console's C2 counts and lists (005 MainForm.6.cs, type "A")
+    [DimData1] nvarchar(255) NULL,
+    [DimData2] nvarchar(255) NULL,
+    [CTBOX1] nvarchar(255) NULL
 )
 GO
 

@@ -567,6 +567,11 @@ namespace i_LightN_2013
         //카운트 결과 리스트뷰
         private int table_Count(string cmName, string TableName, string Where)
         {
+            // The three workers count at once through the one Class_DB_MainRouf connection (and listView_result) that the
+            // window's thread uses too; under Mono's SqlClient that overlapping use hangs the workers for good, so the
+            // counts stop. Each count therefore runs on the window's thread, one after another.
+            if (dispatcherUI.InvokeRequired)
+                return (int)dispatcherUI.Invoke(new Func<string, string, string, int>(table_Count), cmName, TableName, Where);
             listView_result.Items.Clear();
             string where = cmName;
             int result = 0;
