@@ -45,39 +45,12 @@ namespace LightControl
             // First_CB_ID is set before the group list, whose combo handler fills the cabinet list
             // and selects that cabinet. Without a cabinet the whole group is the target.
             First_CB_ID = cb_id == "0" ? "" : cb_id;
-            Group_list(group_id);
+            GroupItem.FillCombo(comboBox_Group, "C", group_id);
             if (group_id != "" && (cb_id == "" || cb_id == "0"))
             {
                 radioButton_Group.Checked = true;
             }
             Select_TRXEvent();
-        }
-
-        private void Group_list(string g_id)
-        {
-            ListView listView_Group = new ListView();
-            CommonFunction.DbQuery.Fill(listView_Group, "SELECT GroupCode, GroupName FROM Group_Info WHERE GroupCode LIKE @p0 ORDER BY RegDate", "C%");
-
-            comboBox_Group.Items.Clear();
-            comboBox_Group.Items.Add("전체");
-            int g_fl = 0;
-            foreach (ListViewItem item in listView_Group.Items)
-            {
-                string code = item.SubItems[0].Text.Replace("C_", "");
-                comboBox_Group.Items.Add(new GroupItem(code, item.SubItems[1].Text));
-                if (code == g_id)
-                {
-                    g_fl = comboBox_Group.Items.Count - 1;
-                }
-            }
-            comboBox_Group.SelectedIndex = g_fl;
-        }
-
-        private class GroupItem
-        {
-            public string Code, Name;
-            public GroupItem(string code, string name) { Code = code; Name = name; }
-            public override string ToString() { return Code; }
         }
 
         private void comboBox_Group_SelectedIndexChanged(object sender, EventArgs e)
