@@ -88,9 +88,7 @@ namespace LightControl
 
         private void listView_List_ColumnClick(object sender, ColumnClickEventArgs e)
         {
-            // The first click on a column sorts descending; each later click flips it.
-            listView_List.Sorting = listView_List.Sorting == SortOrder.Descending ? SortOrder.Ascending : SortOrder.Descending;
-            listView_List.ListViewItemSorter = new ListViewItemComparer(e.Column, listView_List.Sorting);
+            new CommonClass().ListView_Column_Sorting(sender, e);
         }
 
         private void button_Excel_Click(object sender, EventArgs e)
