@@ -95,6 +95,7 @@ namespace iLight.Tests
             SqlStandIn.Execute("INSERT INTO SunTimeTable (SUNDATE, Area1D, Area1S) VALUES ('" + today + "', '17:25', '07:28')");
             SqlStandIn.Execute("DELETE FROM CB_Info WHERE CB_ID IN (951, 952)");
             SqlStandIn.Execute("INSERT INTO CB_Info (CB_ID, CBName, CDMABoard) VALUES (951, '콘솔', 'CDMA')");
+            RegistryClass.GSaveRegistry(63, "");   // LoginID
             string cabinets = SqlStandIn.Query("SELECT (SELECT COUNT(*) FROM CB_Info) + (SELECT COUNT(*) FROM C2_Info WHERE state = 2)").Single()[0].ToString();
             var shown = new List<string>();
             MainForm main;
@@ -104,6 +105,7 @@ namespace iLight.Tests
             Assert.Empty(shown);
             Assert.Equal("S", Get<string>(main, "iLight_UserRole"));   // grade 관리자 of the schema's first operator
             Assert.Equal("책임자", Get<Label>(main, "label_grade").Text);
+            Assert.Equal("admin", RegistryClass.Real_GGetRegistryKey(63));   // the operator the control windows record
             string loginTime = Get<string>(main, "loginTime");
             Assert.Equal(new object[] { loginTime, "2010-01-01 00:00:00" },
                 SqlStandIn.Query("SELECT Login_Time, LogOut_Time FROM Login_Info WHERE Login_ID = 'admin'").Single());

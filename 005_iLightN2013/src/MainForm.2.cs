@@ -531,7 +531,7 @@ namespace i_LightN_2013
         }
         private void LoginProcess()
         {
-            LoginForm MyLoginForm = new LoginForm(VERSION);
+            using (LoginForm MyLoginForm = new LoginForm(VERSION))
             // Cancelling the login clears the role and the name but keeps loginTime. The
             // constructor then exits on the empty role.
             if (MyLoginForm.ShowDialog() == DialogResult.OK)
@@ -539,6 +539,7 @@ namespace i_LightN_2013
                 iLight_UserRole = MyLoginForm.iLight_UserRole;
                 loginName = MyLoginForm.LOGIN_NAME;
                 loginTime = MyLoginForm.LOGIN_TIME;
+                selretec.RegistryClass.GSaveRegistry((int)selretec.RegistryClass.Ilancemode.LoginID, MyLoginForm.LOGIN_ID);
             }
             else
             {
