@@ -1223,7 +1223,7 @@ CREATE TABLE [Lux_Info] (
     [ON_Ready] nvarchar(255) NULL,
     [OFF_Ready] nvarchar(255) NULL,
     [OFF_Check] nvarchar(255) NULL,
-    [Run_fl] bit NULL,
+    [Run_fl] int NULL,
     [Run_S_Date] nvarchar(255) NULL,
     [Run_E_Date] nvarchar(255) NULL,
     [txcount] nvarchar(255) NULL,

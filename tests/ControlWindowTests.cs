@@ -66,12 +66,13 @@ namespace iLight.Tests
         [Fact]
         public void NB_KT_window_queues_lamp_control_row_shows_replies_and_refuses_without_a_cabinet()
         {
-            SqlStandIn.Execute("INSERT INTO Group_Info (RegDate, GroupMode, GroupCode, GroupName) VALUES ('2024-01-01', 1, 'C_1', 'g')");
+            SqlStandIn.Execute("INSERT INTO Group_Info (RegDate, GroupMode, GroupCode, GroupName, Schedule_A1, OffsetTime_A1, JD_A1, SD_A1, GisogTime) "
+                + "VALUES ('2024-01-01', 1, 'C_1', 'g', '18:20~06:10', '0~0', 'T', 'T', '15')");
             SqlStandIn.Execute("INSERT INTO CB_Info (CB_ID, CBName, GroupCode, CDMABoard, NB_Company, NB_UID) VALUES (21, 'kt', '1', 'NBIOT', 'KT', 'u')");
-            // The window's poll shows the events that come after the last one it saw when it opened.
-            SqlStandIn.Execute("INSERT INTO NB_KT_CB_TRXEvent (Event_Time, ID, Type, Context) VALUES ('2024-05-01 09:00:00', '21', 'S', 'x')");
+            // The event table is empty when the window opens: its poll shows every reply from then on.
             var form = new TALRILOR_NB_KT_Control("1", "0");
             form.Show();
+            Assert.Equal("18:20~06:10", Get<DateTimePicker>(form, "dateTimePicker_AJ1").Value.ToString("HH:mm~") + Get<DateTimePicker>(form, "dateTimePicker_AS1").Value.ToString("HH:mm"));
             var cbs = Get<ListView>(form, "listView_CB");
             Get<RadioButton>(form, "radioButton_Sel").Checked = true;
 
@@ -87,11 +88,13 @@ namespace iLight.Tests
             var row = SqlStandIn.Query("SELECT id, cmd, data, cmd_kinds, Control_Number FROM NB_KT_Send_request").Single();
             // B payload: command 3 (점등), 15 s, circuit 0, pole 33, '7'.
             Assert.Equal(new object[] { "21", "점소등 제어", "030F002137", "S" }, row.Take(4).ToArray());
-            Assert.Equal("U", SqlStandIn.Query("SELECT Talget FROM NB_KT_Control_Log WHERE Control_Number = '" + row[4] + "'").Single()[0]);
+            Assert.Equal(new object[] { "U", "admin" }, SqlStandIn.Query("SELECT Talget, Control_ID FROM NB_KT_Control_Log WHERE Control_Number = '" + row[4] + "'").Single());
 
             SqlStandIn.Execute("INSERT INTO NB_KT_CB_TRXEvent (Event_Time, ID, Type, Context) VALUES ('2024-05-01 10:00:00', '21', 'R', '점소등 제어')");
             Call(form, "timer_Log_chk_Tick");
             Assert.Contains("21번 분전함 점소등 제어 수신", Get<TextBox>(form, "textBox_Memo").Text);
+            // 제어 목록 lists today's commands: its rows' times are the culture's text, read back by today's yyyy-MM-dd.
+            Assert.Equal("개별(선택)", Get<ListView>(form, "listView_Control_Log").Items.Cast<ListViewItem>().Single().SubItems[1].Text);
             form.Close();
         }
 
@@ -100,7 +103,6 @@ namespace iLight.Tests
         {
             SqlStandIn.Execute("INSERT INTO Group_Info (RegDate, GroupMode, GroupCode, GroupName) VALUES ('2024-01-01', 1, 'C_1', 'g')");
             SqlStandIn.Execute("INSERT INTO CB_Info (CB_ID, CBName, GroupCode, CDMABoard, NB_Company, NB_UID) VALUES (22, 'lg', '1', 'NBIOT', 'LGU+', 'u')");
-            SqlStandIn.Execute("INSERT INTO NB_LG_CB_TRXEvent (Event_Time, ID, Type, Context) VALUES ('2024-05-01 09:00:00', '22', 'S', 'x')");
             var form = new TALRILOR_NB_LG_Control("1", "0");
             form.Show();
             var cbs = Get<ListView>(form, "listView_CB");
@@ -132,7 +134,6 @@ namespace iLight.Tests
             SqlStandIn.Execute("INSERT INTO Group_Info (RegDate, GroupMode, GroupCode, GroupName) VALUES ('2024-01-01', 1, 'I_4', 'g')");
             SqlStandIn.Execute("INSERT INTO IOT_Spole_table (SPOLE_ID, SpoleName, Relay_ID, Lora_GroupNum, DeviceEUI, Subscription_fl, Control_GroupNum)"
                 + " VALUES (31, 'lora', 0, '4', '0123456789ABCDEF', 1, '2')");
-            SqlStandIn.Execute("INSERT INTO Lora_SKT_IOTSpole_TRXEvent (Event_Time, ID, Type, Context) VALUES ('2024-05-01 09:00:00', '31', 'S', 'x')");
             var form = new Spole_Lora_SKT_Control("4", "0");
             form.Show();
             var lamps = Get<ListView>(form, "listView_ISpole");
@@ -154,6 +155,20 @@ namespace iLight.Tests
             SqlStandIn.Execute("INSERT INTO Lora_SKT_IOTSpole_TRXEvent (Event_Time, ID, Type, Context) VALUES ('2024-05-01 10:00:00', '31', 'R', '점소등 제어')");
             Call(form, "timer_Log_chk_Tick");
             Assert.Contains("점소등 제어 수신", Get<TextBox>(form, "textBox_Memo").Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void Lux_window_shows_the_run_flag_and_operating_period_Lux_Collection_saves()
+        {
+            SqlStandIn.Execute("DELETE FROM Lux_Info");
+            // Lux_Collection stores the run flag as the number 1 and the period as yyyy-MM-dd.
+            SqlStandIn.Execute("INSERT INTO Lux_Info (RegDate, Lux_ID, LuxName, NB_UID, ON_LUX, OFF_LUX, Lux_Delay, Run_fl, Run_S_Date, Run_E_Date, ON_Ready, OFF_Ready, Cycle, Ready_Cycle, txcount) "
+                + "VALUES ('2024-01-01', 5, 'lux', 'u', '30', '50', '3', 1, '2024-03-05', '2024-11-30', '1', '2', '3', '4', '5')");
+            var form = new LUX_NB_LG_Control("5");
+            form.Show();
+            Assert.True(Get<CheckBox>(form, "checkBox_Run_fl").Checked);
+            Assert.Equal("2024-03-05~2024-11-30", Get<DateTimePicker>(form, "dateTimePicker_S_Date").Value.ToString("yyyy-MM-dd~") + Get<DateTimePicker>(form, "dateTimePicker_E_Date").Value.ToString("yyyy-MM-dd"));
             form.Close();
         }
 

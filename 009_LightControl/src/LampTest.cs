@@ -59,19 +59,19 @@ namespace LightControl
             if (ss != null && ss.GetLength(0) == 2)
             {
                 // Each part must have at least one character or Substring throws. The rest, e.g.
-                // "18:30", becomes the picker text.
+                // "18:30", becomes the picker's time.
                 comboBox_BSL_JD_A1.Text = ss[0].Substring(0, 1);
-                dateTimePicker_BSL_JDTime_A1.Text = ss[0].Remove(0, 1);
+                dateTimePicker_BSL_JDTime_A1.Value = Convert.ToDateTime(ss[0].Remove(0, 1));
                 comboBox_BSL_SD_A1.Text = ss[1].Substring(0, 1);
-                dateTimePicker_BSL_SDTime_A1.Text = ss[1].Remove(0, 1);
+                dateTimePicker_BSL_SDTime_A1.Value = Convert.ToDateTime(ss[1].Remove(0, 1));
             }
             ss = A2_Schedule.Split(separator);
             if (ss != null && ss.GetLength(0) == 2)
             {
                 comboBox_BSL_JD_A2.Text = ss[0].Substring(0, 1);
-                dateTimePicker_BSL_JDTime_A2.Text = ss[0].Remove(0, 1);
+                dateTimePicker_BSL_JDTime_A2.Value = Convert.ToDateTime(ss[0].Remove(0, 1));
                 comboBox_BSL_SD_A2.Text = ss[1].Substring(0, 1);
-                dateTimePicker_BSL_SDTime_A2.Text = ss[1].Remove(0, 1);
+                dateTimePicker_BSL_SDTime_A2.Value = Convert.ToDateTime(ss[1].Remove(0, 1));
             }
 
             // GS_Time must be a whole number from 0 to 240, the control's range, or this throws.

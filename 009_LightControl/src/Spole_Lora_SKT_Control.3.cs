@@ -125,8 +125,8 @@ namespace LightControl
             Class_iLanceDB.iLanceDB_DisplayList(listView_event_maxchk, 0);
             Class_iLanceDB.iLanceDB_CloseDatabase();
 
-            // Max([index]) on an empty table yields one row with an empty cell. That case is
-            // skipped, so the baseline is only set once the event table has a row.
+            // Max([index]) on an empty table yields one row with an empty cell: the baseline is
+            // then 0, so every event from then on is new.
             if (listView_event_maxchk.Items[0].SubItems[0].Text != "")
             {
                 int New_max_TRX_event_index = int.Parse(listView_event_maxchk.Items[0].SubItems[0].Text);
@@ -150,6 +150,7 @@ namespace LightControl
                     }
                 }
             }
+            else Start_fl = 0;
         }
         //#####################################################################################
         //#####################################################################################

@@ -381,7 +381,7 @@ namespace LightControl
                 }
                 // Substring(1) drops the first character of the string returned by Get_PAF_Time
                 // before it is set on the picker.
-                dateTimePicker_AJ1.Text = time.Substring(1);
+                dateTimePicker_AJ1.Value = Convert.ToDateTime(time.Substring(1));
 
                 time = "";
                 time = PAF.Get_PAF_Time(1, comboBox_SD_A1.Text, listView_Group.Items[num].SubItems[3].Text, PAF.Get_Offset_Time(1, listView_Group.Items[num].SubItems[5].Text)).Replace(" ", "");
@@ -389,7 +389,7 @@ namespace LightControl
                 {
                     time = time.Replace("24:00", "23:59");
                 }
-                dateTimePicker_AS1.Text = time.Substring(1);
+                dateTimePicker_AS1.Value = Convert.ToDateTime(time.Substring(1));
 
                 time = "";
                 time = PAF.Get_PAF_Time(0, comboBox_JD_A2.Text, listView_Group.Items[num].SubItems[4].Text, PAF.Get_Offset_Time(0, listView_Group.Items[num].SubItems[6].Text)).Replace(" ", "");
@@ -397,7 +397,7 @@ namespace LightControl
                 {
                     time = time.Replace("24:00", "23:59");
                 }
-                dateTimePicker_AJ2.Text = time.Substring(1);
+                dateTimePicker_AJ2.Value = Convert.ToDateTime(time.Substring(1));
 
                 time = "";
                 time = PAF.Get_PAF_Time(1, comboBox_SD_A2.Text, listView_Group.Items[num].SubItems[4].Text, PAF.Get_Offset_Time(1, listView_Group.Items[num].SubItems[6].Text)).Replace(" ", "");
@@ -405,7 +405,7 @@ namespace LightControl
                 {
                     time = time.Replace("24:00", "23:59");
                 }
-                dateTimePicker_AS2.Text = time.Substring(1);
+                dateTimePicker_AS2.Value = Convert.ToDateTime(time.Substring(1));
 
 
                 checkBox_IS_Event_1.Checked = listView_Group.Items[num].SubItems[17].Text == "T" ? true : false;

@@ -532,6 +532,7 @@ namespace LightControl
                     }
                 }
             }
+            else Start_fl = 0;   // an empty table: every event from here on is new
         }
 
         private void Select_Event(int new_max_event_index)

@@ -357,42 +357,42 @@ namespace LightControl
                 // dropped before it is shown. Substring(1) throws if the result is empty.
                 day_fl = PAF.Get_PAF_Time(0, comboBox_JD_A1.Text, listView_Group.Items[num].SubItems[3].Text, PAF.Get_Offset_Time(0, listView_Group.Items[num].SubItems[7].Text));
                 AFast = day_fl.Replace(" ", "");
-                dateTimePicker_AJ1.Text = AFast.Substring(1);
+                dateTimePicker_AJ1.Value = Convert.ToDateTime(AFast.Substring(1));
 
                 day_fl = "";
                 day_fl = PAF.Get_PAF_Time(1, comboBox_SD_A1.Text, listView_Group.Items[num].SubItems[3].Text, PAF.Get_Offset_Time(1, listView_Group.Items[num].SubItems[7].Text));
                 ASlow = day_fl.Replace(" ", "");
-                dateTimePicker_AS1.Text = ASlow.Substring(1);
+                dateTimePicker_AS1.Value = Convert.ToDateTime(ASlow.Substring(1));
 
                 day_fl = "";
                 day_fl = PAF.Get_PAF_Time(0, comboBox_JD_A2.Text, listView_Group.Items[num].SubItems[4].Text, PAF.Get_Offset_Time(0, listView_Group.Items[num].SubItems[8].Text));
                 AFast = day_fl.Replace(" ", "");
-                dateTimePicker_AJ2.Text = AFast.Substring(1);
+                dateTimePicker_AJ2.Value = Convert.ToDateTime(AFast.Substring(1));
 
                 day_fl = "";
                 day_fl = PAF.Get_PAF_Time(1, comboBox_SD_A2.Text, listView_Group.Items[num].SubItems[4].Text, PAF.Get_Offset_Time(1, listView_Group.Items[num].SubItems[8].Text));
                 ASlow = day_fl.Replace(" ", "");
-                dateTimePicker_AS2.Text = ASlow.Substring(1);
+                dateTimePicker_AS2.Value = Convert.ToDateTime(ASlow.Substring(1));
 
                 day_fl = "";
                 day_fl = PAF.Get_PAF_Time(0, comboBox_JD_B1.Text, listView_Group.Items[num].SubItems[5].Text, PAF.Get_Offset_Time(0, listView_Group.Items[num].SubItems[9].Text));
                 AFast = day_fl.Replace(" ", "");
-                dateTimePicker_BJ1.Text = AFast.Substring(1);
+                dateTimePicker_BJ1.Value = Convert.ToDateTime(AFast.Substring(1));
 
                 day_fl = "";
                 day_fl = PAF.Get_PAF_Time(1, comboBox_SD_B1.Text, listView_Group.Items[num].SubItems[5].Text, PAF.Get_Offset_Time(1, listView_Group.Items[num].SubItems[9].Text));
                 ASlow = day_fl.Replace(" ", "");
-                dateTimePicker_BS1.Text = ASlow.Substring(1);
+                dateTimePicker_BS1.Value = Convert.ToDateTime(ASlow.Substring(1));
 
                 day_fl = "";
                 day_fl = PAF.Get_PAF_Time(0, comboBox_JD_B2.Text, listView_Group.Items[num].SubItems[6].Text, PAF.Get_Offset_Time(0, listView_Group.Items[num].SubItems[10].Text));
                 AFast = day_fl.Replace(" ", "");
-                dateTimePicker_BJ2.Text = AFast.Substring(1);
+                dateTimePicker_BJ2.Value = Convert.ToDateTime(AFast.Substring(1));
 
                 day_fl = "";
                 day_fl = PAF.Get_PAF_Time(1, comboBox_SD_B2.Text, listView_Group.Items[num].SubItems[6].Text, PAF.Get_Offset_Time(1, listView_Group.Items[num].SubItems[10].Text));
                 ASlow = day_fl.Replace(" ", "");
-                dateTimePicker_BS2.Text = ASlow.Substring(1);
+                dateTimePicker_BS2.Value = Convert.ToDateTime(ASlow.Substring(1));
 
                 String[] m_data = new String[3];
                 int dim_v = 0;

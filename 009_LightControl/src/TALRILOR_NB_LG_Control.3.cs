@@ -814,8 +814,8 @@ namespace LightControl
             Class_iLanceDB.iLanceDB_DisplayList(listView_event_maxchk, 0);
             Class_iLanceDB.iLanceDB_CloseDatabase();
 
-            // An empty cell means the table has no rows and Max returned nothing, so the stored
-            // index stays as it is.
+            // An empty cell means the table has no rows and Max returned nothing: every event
+            // from then on is new.
             if (listView_event_maxchk.Items[0].SubItems[0].Text != "")
             {
                 int new_max_event_index = int.Parse(listView_event_maxchk.Items[0].SubItems[0].Text);
@@ -837,6 +837,7 @@ namespace LightControl
                     }
                 }
             }
+            else Start_fl = 0;
         }
 
         private void Select_Event(int new_max_event_index)

@@ -379,7 +379,7 @@ namespace LightControl
                 time_Now = PAF.Get_PAF_Time(0, comboBox_JD_A1.Text, listView_Group.Items[num].SubItems[3].Text
                     , PAF.Get_Offset_Time(0, listView_Group.Items[num].SubItems[7].Text)).Replace(" ", "");
                 // A DateTimePicker cannot hold 24:00 as a time of day, so end-of-day is shown as
-                // 23:59. Without this, setting Text would fail and the empty catch would leave the
+                // 23:59. Without this, the conversion would fail and the empty catch would leave the
                 // remaining pickers unset.
                 if (time_Now.Contains("24:00"))
                 {
@@ -387,7 +387,7 @@ namespace LightControl
                 }
                 // The first character of the computed string is dropped, and only the rest is
                 // given to the picker.
-                dateTimePicker_AJ1.Text = time_Now.Substring(1);
+                dateTimePicker_AJ1.Value = Convert.ToDateTime(time_Now.Substring(1));
 
                 time_Now = "";
                 time_Now = PAF.Get_PAF_Time(1, comboBox_SD_A1.Text, listView_Group.Items[num].SubItems[3].Text
@@ -396,7 +396,7 @@ namespace LightControl
                 {
                     time_Now = time_Now.Replace("24:00", "23:59");
                 }
-                dateTimePicker_AS1.Text = time_Now.Substring(1);
+                dateTimePicker_AS1.Value = Convert.ToDateTime(time_Now.Substring(1));
 
                 time_Now = "";
                 time_Now = PAF.Get_PAF_Time(0, comboBox_JD_A2.Text, listView_Group.Items[num].SubItems[4].Text
@@ -405,7 +405,7 @@ namespace LightControl
                 {
                     time_Now = time_Now.Replace("24:00", "23:59");
                 }
-                dateTimePicker_AJ2.Text = time_Now.Substring(1);
+                dateTimePicker_AJ2.Value = Convert.ToDateTime(time_Now.Substring(1));
 
                 time_Now = "";
                 time_Now = PAF.Get_PAF_Time(1, comboBox_SD_A2.Text, listView_Group.Items[num].SubItems[4].Text
@@ -414,7 +414,7 @@ namespace LightControl
                 {
                     time_Now = time_Now.Replace("24:00", "23:59");
                 }
-                dateTimePicker_AS2.Text = time_Now.Substring(1);
+                dateTimePicker_AS2.Value = Convert.ToDateTime(time_Now.Substring(1));
 
                 time_Now = "";
                 time_Now = PAF.Get_PAF_Time(0, comboBox_JD_B1.Text, listView_Group.Items[num].SubItems[5].Text
@@ -423,7 +423,7 @@ namespace LightControl
                 {
                     time_Now = time_Now.Replace("24:00", "23:59");
                 }
-                dateTimePicker_BJ1.Text = time_Now.Substring(1);
+                dateTimePicker_BJ1.Value = Convert.ToDateTime(time_Now.Substring(1));
 
                 time_Now = "";
                 time_Now = PAF.Get_PAF_Time(1, comboBox_SD_B1.Text, listView_Group.Items[num].SubItems[5].Text
@@ -432,7 +432,7 @@ namespace LightControl
                 {
                     time_Now = time_Now.Replace("24:00", "23:59");
                 }
-                dateTimePicker_BS1.Text = time_Now.Substring(1);
+                dateTimePicker_BS1.Value = Convert.ToDateTime(time_Now.Substring(1));
 
                 time_Now = "";
                 time_Now = PAF.Get_PAF_Time(0, comboBox_JD_B2.Text, listView_Group.Items[num].SubItems[6].Text
@@ -441,7 +441,7 @@ namespace LightControl
                 {
                     time_Now = time_Now.Replace("24:00", "23:59");
                 }
-                dateTimePicker_BJ2.Text = time_Now.Substring(1);
+                dateTimePicker_BJ2.Value = Convert.ToDateTime(time_Now.Substring(1));
 
                 time_Now = "";
                 time_Now = PAF.Get_PAF_Time(1, comboBox_SD_B2.Text, listView_Group.Items[num].SubItems[6].Text
@@ -450,7 +450,7 @@ namespace LightControl
                 {
                     time_Now = time_Now.Replace("24:00", "23:59");
                 }
-                dateTimePicker_BS2.Text = time_Now.Substring(1);
+                dateTimePicker_BS2.Value = Convert.ToDateTime(time_Now.Substring(1));
 
                 string[] Send_Buf = new string[3];
                 int intDim1 = 0;
