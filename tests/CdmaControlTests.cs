@@ -29,8 +29,8 @@ namespace iLight.Tests
             foreach (string table in new[] { "CdmaCB_Info", "C2V_GroupInfo", "C2V_UnitCngInfo", "RegisterLight", "Group_Info", "CB_Info", "SunTimeTable" })
                 SqlStandIn.Execute("DELETE FROM " + table);
             SqlStandIn.Execute("INSERT INTO Group_Info (GroupCode, GroupName, Schedule_A1, JD_A1, SD_A1, OffsetTime_A1) VALUES ('C_1', '동구', '18:30~06:00', 'T', 'T', '10~-10')");
-            SqlStandIn.Execute("INSERT INTO CB_Info (CB_ID, GroupCode) VALUES (11, 'C_1')");
-            SqlStandIn.Execute("INSERT INTO CB_Info (CB_ID, GroupCode) VALUES (12, 'C_1')");
+            SqlStandIn.Execute("INSERT INTO CB_Info (CB_ID, GroupCode) VALUES (11, '1')");
+            SqlStandIn.Execute("INSERT INTO CB_Info (CB_ID, GroupCode) VALUES (12, '1')");
         }
 
         static T F<T>(Form form, string name)

@@ -43,14 +43,15 @@ namespace LightControl
         }
 
         /// <summary>
-        /// Unit-ID change tab: lists the units of the chosen group (kind "C" = 가로등 cabinets of
-        /// group C_n, n = numericGroupID) as the IDs to pick from; the change list starts empty.
+        /// Unit-ID change tab: lists the units of the chosen group (kind "C" = 가로등 cabinets, whose
+        /// GroupCode holds the group number n = numericGroupID, as ControlBox saves it) as the IDs
+        /// to pick from; the change list starts empty.
         /// </summary>
         private void Group_data(string kind)
         {
             listView_UnitID.Items.Clear();
             lv_ChangeUnitID.Items.Clear();
-            DbQuery.Fill(listView_UnitID, "SELECT CB_ID FROM CB_Info WHERE GroupCode = @p0 ORDER BY CB_ID", kind + "_" + numericGroupID.Value);
+            DbQuery.Fill(listView_UnitID, "SELECT CB_ID FROM CB_Info WHERE GroupCode = @p0 ORDER BY CB_ID", numericGroupID.Value.ToString());
             lb_idCount.Text = "0";
         }
 
