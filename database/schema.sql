@@ -596,7 +596,7 @@ GO
 CREATE TABLE [Group_Info] (
     [RegDate] nvarchar(255) NULL,
     [GroupMode] bit NULL,
-    [GroupCode] nvarchar(255) NULL,
+    [GroupCode] nvarchar(255) NOT NULL PRIMARY KEY,
     [GroupName] nvarchar(255) NULL,
     [GroupMemo] nvarchar(max) NULL,
     [Schedule_A1] nvarchar(255) NULL,

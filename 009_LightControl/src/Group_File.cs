@@ -249,6 +249,7 @@ namespace LightControl
             else if (tabControl_Main.SelectedTab == tabPage_BSL)
             {
                 RegistedUpdateDB_BSL();
+                Call_LightControl_RELAY();
                 CommonFunction.IPC_PROCESS.IPC_DataTX(5, string.Format("B_{0}", numericUpDown_BSL_Group.Value), true);
             }
             // If neither tab matches, nothing is saved, yet the dialog still closes with OK.
@@ -704,6 +705,7 @@ namespace LightControl
             else if (tabControl_Main.SelectedTab == tabPage_BSL)
             {
                 RegistedUpdateDB_BSL();
+                Call_LightControl_RELAY();
                 CommonFunction.IPC_PROCESS.IPC_DataTX(5, string.Format("B_{0}", numericUpDown_BSL_Group.Value), true);
             }
             else if (tabControl_Main.SelectedTab == tabPage_ISpole)
