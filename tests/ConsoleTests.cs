@@ -53,7 +53,7 @@ namespace iLight.Tests
         }
 
         // While it is disposed of, every window opened modally (the login, a message box) is handed to answer.
-        static IDisposable Answering(Action<Form> answer)
+        internal static IDisposable Answering(Action<Form> answer)
         {
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>

@@ -28,19 +28,6 @@ namespace iLight.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
-        // Runs action while a timer closes every modal window it opens (they block), handing each to seen first.
-        static void Answering(Action<Form> seen, Action action)
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form w in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) { seen(w); w.Close(); }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Dispose(); }
-        }
-
         static DateTime Today(int hour, int minute)
         {
             return DateTime.Today.AddHours(hour).AddMinutes(minute);
@@ -131,7 +118,8 @@ namespace iLight.Tests
 
             // Saving opens the group's control window (closed here), as the 가로등 tab opens its own.
             string controlled = null;
-            Answering(w => controlled = Control<ComboBox>(w, "comboBox_Group").Text, () => Control<Button>(form, "button_BSL_Register").PerformClick());
+            using (ConsoleTests.Answering(w => { controlled = Control<ComboBox>(w, "comboBox_Group").Text; w.Close(); }))
+                Control<Button>(form, "button_BSL_Register").PerformClick();
             Assert.Equal("4", controlled);
             Assert.Equal(new object[] { "24:00~24:00", "ALL", "T", "T24:00~T24:00", "T19:00~T05:00", true },
                 SqlStandIn.Query("SELECT Schedule_A1, JD_A1, SD_A1, RsvSchedule_A1, RsvSchedule_A2, RsvFlag FROM Group_Info WHERE GroupCode = 'B_4'").Single());
@@ -141,7 +129,8 @@ namespace iLight.Tests
             twice.Show();
             Control<NumericUpDown>(twice, "numericUpDown_BSL_Group").Value = 4;
             string refused = null;
-            Answering(w => refused = w is BSL_Control ? "saved" : Control<string>(w, "msgbox_text"), () => Control<Button>(twice, "button_BSL_Register").PerformClick());
+            using (ConsoleTests.Answering(w => { refused = w is BSL_Control ? "saved" : Control<string>(w, "msgbox_text"); w.Close(); }))
+                Control<Button>(twice, "button_BSL_Register").PerformClick();
             Assert.Equal("그룹번호 [4]는 이미 등록된 번호 입니다", refused);
             Assert.NotEqual(DialogResult.OK, twice.DialogResult);
             Assert.Equal("T19:00~T05:00", SqlStandIn.Query("SELECT RsvSchedule_A2 FROM Group_Info WHERE GroupCode = 'B_4'").Single()[0]);
