@@ -51,21 +51,25 @@ namespace iLight.Tests
         }
 
         [Fact]
-        public void Install_helper_seeds_defaults_and_keeps_values_already_set()
+        public void Install_helper_seeds_the_defaults_the_programs_read_and_keeps_values_already_set()
         {
-            using (var key = Registry.LocalMachine.CreateSubKey("Software\\I_LANCE\\I_LIGHT_2013N"))
-            {
-                key.DeleteValue("OFFSET", false);
-                key.SetValue("RUNMODE", "1");
-            }
+            RegistryClass.GSaveRegistry(18, "");    // OFFSET missing
+            RegistryClass.GSaveRegistry(29, "");    // SERVER missing
+            RegistryClass.GSaveRegistry(31, "1");   // RUNMODE set
             using (var form = new iLight_install.iLight_install()) { }
-
-            using (var key = Registry.LocalMachine.OpenSubKey("Software\\I_LANCE\\I_LIGHT_2013N"))
+            try
             {
-                Assert.Equal(Directory.GetCurrentDirectory(), key.GetValue("Install Directory"));
-                Assert.Equal("0,0", key.GetValue("OFFSET"));
-                Assert.Equal("N", key.GetValue("SERVER"));
-                Assert.Equal("1", key.GetValue("RUNMODE"));
+                new RegistryClass();
+                Assert.Equal(Directory.GetCurrentDirectory(), RegistryClass.GGetRegistryKey(1));
+                Assert.Equal("0,0", RegistryClass.GGetRegistryKey(18));
+                Assert.Equal("N", RegistryClass.GGetRegistryKey(29));
+                Assert.Equal("1", RegistryClass.GGetRegistryKey(31));
+            }
+            finally
+            {
+                // The other tests name their own install folder (slot 1), which "Install Directory" would hide.
+                using (var key = Registry.LocalMachine.CreateSubKey(@"Software\Wow6432Node\I_LANCE\I_LIGHT_2013N")) key.DeleteValue("Install Directory", false);
+                new RegistryClass();
             }
         }
 

@@ -24,7 +24,7 @@ namespace iLight_install
             // CreateSubKey opens the key if it exists and creates it otherwise. Writing under
             // LocalMachine needs administrator rights, and any failure here escapes the
             // constructor.
-            RegistryKey regkey1 = Registry.LocalMachine.CreateSubKey("Software").CreateSubKey("I_LANCE\\I_LIGHT_2013N");
+            RegistryKey regkey1 = Registry.LocalMachine.CreateSubKey("Software").CreateSubKey("Wow6432Node\\I_LANCE\\I_LIGHT_2013N");
 
             //레지스터 폴더 지정 하기 
 
