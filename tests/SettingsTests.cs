@@ -63,6 +63,38 @@ namespace iLight.Tests
         }
 
         [Fact]
+        public void Network_as_the_console_menu_opens_it_keeps_the_times_of_pickers_never_shown()
+        {
+            new INIT_ENV_INFO();
+            SqlStandIn.Execute("UPDATE Env_Info SET VHFTXTime = '08시00분~09시30분' WHERE Env_Index = 'SELRIBEX'");
+            RegistryClass.GSaveRegistry(0x1d, "N");   // a client PC: the VHF tab is removed
+            RegistryClass.GSaveRegistry(0x2f, "07시10분");
+            RegistryClass.GSaveRegistry(0x31, "18시45분");
+
+            var form = new Network("S");
+            form.Show();
+            Control<Button>(form, "button_Connect").PerformClick();
+
+            Assert.Equal(new[] { "07시10분", "18시45분", "08시00분~09시30분" },
+                new[] { RegistryClass.GGetRegistryKey(0x2f), RegistryClass.GGetRegistryKey(0x31), RegistryClass.GGetRegistryKey(0x2a) });
+            Assert.Equal("08시00분~09시30분", SqlStandIn.Query("SELECT VHFTXTime FROM Env_Info WHERE Env_Index = 'SELRIBEX'")[0][0]);
+        }
+
+        [Fact]
+        public void Network_clears_an_IP_address_part_over_255()
+        {
+            new INIT_ENV_INFO();
+            var form = new Network("S");
+            form.Show();
+            var box = Control<TextBox>(form, "textBox_D");
+            box.Text = "255";
+            Assert.Equal("255", box.Text);
+            box.Text = "300";
+            Assert.Equal("", box.Text);
+            form.Close();
+        }
+
+        [Fact]
         public void INIT_ENV_INFO_makes_the_site_row_when_missing_and_copies_it_into_the_registry()
         {
             SqlStandIn.Execute("DELETE FROM Env_Info");

@@ -140,7 +140,7 @@ namespace SystemEnvInfo
             RegistryClass.GSaveRegistry(0x2b, numericUpDown_VHFTX_TB.Value.ToString());
             RegistryClass.GSaveRegistry(0x23, numericUpDown_VHFTX_R.Value.ToString());
             // Stored as "from~to" in the pickers' HH시mm분 custom format.
-            RegistryClass.GSaveRegistry(0x2a, dateTimePicker_VHFTime_F.Text + "~" + dateTimePicker_VHFTime_T.Text);
+            RegistryClass.GSaveRegistry(0x2a, dateTimePicker_VHFTime_F.Value.ToString("HH시mm분") + "~" + dateTimePicker_VHFTime_T.Value.ToString("HH시mm분"));
             // Bit mask of the periodic content: TXA adds 1 and TXB adds 2, so both checked give 3.
             // The same encoding goes to column 0x11 in RegistedUpdateDB and is decoded in
             // Network_Load.
@@ -175,9 +175,9 @@ namespace SystemEnvInfo
                 File.WriteAllText(COMMONMODULE.GetInstallDirectory() + COMMONMODULE.VHF_PATH + @"\VHF.set", string.Format("{0}", numericUpDown_Term.Value));
             }
             RegistryClass.GSaveRegistry(0x2e, checkBox_Print.Checked ? "1" : "0");
-            RegistryClass.GSaveRegistry(0x2f, dateTimePicker_D_P.Text);
+            RegistryClass.GSaveRegistry(0x2f, dateTimePicker_D_P.Value.ToString("HH시mm분"));
             RegistryClass.GSaveRegistry(0x30, comboBox_Week.Text);
-            RegistryClass.GSaveRegistry(0x31, dateTimePicker_W_P.Text);
+            RegistryClass.GSaveRegistry(0x31, dateTimePicker_W_P.Value.ToString("HH시mm분"));
             RegistedUpdateDB("SELRIBEX");
             // OK is returned once the registry and table writes above have run.
             base.DialogResult = DialogResult.OK;
@@ -540,6 +540,7 @@ namespace SystemEnvInfo
             this.textBox_C.Size = new System.Drawing.Size(50, 25);
             this.textBox_C.TabIndex = 3;
             this.textBox_C.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_Number_KeyPress);
+            this.textBox_C.TextChanged += new System.EventHandler(this.textBox_IP_TextChanged);
             // 
             // textBox_D
             // 
@@ -551,6 +552,7 @@ namespace SystemEnvInfo
             this.textBox_D.Size = new System.Drawing.Size(50, 25);
             this.textBox_D.TabIndex = 4;
             this.textBox_D.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_Number_KeyPress);
+            this.textBox_D.TextChanged += new System.EventHandler(this.textBox_IP_TextChanged);
             // 
             // textBox_B
             // 
@@ -562,6 +564,7 @@ namespace SystemEnvInfo
             this.textBox_B.Size = new System.Drawing.Size(50, 25);
             this.textBox_B.TabIndex = 2;
             this.textBox_B.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_Number_KeyPress);
+            this.textBox_B.TextChanged += new System.EventHandler(this.textBox_IP_TextChanged);
             // 
             // textBox_A
             // 
@@ -573,6 +576,7 @@ namespace SystemEnvInfo
             this.textBox_A.Size = new System.Drawing.Size(50, 25);
             this.textBox_A.TabIndex = 1;
             this.textBox_A.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_Number_KeyPress);
+            this.textBox_A.TextChanged += new System.EventHandler(this.textBox_IP_TextChanged);
             // 
             // groupBox9
             // 
@@ -1901,8 +1905,8 @@ namespace SystemEnvInfo
             string[] vhfTime = item.SubItems[0x12].Text.Split('~');
             if (vhfTime.Length == 2)
             {
-                dateTimePicker_VHFTime_F.Text = vhfTime[0];
-                dateTimePicker_VHFTime_T.Text = vhfTime[1];
+                dateTimePicker_VHFTime_F.Value = COMMONMODULE.Convert_ToDateTime(vhfTime[0]);
+                dateTimePicker_VHFTime_T.Value = COMMONMODULE.Convert_ToDateTime(vhfTime[1]);
             }
             checkBox_TXB.Checked = checkBox_TXA.Checked = false;
             string str3 = item.SubItems[0x11].Text;
@@ -1941,9 +1945,9 @@ namespace SystemEnvInfo
             numericUpDown_SystemID.Value = COMMONMODULE.Convert_ToDecimal(str2);
             // Print settings come only from the registry; the settings row is not read for them.
             checkBox_Print.Checked = RegistryClass.GGetRegistryKey(0x2e) == "1";
-            dateTimePicker_D_P.Text = RegistryClass.GGetRegistryKey(0x2f);
+            dateTimePicker_D_P.Value = COMMONMODULE.Convert_ToDateTime(RegistryClass.GGetRegistryKey(0x2f));
             comboBox_Week.Text = RegistryClass.GGetRegistryKey(0x30);
-            dateTimePicker_W_P.Text = RegistryClass.GGetRegistryKey(0x31);
+            dateTimePicker_W_P.Value = COMMONMODULE.Convert_ToDateTime(RegistryClass.GGetRegistryKey(0x31));
         }
 
         /// <summary>
@@ -2024,7 +2028,7 @@ namespace SystemEnvInfo
                 builder.Append(num.ToString());
                 builder.Append("', ");
                 builder.Append(Env_Info_DB.ColumnNameArr[0x12] + " = '");
-                builder.Append(dateTimePicker_VHFTime_F.Text + "~" + dateTimePicker_VHFTime_T.Text);
+                builder.Append(dateTimePicker_VHFTime_F.Value.ToString("HH시mm분") + "~" + dateTimePicker_VHFTime_T.Value.ToString("HH시mm분"));
                 builder.Append("', ");
                 builder.Append(Env_Info_DB.ColumnNameArr[0x13] + " = '");
                 builder.Append(numericUpDown_VHFTX_TB.Value.ToString());
