@@ -15,7 +15,7 @@ namespace iLight.Tests
     // background counts (at the start and on a MAP file), the close that records the logout, and the login's refusals.
     public class ConsoleTests : IDisposable
     {
-        const string Key = @"Software\Wow6432Node\I_LANCE\I_LIGHT_2013N";
+        internal const string Key = @"Software\Wow6432Node\I_LANCE\I_LIGHT_2013N";
         // LoginForm keeps config.ini beside the running program, here the test runner: kept and put back.
         readonly string ini = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "config.ini");
         readonly string iniBefore;

@@ -68,7 +68,7 @@ namespace iLight.Tests
             finally
             {
                 // The other tests name their own install folder (slot 1), which "Install Directory" would hide.
-                using (var key = Registry.LocalMachine.CreateSubKey(@"Software\Wow6432Node\I_LANCE\I_LIGHT_2013N")) key.DeleteValue("Install Directory", false);
+                using (var key = Registry.LocalMachine.CreateSubKey(ConsoleTests.Key)) key.DeleteValue("Install Directory", false);
                 new RegistryClass();
             }
         }

@@ -140,7 +140,7 @@ namespace SystemEnvInfo
             RegistryClass.GSaveRegistry(0x2b, numericUpDown_VHFTX_TB.Value.ToString());
             RegistryClass.GSaveRegistry(0x23, numericUpDown_VHFTX_R.Value.ToString());
             // Stored as "from~to" in the pickers' HH시mm분 custom format.
-            RegistryClass.GSaveRegistry(0x2a, dateTimePicker_VHFTime_F.Value.ToString("HH시mm분") + "~" + dateTimePicker_VHFTime_T.Value.ToString("HH시mm분"));
+            RegistryClass.GSaveRegistry(0x2a, dateTimePicker_VHFTime_F.Value.ToString(dateTimePicker_VHFTime_F.CustomFormat) + "~" + dateTimePicker_VHFTime_T.Value.ToString(dateTimePicker_VHFTime_T.CustomFormat));
             // Bit mask of the periodic content: TXA adds 1 and TXB adds 2, so both checked give 3.
             // The same encoding goes to column 0x11 in RegistedUpdateDB and is decoded in
             // Network_Load.
@@ -175,9 +175,9 @@ namespace SystemEnvInfo
                 File.WriteAllText(COMMONMODULE.GetInstallDirectory() + COMMONMODULE.VHF_PATH + @"\VHF.set", string.Format("{0}", numericUpDown_Term.Value));
             }
             RegistryClass.GSaveRegistry(0x2e, checkBox_Print.Checked ? "1" : "0");
-            RegistryClass.GSaveRegistry(0x2f, dateTimePicker_D_P.Value.ToString("HH시mm분"));
+            RegistryClass.GSaveRegistry(0x2f, dateTimePicker_D_P.Value.ToString(dateTimePicker_D_P.CustomFormat));
             RegistryClass.GSaveRegistry(0x30, comboBox_Week.Text);
-            RegistryClass.GSaveRegistry(0x31, dateTimePicker_W_P.Value.ToString("HH시mm분"));
+            RegistryClass.GSaveRegistry(0x31, dateTimePicker_W_P.Value.ToString(dateTimePicker_W_P.CustomFormat));
             RegistedUpdateDB("SELRIBEX");
             // OK is returned once the registry and table writes above have run.
             base.DialogResult = DialogResult.OK;
@@ -2028,7 +2028,7 @@ namespace SystemEnvInfo
                 builder.Append(num.ToString());
                 builder.Append("', ");
                 builder.Append(Env_Info_DB.ColumnNameArr[0x12] + " = '");
-                builder.Append(dateTimePicker_VHFTime_F.Value.ToString("HH시mm분") + "~" + dateTimePicker_VHFTime_T.Value.ToString("HH시mm분"));
+                builder.Append(dateTimePicker_VHFTime_F.Value.ToString(dateTimePicker_VHFTime_F.CustomFormat) + "~" + dateTimePicker_VHFTime_T.Value.ToString(dateTimePicker_VHFTime_T.CustomFormat));
                 builder.Append("', ");
                 builder.Append(Env_Info_DB.ColumnNameArr[0x13] + " = '");
                 builder.Append(numericUpDown_VHFTX_TB.Value.ToString());
