@@ -930,7 +930,7 @@ CREATE TABLE [LogUser_Info] (
     [Login_Pwd] nvarchar(255) NULL,
     [Login_Grade] nvarchar(255) NULL,
     [Login_Name] nvarchar(255) NULL,
-    [Control_ID] nvarchar(255) NULL
+    [Control_ID] nvarchar(255) NULL DEFAULT N'0'
 )
 GO
 

@@ -21,7 +21,7 @@ namespace iLight.Tests
         public ControlWindowTests()
         {
             SqlStandIn.Start();
-            foreach (string t in new[] { "Group_Info", "CB_Info", "BSL_Info", "SPOLE_TABLE", "IOT_Spole_table", "TRXEvent", "LogUser_Info",
+            foreach (string t in new[] { "Group_Info", "CB_Info", "BSL_Info", "SPOLE_TABLE", "IOT_Spole_table", "TRXEvent",
                 "NB_KT_Send_request", "NB_KT_Control_Log", "NB_KT_CB_TRXEvent", "NB_LG_Send_request", "NB_LG_Control_Log", "NB_LG_CB_TRXEvent",
                 "Lora_SKT_Send_request", "Lora_SKT_Control_Log", "Lora_SKT_IOTSpole_TRXEvent" })
                 SqlStandIn.Execute("DELETE FROM " + t);
@@ -31,8 +31,7 @@ namespace iLight.Tests
             RegistryClass.GSaveRegistry(6, "SKT");
             RegistryClass.GSaveRegistry(15, "3");
             RegistryClass.GSaveRegistry(18, "0,0");
-            RegistryClass.GSaveRegistry(63, "admin");
-            SqlStandIn.Execute("INSERT INTO LogUser_Info (Login_ID, Login_Pwd, Login_Grade, Login_Name, Control_ID) VALUES ('admin', 'admin', '관리자', '관리자', '7')");
+            RegistryClass.GSaveRegistry(63, "admin");   // LoginID, as a login as the schema's operator leaves it
         }
 
         static T Get<T>(Form form, string name)
@@ -150,7 +149,7 @@ namespace iLight.Tests
             Pump(() => !Get<BackgroundWorker>(form, "backgroundWorker_Send").IsBusy && SqlStandIn.Query("SELECT id FROM Lora_SKT_Send_request").Count > 0);
             var row = SqlStandIn.Query("SELECT lamp_type, id, cmd, data, cmd_kinds, Control_ID, Control_GroupNum FROM Lora_SKT_Send_request").Single();
             // C payload: '1' (점등), "015" s, '0', each byte as hex.
-            Assert.Equal(new object[] { "I", "31", "점소등 제어", "3130313530", "S", "7", "2" }, row);
+            Assert.Equal(new object[] { "I", "31", "점소등 제어", "3130313530", "S", "0", "2" }, row);
 
             SqlStandIn.Execute("INSERT INTO Lora_SKT_IOTSpole_TRXEvent (Event_Time, ID, Type, Context) VALUES ('2024-05-01 10:00:00', '31', 'R', '점소등 제어')");
             Call(form, "timer_Log_chk_Tick");

@@ -134,8 +134,8 @@ namespace iLight.Tests
             Control<ToolStripButton>(form, "Mod_toolStripButton").PerformClick();
             form.Close();
 
-            Assert.Equal(new object[] { "op2", "pa'ss", Control<ComboBox>(form, "comboBox_Grade").Items[2], "김'운영" },
-                SqlStandIn.Query("SELECT Login_ID, Login_Pwd, Login_Grade, Login_Name FROM LogUser_Info WHERE Login_ID LIKE 'op%'").Single());
+            Assert.Equal(new object[] { "op2", "pa'ss", Control<ComboBox>(form, "comboBox_Grade").Items[2], "김'운영", "0" },
+                SqlStandIn.Query("SELECT Login_ID, Login_Pwd, Login_Grade, Login_Name, Control_ID FROM LogUser_Info WHERE Login_ID LIKE 'op%'").Single());
         }
 
         [Fact]
