@@ -126,6 +126,11 @@ namespace iLight.Tests
             F<TabControl>(form, "tabControl1").SelectedTab = F<TabPage>(form, "tabPage3");
             var units = F<ListView>(form, "listView_UnitID");
             Assert.Equal(new[] { "11", "12" }, units.Items.Cast<ListViewItem>().Select(i => i.Text));
+            // A number typed into 그룹ID lists that group's units: none in group 3, group 1's again.
+            F<NumericUpDown>(form, "numericGroupID").Value = 3;
+            Assert.Empty(units.Items);
+            F<NumericUpDown>(form, "numericGroupID").Value = 1;
+            Assert.Equal(new[] { "11", "12" }, units.Items.Cast<ListViewItem>().Select(i => i.Text));
             foreach (ListViewItem item in units.Items) item.Selected = true;
             Click(form, "btn_add");
             Click(form, "btn_UnitIDChange");

@@ -869,6 +869,8 @@ namespace LightControl
 
         private void listItemSetting()
         {
+            Group_data("C");
+            change_select_CBID();
         }
 		/// <summary>
 		/// Fills the read tab from the box's stored reply values, then from the per-group reply
