@@ -541,6 +541,7 @@ namespace SystemEnvInfo
             this.textBox_C.TabIndex = 3;
             this.textBox_C.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_Number_KeyPress);
             this.textBox_C.TextChanged += new System.EventHandler(this.textBox_IP_TextChanged);
+            this.textBox_C.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_C_KeyDown);
             // 
             // textBox_D
             // 
@@ -553,6 +554,7 @@ namespace SystemEnvInfo
             this.textBox_D.TabIndex = 4;
             this.textBox_D.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_Number_KeyPress);
             this.textBox_D.TextChanged += new System.EventHandler(this.textBox_IP_TextChanged);
+            this.textBox_D.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_D_KeyDown);
             // 
             // textBox_B
             // 
@@ -565,6 +567,7 @@ namespace SystemEnvInfo
             this.textBox_B.TabIndex = 2;
             this.textBox_B.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_Number_KeyPress);
             this.textBox_B.TextChanged += new System.EventHandler(this.textBox_IP_TextChanged);
+            this.textBox_B.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_B_KeyDown);
             // 
             // textBox_A
             // 
@@ -577,6 +580,7 @@ namespace SystemEnvInfo
             this.textBox_A.TabIndex = 1;
             this.textBox_A.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_Number_KeyPress);
             this.textBox_A.TextChanged += new System.EventHandler(this.textBox_IP_TextChanged);
+            this.textBox_A.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_A_KeyDown);
             // 
             // groupBox9
             // 
