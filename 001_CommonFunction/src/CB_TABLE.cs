@@ -765,7 +765,7 @@ namespace CommonFunction
         {
             ValNuJeonl, ValRxVolt,CBLINEStatus,Index,END
         }
-        public string ColumnNAMES = "ValNuJeon,ValRxVolt,CBLINEStatus,Index";
+        public string ColumnNAMES = "ValNuJeon,ValRxVolt,CBLINEStatus,[Index]";
         public string[] ColumnNameArr = new string[(int)(ColumnIndex.END) + 1];
         public string TableName = "EventList";
 
