@@ -124,7 +124,7 @@ namespace GenericOLEDB
                         oleDbDataReader = null;
                     }
                 }
-                oleDbDataReader = oleDbSelectCommand.ExecuteReader();
+                oleDbDataReader = oleDbUpdateCommand.ExecuteReader();
                 return oleDbDataReader;
             }
         }
@@ -140,7 +140,7 @@ namespace GenericOLEDB
                         oleDbDataReader = null;
                     }
                 }
-                oleDbDataReader = oleDbSelectCommand.ExecuteReader();
+                oleDbDataReader = oleDbInsertCommand.ExecuteReader();
                 return oleDbDataReader;
             }
         }
@@ -156,7 +156,7 @@ namespace GenericOLEDB
                         oleDbDataReader = null;
                     }
                 }
-                oleDbDataReader = oleDbSelectCommand.ExecuteReader();
+                oleDbDataReader = oleDbDeleteCommand.ExecuteReader();
                 return oleDbDataReader;
             }
         }
@@ -291,9 +291,9 @@ namespace GenericOLEDB
                         {
                             switch (command)
                             {
-                                case COMMAND.DELETE: oleDbDeleteCommand.Transaction.Rollback(); break;
-                                case COMMAND.INSERT: oleDbInsertCommand.Transaction.Rollback(); break;
-                                case COMMAND.UPDATE: oleDbUpdateCommand.Transaction.Rollback(); break;
+                                case COMMAND.DELETE: if (oleDbDeleteCommand.Transaction != null) oleDbDeleteCommand.Transaction.Rollback(); break;
+                                case COMMAND.INSERT: if (oleDbInsertCommand.Transaction != null) oleDbInsertCommand.Transaction.Rollback(); break;
+                                case COMMAND.UPDATE: if (oleDbUpdateCommand.Transaction != null) oleDbUpdateCommand.Transaction.Rollback(); break;
                             }
                             oleDbTransaction.Rollback();
                             bSuccess = false;
