@@ -280,6 +280,7 @@ namespace ControlProc
             Class_iLanceDB.iLanceDB_OpenDatabase();
             Class_iLanceDB.iLanceDB_SelectCommand(DB_CBLINE.TableName, DB_CBLINE.ColumnNAMES, searchStr, sortExp);
             Class_iLanceDB.iLanceDB_DisplayList(listView_TempA, 0);
+            Class_iLanceDB.iLanceDB_CloseDatabase();
 
             for (int k = 0; k < 8; k++)
             {
@@ -343,6 +344,7 @@ namespace ControlProc
             Class_iLanceDB.iLanceDB_OpenDatabase();
             Class_iLanceDB.iLanceDB_SelectCommand(DB_POLE.TableName, DB_POLE.ColumnNAMES, searchStr);
             Class_iLanceDB.iLanceDB_DisplayList(listView_TempA, 0);
+            Class_iLanceDB.iLanceDB_CloseDatabase();
 
             for (int i = 0; i < 8; i++)
             {
