@@ -231,7 +231,9 @@ namespace ControlProc
 
             stbTemp.Append("00"); // 버전
 
-            stbTemp.Append(string.Format("{0:00}", serialArr.Count)); // 일시정지할 시리얼 개수
+            int serialCount = 0;
+            foreach (object serialItem in serialArr) if ((string)serialItem != "전체") serialCount++;
+            stbTemp.Append(string.Format("{0:00}", serialCount)); // 일시정지할 시리얼 개수
             for (int i = 0; i < serialArr.Count; i++)
             {
                 if ((string)serialArr[i] == "전체")
