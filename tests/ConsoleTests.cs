@@ -121,6 +121,11 @@ namespace iLight.Tests
             string more = (int.Parse(cabinets) + 1).ToString();
             Pump(() => total.Text == more);
             Assert.Equal(more, total.Text);
+            // The cabinet list's 제어그룹 filter with no cabinet group lists nothing to choose.
+            SqlStandIn.Execute("DELETE FROM Group_Info WHERE GroupCode LIKE 'C_%'");
+            var filter = Get<ComboBox>(main, "comboBox_CB_S");
+            filter.SelectedIndex = filter.Items.IndexOf("제어그룹");
+            Assert.Empty(Get<ComboBox>(main, "comboBox_CB_S2").Items);
 
             main.Show();
             using (Answering(f => { shown.Add(Texts(f)); f.DialogResult = DialogResult.Yes; }))

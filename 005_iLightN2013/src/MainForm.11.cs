@@ -181,7 +181,7 @@ namespace i_LightN_2013
                         LightControl.TALRILOR_NB_KT_Control p = new LightControl.TALRILOR_NB_KT_Control(groupNum2, parentID);
                         p.ShowDialog();
                     }
-                    else if (NB_KT_type(parentID2) == "LGU+")
+                    else if (NB_KT_type(parentID) == "LGU+")
                     {
                         LightControl.TALRILOR_NB_LG_Control c = new LightControl.TALRILOR_NB_LG_Control(groupNum2, parentID);
                         c.ShowDialog();
@@ -644,7 +644,8 @@ namespace i_LightN_2013
                         if (listView_comboBox.Items[i].Text != "")
                             comboBox_CB_S2.Items.Add(listView_comboBox.Items[i].Text);
                     }
-                    comboBox_CB_S2.SelectedIndex = 0;
+                    if (comboBox_CB_S2.Items.Count > 0)
+                        comboBox_CB_S2.SelectedIndex = 0;
                     break;
                 case "제어그룹":
                     textBox_CB_S.Visible = false;
@@ -670,7 +671,8 @@ namespace i_LightN_2013
                             comboBox_CB_S2.Items.Add(listView_comboBox.Items[i].SubItems[0].Text.Substring(2) + "_" + listView_comboBox.Items[i].SubItems[1].Text);
                         }
                     }
-                    comboBox_CB_S2.SelectedIndex = 0;
+                    if (comboBox_CB_S2.Items.Count > 0)
+                        comboBox_CB_S2.SelectedIndex = 0;
                     break;
                 default:
                     textBox_CB_S.Text = "";
@@ -880,7 +882,7 @@ namespace i_LightN_2013
 
         private void comboBox_Pole_S2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (comboBox_Pole_S.Text == "분전함_분기 번호")
+            if (comboBox_Pole_S.Text == "분전함_분기 번호" && comboBox_Pole_S2.SelectedIndex < index_Data.Length)
             {
                 // Reads listView_comboBox by the selected position, so the list must still hold
                 // the rows of the last pole query.
@@ -889,7 +891,7 @@ namespace i_LightN_2013
                 p_CBID_Data = index_Data[comboBox_Pole_S2.SelectedIndex].ToString();
                 p_CBLINEID_Data = index_Data2[comboBox_Pole_S2.SelectedIndex].ToString();
             }
-            else if (comboBox_Pole_S.Text == "분전함 번호")
+            else if (comboBox_Pole_S.Text == "분전함 번호" && comboBox_Pole_S2.SelectedIndex < index_Data.Length)
             {
                 p_CBID_Data = index_Data[comboBox_Pole_S2.SelectedIndex].ToString();
                 textBox_Pole_S.Text = comboBox_Pole_S2.Text;
@@ -938,7 +940,8 @@ namespace i_LightN_2013
 
                         }
                     }
-                    comboBox_BSL_S2.SelectedIndex = 0;
+                    if (comboBox_BSL_S2.Items.Count > 0)
+                        comboBox_BSL_S2.SelectedIndex = 0;
                     break;
                 default:
                     textBox_BSL_S.Text = "";
