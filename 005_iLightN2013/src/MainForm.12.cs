@@ -182,7 +182,7 @@ namespace i_LightN_2013
             error += " then dateadd(hh,12,convert (datetime, replace(" + Column + ",'오후','')))";
 
             error += " when CHARINDEX('오전'," + Column + ")>0 and DATEPART(hour,convert (datetime, replace(" + Column + ",'오전',''))) = 12";
-            error += " then dateadd(hh,12,convert (datetime, replace(" + Column + ",'오전','')))";
+            error += " then dateadd(hh,-12,convert (datetime, replace(" + Column + ",'오전','')))";
             error += " when CHARINDEX('오전'," + Column + ")>0 and DATEPART(hour,convert (datetime, replace(" + Column + ",'오전',''))) != 12";
             error += " then convert(datetime, replace(" + Column + ",'오전',''))";
             // The comparison is strict, so a time exactly 12 hours old matches neither this
@@ -288,7 +288,7 @@ namespace i_LightN_2013
             Nmal += " then dateadd(hh,12,convert (datetime, replace(" + Column + ",'오후','')))";
 
             Nmal += " when CHARINDEX('오전'," + Column + ")>0 and DATEPART(hour,convert (datetime, replace(" + Column + ",'오전',''))) = 12";
-            Nmal += " then dateadd(hh,12,convert (datetime, replace(" + Column + ",'오전','')))";
+            Nmal += " then dateadd(hh,-12,convert (datetime, replace(" + Column + ",'오전','')))";
             Nmal += " when CHARINDEX('오전'," + Column + ")>0 and DATEPART(hour,convert (datetime, replace(" + Column + ",'오전',''))) != 12";
             Nmal += " then convert(datetime, replace(" + Column + ",'오전',''))";
             Nmal += " end > dateadd(hh,-12,GETDATE())";
