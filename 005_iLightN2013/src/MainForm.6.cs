@@ -770,9 +770,10 @@ namespace i_LightN_2013
             inq_Time = inq_Time.AddHours(Tong_Err_Time);
             check_Err_time = inq_Time.ToString("yyyy-MM-dd HH:mm:ss");
             // RxSTime is stored with a 오전/오후 marker. The marker is stripped, and 12 hours are
-            // added for 오후, so '오후 3:15:00' compares as 15:15. The cutoff string uses 24-hour HH
+            // added for 오후 outside the 12 o'clock hour, so '오후 3:15:00' compares as 15:15, while
+            // '오전 12:xx' maps to hour 0. The cutoff string uses 24-hour HH
             // to line up with that.
-            convertStr = "case when CHARINDEX('오후',RxSTime)>0 then dateadd(hh,12,convert (datetime, replace(RxSTime,'오후',''))) else convert (datetime,replace(RxSTime,'오전','') ) end ";
+            convertStr = "case when CHARINDEX('오후',RxSTime)>0 and datepart(hh, convert (datetime, replace(RxSTime,'오후','')))<12 then dateadd(hh,12,convert (datetime, replace(RxSTime,'오후',''))) when CHARINDEX('오전',RxSTime)>0 and datepart(hh, convert (datetime, replace(RxSTime,'오전','')))=12 then dateadd(hh,-12,convert (datetime, replace(RxSTime,'오전',''))) else convert (datetime,replace(replace(RxSTime,'오전',''),'오후','') ) end ";
             
             // Boxes whose registerlight memo contains ':정전' are left out, so a box in an outage is
             // not also counted as out of contact.
