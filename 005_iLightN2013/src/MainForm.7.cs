@@ -494,6 +494,9 @@ namespace i_LightN_2013
                 }
 
                 CountArray[0] = listView_EventList.Items.Count.ToString(); ;
+                CountArray[1] = CountList[3].ToString();
+                CountArray[2] = CountList[2].ToString();
+                CountArray[3] = CountList[0].ToString();
 
 
             }
@@ -533,7 +536,7 @@ namespace i_LightN_2013
                 for (int i = 0; i < listView_staResult.Items.Count; i++)
                 {
                     //정상운전
-                    if (listView_staResult.Items[i].SubItems[4].Text.IndexOf("정상모드") > 0) CountList[0] += 1;
+                    if (listView_staResult.Items[i].SubItems[4].Text.IndexOf("정상모드") >= 0) CountList[0] += 1;
                     //원격상태이상
                     if (listView_staResult.Items[i].SubItems[2].Text == "0") CountList[1] += 1;
                     //수신레벨이상
