@@ -615,13 +615,14 @@ namespace i_LightN_2013
 
         /// <summary>
         /// The typed number is used as it is. A page past the last one loads an empty list, and
-        /// non-numeric text makes Int32.Parse throw.
+        /// non-numeric text is ignored.
         /// </summary>
         private void cb_now_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            int page;
+            if (e.KeyCode == Keys.Enter && Int32.TryParse(cb_now.Text, out page))
             {
-                CB_LOAD(Int32.Parse(cb_now.Text));
+                CB_LOAD(page);
             }
         }
 
@@ -839,9 +840,10 @@ namespace i_LightN_2013
 
         private void pole_now_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            int page;
+            if (e.KeyCode == Keys.Enter && Int32.TryParse(pole_now.Text, out page))
             {
-                POLE_LOAD(Int32.Parse(pole_now.Text));
+                POLE_LOAD(page);
             }
         }
 
@@ -922,9 +924,10 @@ namespace i_LightN_2013
 
         private void bsl_now_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            int page;
+            if (e.KeyCode == Keys.Enter && Int32.TryParse(bsl_now.Text, out page))
             {
-                BSL_LOAD(Int32.Parse(bsl_now.Text));
+                BSL_LOAD(page);
             }
         }
 
@@ -1001,9 +1004,10 @@ namespace i_LightN_2013
 
         private void nowPage_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            int page;
+            if (e.KeyCode == Keys.Enter && Int32.TryParse(nowPage.Text, out page))
             {
-                SW_LOAD(Int32.Parse(nowPage.Text));
+                SW_LOAD(page);
             }
         }
 
