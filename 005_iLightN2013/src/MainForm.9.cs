@@ -89,7 +89,7 @@ namespace i_LightN_2013
 
         /// <summary>
         /// Column 7 holds the type letter written by the search. "V" rows have no case here, so
-        /// they open nothing. The id always comes from the first selected row.
+        /// they open nothing. Each dialog gets the id of its own selected row.
         /// </summary>
         private void searchInfoToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -97,35 +97,34 @@ namespace i_LightN_2013
             if (selectedItem.Count <= 0)
                 return;
             string type = selectedItem[0].SubItems[7].Text.Substring(0, 1);
-            string id = selectedItem[0].SubItems[1].Text;
 
             switch (type)
             {
                 case "C":
                     foreach (ListViewItem item in selectedItem)
                     {
-                        var frm = new ControlBox(2, id);
+                        var frm = new ControlBox(2, item.SubItems[1].Text);
                         frm.ShowDialog();
                     }
                     break;
                 case "P":
                     foreach (ListViewItem item in selectedItem)
                     {
-                        var frm = new Pole(2, id);
+                        var frm = new Pole(2, item.SubItems[1].Text);
                         frm.ShowDialog();
                     }
                     break;
                 case "B":
                     foreach (ListViewItem item in selectedItem)
                     {
-                        var frm = new BSL_ControlBox(2, id);
+                        var frm = new BSL_ControlBox(2, item.SubItems[1].Text);
                         frm.ShowDialog();
                     }
                     break;
                 case "S":
                     foreach (ListViewItem item in selectedItem)
                     {
-                        var frm = new BSL_Pole(2,id);
+                        var frm = new BSL_Pole(2, item.SubItems[1].Text);
                         frm.ShowDialog();
                     }
                     break;
@@ -144,7 +143,6 @@ namespace i_LightN_2013
             if (selectedItem.Count <= 0)
                 return;
             string type = selectedItem[0].SubItems[7].Text.Substring(0, 1);
-            string id = selectedItem[0].SubItems[1].Text;
 
             switch (type)
             {
@@ -153,19 +151,19 @@ namespace i_LightN_2013
                     {
                         // NB_KT_type on the box id picks the dialog: "KT" and "LGU+" each have
                         // their own dialog, and anything else uses TALRILOR_Control.
-                        if (NB_KT_type(id) == "KT")
+                        if (NB_KT_type(item.SubItems[1].Text) == "KT")
                         {
-                            var frm = new TALRILOR_NB_KT_Control(item.SubItems[8].Text, id);
+                            var frm = new TALRILOR_NB_KT_Control(item.SubItems[8].Text, item.SubItems[1].Text);
                             frm.ShowDialog();
                         }
-                        else if (NB_KT_type(id) == "LGU+")
+                        else if (NB_KT_type(item.SubItems[1].Text) == "LGU+")
                         {
-                            var frm = new TALRILOR_NB_LG_Control(item.SubItems[8].Text, id);
+                            var frm = new TALRILOR_NB_LG_Control(item.SubItems[8].Text, item.SubItems[1].Text);
                             frm.ShowDialog();
                         }
                         else
                         {
-                            var frm = new TALRILOR_Control(true, item.SubItems[8].Text, id);
+                            var frm = new TALRILOR_Control(true, item.SubItems[8].Text, item.SubItems[1].Text);
                             frm.ShowDialog();
                         }
                     }
@@ -194,7 +192,7 @@ namespace i_LightN_2013
                 case "B":
                     foreach (ListViewItem item in selectedItem)
                     {
-                        var frm = new BSL_Control(true, item.SubItems[8].Text, id, "");
+                        var frm = new BSL_Control(true, item.SubItems[8].Text, item.SubItems[1].Text, "");
                         frm.ShowDialog();
                     }
 
@@ -203,17 +201,17 @@ namespace i_LightN_2013
                     foreach (ListViewItem item in selectedItem)
                     {
                         // A security lamp needs its relay id (column 5) as well as its own id.
-                        var frm = new BSL_Control(true, item.SubItems[8].Text, item.SubItems[5].Text, id);
+                        var frm = new BSL_Control(true, item.SubItems[8].Text, item.SubItems[5].Text, item.SubItems[1].Text);
                         frm.ShowDialog();
                     }
                     break;
                 case "V":
                     // MAP_PT in column 6 must contain a comma. Its parts are passed
                     // second-then-first, so "12,34" gives "34" then "12".
-                    string[] strTmp = selectedItem[0].SubItems[6].Text.Split(new[] {','});
                     foreach (ListViewItem item in selectedItem)
                     {
-                        var frm = new CDMACB_Control(1, id, strTmp[1], strTmp[0]);
+                        string[] strTmp = item.SubItems[6].Text.Split(new[] {','});
+                        var frm = new CDMACB_Control(1, item.SubItems[1].Text, strTmp[1], strTmp[0]);
                         frm.ShowDialog();
                     }
                     break;
@@ -401,7 +399,18 @@ namespace i_LightN_2013
                 while (MapFileList.Count > 0)
                 {
                     //파일 읽기
-                    string sTmp = File.ReadAllText(MapFileList[0].ToString());
+                    string sTmp;
+                    try
+                    {
+                        sTmp = File.ReadAllText(MapFileList[0].ToString());
+                    }
+                    catch (IOException)
+                    {
+                        // A locked file stays queued for a later pass; a missing one is dropped.
+                        if (File.Exists(MapFileList[0].ToString())) break;
+                        MapFileList.RemoveAt(0);
+                        continue;
+                    }
                     // The file is deleted and its queue entry dropped before its content is
                     // parsed, so an entry is never read twice. If parsing throws, the catch below
                     // ends the pass and the later entries stay queued.
