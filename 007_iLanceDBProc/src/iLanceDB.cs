@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Data;
 using GenericOLEDB;
 using System.Collections.Specialized;
@@ -934,8 +935,8 @@ namespace iLanceDB_Proc
         /* Command Replace Specification Character*/
         public string COMM_REPLACE_01(string command_str)
         {
-            command_str = command_str.Replace("True", "1");
-            command_str = command_str.Replace("False", "0");
+            command_str = Regex.Replace(command_str, @"'(?:[^']|'')*'|\[[^\]]*\]|\bTrue\b|\bFalse\b",
+                m => m.Value == "True" ? "1" : (m.Value == "False" ? "0" : m.Value));
 
             return command_str;
         }
@@ -956,11 +957,12 @@ namespace iLanceDB_Proc
                 sb.Append("exec ");
                 sb.Append(proc);
                 sb.Append(" ");
-                sb.Append(fieldval1);
+                sb.Append("@fieldval1");
                 sb.Append(", @fieldval2, @fieldval3");
 
                 cmdstr = sb.ToString();
                 SqlCommand command = new SqlCommand(cmdstr, connection);
+                command.Parameters.AddWithValue("@fieldval1", fieldval1 ?? string.Empty);
                 command.Parameters.AddWithValue("@fieldval2", fieldval2 ?? string.Empty);
                 command.Parameters.AddWithValue("@fieldval3", fieldval3 ?? string.Empty);
                 ret = command.ExecuteNonQuery();
