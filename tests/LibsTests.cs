@@ -60,7 +60,7 @@ namespace iLight.Tests
             try
             {
                 new RegistryClass();
-                Assert.Equal(Directory.GetCurrentDirectory(), RegistryClass.GGetRegistryKey(1));
+                Assert.Equal(System.Windows.Forms.Application.StartupPath, RegistryClass.GGetRegistryKey(1));
                 Assert.Equal("0,0", RegistryClass.GGetRegistryKey(18));
                 Assert.Equal("N", RegistryClass.GGetRegistryKey(29));
                 Assert.Equal("1", RegistryClass.GGetRegistryKey(31));

@@ -28,7 +28,7 @@ namespace iLight_install
 
             //레지스터 폴더 지정 하기 
 
-            string install_dir = Directory.GetCurrentDirectory();
+            string install_dir = Application.StartupPath;
             // Unlike the defaults below, this value is always overwritten.
             regkey1.SetValue("Install Directory", install_dir);
 
