@@ -150,6 +150,11 @@ namespace iLight.Tests
             Assert.Equal("중계기31", Get<TextBox>(again, "textBox_RelayName").Text);
             Assert.Equal("777", Get<TextBox>(again, "textBox_QRID").Text);
             Assert.Equal("R_2", Get<ComboBox>(again, "comboBox_Group").Text);
+            // Saved again with the latitude alone, the map row still takes the new group.
+            Get<ComboBox>(again, "comboBox_Group").Text = "R_3";
+            Get<TextBox>(again, "textBox_Longitude").Text = "";
+            ClickClosingDialogs(again, "button_Save");
+            Assert.Equal(new object[] { "35.1", "R_3" }, SqlStandIn.Query("SELECT LOCATION_X, GroupID FROM RegisterLight WHERE RegID = 'B_31'").Single());
             again.Close();
         }
     }

@@ -502,20 +502,20 @@ namespace LightControl
             {
                 StringBuilder field_sb = new StringBuilder();
 
-                // The trailing comma here relies on at least one of the coordinate clauses below;
-                // with both coordinates empty the SET text ends in a comma.
-                field_sb.Append(string.Format("GroupID = '{0}', ", SqlEscape(gid)));
+                // Each coordinate clause below starts with its own comma, so the SET text never
+                // ends in one.
+                field_sb.Append(string.Format("GroupID = '{0}' ", SqlEscape(gid)));
 
                 if (!string.IsNullOrEmpty(lat))
                 {
                     // Latitude goes to LOCATION_X and longitude to LOCATION_Y, the same order
                     // insert_RegisterLight uses.
-                    field_sb.Append(string.Format("LOCATION_X = '{0}', ", COMMONMODULE.ConvertAxis2Double(lat, (int)AxiEnum.LAT)));
+                    field_sb.Append(string.Format(", LOCATION_X = '{0}' ", COMMONMODULE.ConvertAxis2Double(lat, (int)AxiEnum.LAT)));
                 }
 
                 if (!string.IsNullOrEmpty(lng))
                 {
-                    field_sb.Append(string.Format("LOCATION_Y = '{0}' ", COMMONMODULE.ConvertAxis2Double(lng, (int)AxiEnum.LNG)));
+                    field_sb.Append(string.Format(", LOCATION_Y = '{0}' ", COMMONMODULE.ConvertAxis2Double(lng, (int)AxiEnum.LNG)));
                 }
 
                 string setdata = field_sb.ToString();
@@ -696,9 +696,10 @@ namespace LightControl
         {
             if (openFileDialog_Image.ShowDialog() == DialogResult.OK)
             {
-                // The dialog and image load run off the UI thread, so touching pictureBox_Image
-                // from here is not marshalled.
-                pictureBox_Image.BackgroundImage = Image.FromFile(openFileDialog_Image.FileName);
+                // The dialog and image load run off the UI thread, so pictureBox_Image is
+                // updated through Invoke.
+                Image img = Image.FromFile(openFileDialog_Image.FileName);
+                this.Invoke((MethodInvoker)delegate { pictureBox_Image.BackgroundImage = img; });
             }
         }
 
