@@ -365,7 +365,7 @@ namespace LightControl
                 reg_Light_ID = TYPE + "_" + id.ToString();
                 InsertToTrash(fromTable + "_Trash", fromTable, where, reg_Light_ID, "RegisterLight_Trash", "RegisterLight", selectType, "GoToTrash");
 
-                return true;
+                return TRASH_FLAG;
             }
             else
             {
@@ -505,11 +505,19 @@ namespace LightControl
                 Class_iLanceDB.iLanceDB_OpenDatabase();
                 // Both the column list and the value list are built from selectCmdStr[TYPE], so
                 // the value count must equal that list's column count (29 for index 2).
-                Class_iLanceDB.iLanceDB_InsertCommand(insertTable, selectCmdStr[TYPE], temp_lft);    // Trash Table
-                Class_iLanceDB.iLanceDB_InsertCommand(regInsertTable, selectCmdStr[5], temp_rt);
+                string DBMessage = Class_iLanceDB.iLanceDB_InsertCommand(insertTable, selectCmdStr[TYPE], temp_lft);    // Trash Table
+                if (string.IsNullOrEmpty(DBMessage) && temp_rt != "")
+                    DBMessage = Class_iLanceDB.iLanceDB_InsertCommand(regInsertTable, selectCmdStr[5], temp_rt);
                 //트래시 히스토리 추가
-                Class_iLanceDB.iLanceDB_UpdateCommand(insertTable, "Trash_History = '" + SqlText(Trash_History_Str) + "'", where);
+                if (string.IsNullOrEmpty(DBMessage))
+                    Class_iLanceDB.iLanceDB_UpdateCommand(insertTable, "Trash_History = '" + SqlText(Trash_History_Str) + "'", where);
                 Class_iLanceDB.iLanceDB_CloseDatabase();
+                if (!string.IsNullOrEmpty(DBMessage))
+                {
+                    CommonFunction.CommonClass.DBMessageBox_Show(DBMessage, "DB Error");
+                    TRASH_FLAG = false;
+                    return;
+                }
                 // The source row and its register row are removed by the original ID and the
                 // original RegID, not the renumbered one.
                 DeleteFromRefTable(fromTable, idColName + " = " + listView_overlapCheck.Items[0].Text, reg_Light_ID, type);
@@ -520,12 +528,20 @@ namespace LightControl
                 Class_iLanceDB.iLanceDB_OpenDatabase();
                 // When there is no clash, INSERT ... SELECT copies the row with the same column
                 // list and keeps its own Relay_ID.
-                Class_iLanceDB.iLanceDB_InsertCommand_Copy(insertTable + " (" + selectCmdStr[TYPE] + ") ", fromTable, selectCmdStr[TYPE], where);
-                Class_iLanceDB.iLanceDB_InsertCommand_Copy(regInsertTable, regFromTable, " * ", "RegID = '" + reg_Light_ID + "'");
+                string DBMessage = Class_iLanceDB.iLanceDB_InsertCommand_Copy(insertTable + " (" + selectCmdStr[TYPE] + ") ", fromTable, selectCmdStr[TYPE], where);
+                if (string.IsNullOrEmpty(DBMessage))
+                    DBMessage = Class_iLanceDB.iLanceDB_InsertCommand_Copy(regInsertTable, regFromTable, " * ", "RegID = '" + reg_Light_ID + "'");
                 // The history is written after the copy because the update needs the trash row to
                 // exist.
-                Class_iLanceDB.iLanceDB_UpdateCommand(insertTable, "Trash_History = '" + SqlText(Trash_History_Str) + "'", where);
+                if (string.IsNullOrEmpty(DBMessage))
+                    Class_iLanceDB.iLanceDB_UpdateCommand(insertTable, "Trash_History = '" + SqlText(Trash_History_Str) + "'", where);
                 Class_iLanceDB.iLanceDB_CloseDatabase();
+                if (!string.IsNullOrEmpty(DBMessage))
+                {
+                    CommonFunction.CommonClass.DBMessageBox_Show(DBMessage, "DB Error");
+                    TRASH_FLAG = false;
+                    return;
+                }
                 DeleteFromRefTable(fromTable, where, reg_Light_ID, type);
             }
         }
