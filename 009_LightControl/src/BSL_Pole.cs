@@ -471,7 +471,7 @@ namespace LightControl
                     sbUpdate.Append(string.Format("LOCATION_Y = '{0}' ",
                         COMMONMODULE.ConvertAxis2Double(lng, 1)));
                 }
-                string sUpdate = sbUpdate.ToString();
+                string sUpdate = sbUpdate.ToString().TrimEnd(' ', ',');
 
                 // RegID is "S_" plus the ID, the same key insert_RegisterLight writes. ID 12345
                 // matches "S_12345".
@@ -979,7 +979,8 @@ namespace LightControl
                 string saveName = COMMONMODULE.GetInstallDirectory() + COMMONMODULE.IMG_PATH + "\\" + FileName;
 
                 // Image.FromFile keeps the file locked until the image is disposed.
-                pictureBox_Image.BackgroundImage = Image.FromFile(this.openFileDialog_Image.FileName);
+                Image img = Image.FromFile(this.openFileDialog_Image.FileName);
+                this.Invoke((MethodInvoker)delegate { pictureBox_Image.BackgroundImage = img; });
             }
         }
 
