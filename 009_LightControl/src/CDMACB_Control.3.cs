@@ -674,7 +674,7 @@ namespace LightControl
 
                 // 권역그룹. 없을경우 0이나온다.
                 string[] iArr = new string[2];
-                string groupidVal = "0";
+                string groupidVal = "30";
                 // Region group text has the form "prefix_NN". IndexOf > 0 means the text has no
                 // leading '_', so "_3" and text with no '_' both send '0'. For "X_3", 3 + 0x30 =
                 // 0x33, which is '3'.
