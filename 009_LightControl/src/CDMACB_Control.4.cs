@@ -301,8 +301,8 @@ namespace LightControl
 
         /// <summary>
         /// Saves every schedule row up to the count in the combo. Any exception, including a
-        /// non-numeric count, ends the loop silently, so the confirmation only appears when all
-        /// rows were saved.
+        /// non-numeric count, ends the loop and shows an error message, so the confirmation only
+        /// appears when all rows were saved.
         /// </summary>
         private void button_totalInsert_Click(object sender, EventArgs e)
         {
@@ -314,8 +314,9 @@ namespace LightControl
 
                 MessageBox.Show("등록되었습니다.");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("등록에 실패했습니다.\n" + ex.Message);
             }
         }
         #endregion
