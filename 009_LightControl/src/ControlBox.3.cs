@@ -280,7 +280,7 @@ namespace LightControl
 				//W_E_VA_RMS
 				tempD = temp.SubItems[4].Text.PadLeft(4, '0');
 				//W_I_VA_RMS
-				string strCC = string.Format("{0}.{1}", COMMONMODULE.Convert_ToInt16(tempD.Remove(2)), COMMONMODULE.Convert_ToInt16(tempD.Remove(0, 2)));
+				string strCC = string.Format("{0}.{1}", COMMONMODULE.Convert_ToInt16(tempD.Remove(2)), tempD.Remove(0, 2));
 				//OPR_MODE
 				string strDD = temp.SubItems[5].Text;
 				if (strDD == "0") strDD = "정상";
