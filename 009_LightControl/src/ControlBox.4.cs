@@ -378,7 +378,11 @@ namespace LightControl
 			}
 
 			if (this.pictureBox_Image.BackgroundImage != null)
-				this.pictureBox_Image.BackgroundImage.Dispose();
+			{
+				System.Drawing.Image oldImage = this.pictureBox_Image.BackgroundImage;
+				this.pictureBox_Image.BackgroundImage = null;
+				oldImage.Dispose();
+			}
 
 			listView_TempA.Items.Clear();
 			string CONDITION = DB_CBLINE.ColumnNameArr[1] + " = '" + SqlText(textBox_CBID.Text) + "' ";
@@ -560,17 +564,16 @@ namespace LightControl
 			try
 			{
 				System.Text.StringBuilder ColumnDATA = new System.Text.StringBuilder();
-				ColumnDATA.Append(string.Format("GroupID = '{0}', ",SqlText(gid)));
-				// Each coordinate column is updated only when its value is non-empty. If only
-				// latitude is given, the column list ends with "LOCATION_X = '...', " and a
-				// trailing comma.
+				ColumnDATA.Append(string.Format("GroupID = '{0}' ",SqlText(gid)));
+				// Each coordinate column is updated only when its value is non-empty. Each one
+				// is preceded by its own separating comma.
 				if(!String.IsNullOrEmpty(lat))
 				{
-					ColumnDATA.Append(string.Format("LOCATION_X = '{0}', ",COMMONMODULE.ConvertAxis2Double(lat, 0)));
+					ColumnDATA.Append(string.Format(", LOCATION_X = '{0}' ",COMMONMODULE.ConvertAxis2Double(lat, 0)));
 				}
 				if(!String.IsNullOrEmpty(lng))
 				{
-					ColumnDATA.Append(string.Format("LOCATION_Y = '{0}' ",COMMONMODULE.ConvertAxis2Double(lng, 1)));
+					ColumnDATA.Append(string.Format(", LOCATION_Y = '{0}' ",COMMONMODULE.ConvertAxis2Double(lng, 1)));
 				}
 				string COLUMNS = ColumnDATA.ToString();
 				string CONDITION = string.Format("RegID = 'C_{0}'",SqlText(Kid));
@@ -760,13 +763,12 @@ namespace LightControl
 			checkBox_Status6.Checked	= (Item.SubItems[45].Text == "T") ? true : false;
 
 			// SubItems[53] and [54] are read only when their text is at least 5 characters long;
-			// shorter text leaves the dimming controls as they already are. The checkbox is only
-			// ever set here, never cleared, so a value from an earlier group can stay checked.
+			// shorter text leaves the dimming controls as they already are. The checkbox follows
+			// the first character of the text.
 			string TEMP_STR = Item.SubItems[53].Text.Trim();
 			if (TEMP_STR != null && !TEMP_STR.Equals("") && TEMP_STR.Length >= 5)
 			{
-				if(TEMP_STR.Substring(0, 1).Equals("1"))
-					ckBox_CB_ADim.Checked = true;
+				ckBox_CB_ADim.Checked = TEMP_STR.Substring(0, 1).Equals("1");
 				// Read as "D" plus two 2-digit levels: "18040" sets dimming, then 80 maps to index
 				// 9 - 8 = 1 and 40 to index 5. Any non-digit text in those positions throws from
 				// Int32.Parse.
@@ -776,8 +778,7 @@ namespace LightControl
 			TEMP_STR = Item.SubItems[54].Text.Trim();
 			if (TEMP_STR != null && !TEMP_STR.Equals("") && TEMP_STR.Length >= 5)
 			{
-				if(TEMP_STR.Substring(0, 1).Equals("1"))
-					ckBox_CB_BDim.Checked = true;
+				ckBox_CB_BDim.Checked = TEMP_STR.Substring(0, 1).Equals("1");
 				cbBox_CB_BLamp1.SelectedIndex = (9 - (Int32.Parse(TEMP_STR.Substring(1, 2)) / 10));
 				cbBox_CB_BLamp2.SelectedIndex = (9 - (Int32.Parse(TEMP_STR.Substring(3, 2)) / 10));
 			}
