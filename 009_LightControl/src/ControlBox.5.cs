@@ -162,10 +162,8 @@ namespace LightControl
 
             if (sDataA != null && !sDataA.Equals("") && sDataA.Length >= 5)
             {
-                // The dimming box is only ever set to true here, never cleared, so a flag of "0"
-                // keeps the previous controller's check.
-                if (sDataA.Substring(0, 1).Equals("1"))
-                    this.ckBox_ADim.Checked = true;
+                // The dimming box follows the flag digit, so a flag of "0" clears it.
+                this.ckBox_ADim.Checked = sDataA.Substring(0, 1).Equals("1");
 
                 this.cbBox_ALamp1.SelectedIndex = 9 - int.Parse(sDataA.Substring(1, 2)) / 10;
                 this.cbBox_ALamp2.SelectedIndex = 9 - int.Parse(sDataA.Substring(3, 2)) / 10;
@@ -176,8 +174,7 @@ namespace LightControl
             string sDataB = lvitem.SubItems[15].Text;
             if (sDataB != null && !sDataB.Equals("") && sDataB.Length >= 5)
             {
-                if (sDataB.Substring(0, 1).Equals("1"))
-                    this.ckBox_BDim.Checked = true;
+                this.ckBox_BDim.Checked = sDataB.Substring(0, 1).Equals("1");
 
                 this.cbBox_BLamp1.SelectedIndex = 9 - int.Parse(sDataB.Substring(1, 2)) / 10;
                 this.cbBox_BLamp2.SelectedIndex = 9 - int.Parse(sDataB.Substring(3, 2)) / 10;
