@@ -261,10 +261,7 @@ namespace LightControl
 			string text = listViewItem.SubItems[53].Text.Trim();
 			if (text != null && !text.Equals("") && text.Length >= 5)
 			{
-				if (text.Substring(0, 1).Equals("1"))
-				{
-					ckBox_IS_Dim.Checked = true;
-				}
+				ckBox_IS_Dim.Checked = text.Substring(0, 1).Equals("1");
 				// This reverses the save encoding: "70" gives 9 - 70/10 = index 2.
 				cbBox_IS_ALamp1.SelectedIndex = 9 - int.Parse(text.Substring(1, 2)) / 10;
 				cbBox_IS_ALamp2.SelectedIndex = 9 - int.Parse(text.Substring(3, 2)) / 10;
