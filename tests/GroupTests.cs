@@ -167,6 +167,13 @@ namespace iLight.Tests
             Control<Button>(form, "button_Search").PerformClick();
             row = list.Items.Cast<ListViewItem>().Single();
             Assert.Equal(new[] { "양방향", "가로등", "일격등 가로등", "1", "T18:20~T06:00" }, row.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(5).Select(s => s.Text));
+
+            // A group number finds that group alone, not 12 for 2.
+            SqlStandIn.Execute("INSERT INTO Group_Info (GroupMode, GroupCode, GroupName) VALUES (1, 'C_12', '가로등 12')");
+            Control<ComboBox>(form, "comboBox_GDMODE").SelectedIndex = 0;
+            Control<NumericUpDown>(form, "numericUpDown_GroupID").Value = 2;
+            Control<Button>(form, "button_Search").PerformClick();
+            Assert.Equal("2", list.Items.Cast<ListViewItem>().Single().SubItems[3].Text);
         }
 
         [Fact]

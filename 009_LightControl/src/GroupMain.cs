@@ -248,7 +248,7 @@ namespace LightControl
             }
             if (numericUpDown_GroupID.Value != 0)
             {
-                where += and + DB_GROUP.ColumnNameArr[3] + " LIKE '%" + numericUpDown_GroupID.Value.ToString() + "'";
+                where += and + DB_GROUP.ColumnNameArr[3] + " LIKE '__" + numericUpDown_GroupID.Value.ToString() + "'";
             }
             if (string.IsNullOrEmpty(textBox_GName.Text) == false)
             {
@@ -336,7 +336,7 @@ namespace LightControl
         }
         private void ListView_Group_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && ExecMode != 2)
             {
                 Del_toolStripButton_Click(sender, null);
             }
