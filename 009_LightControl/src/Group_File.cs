@@ -35,7 +35,7 @@ namespace LightControl
             sql.Append(DB_GROUP.ColumnNameArr[0 + 23] + " = '");
             sql.Append(dateTimePicker_SL_RsvTxTime.Text);
             sql.Append("', ");
-            TimeSpan dtTS = new TimeSpan(dateTimePicker_SL_RsvTxTime.Value.Hour, dateTimePicker_SL_RsvTxTime.Value.Minute, dateTimePicker_SL_RsvTxTime.Value.Second);
+            TimeSpan dtTS = dateTimePicker_SL_RsvTxTime.Value.TimeOfDay;
             // Subtracting the time of day leaves midnight of the chosen date, so this column
             // stores ticks for the date alone; for example, a reservation at 2024-03-05 14:30:00
             // stores the ticks of 2024-03-05 00:00:00.
