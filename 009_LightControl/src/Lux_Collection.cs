@@ -290,14 +290,14 @@ namespace LightControl
                     return;
                 }
 
-                // In any mode other than 0 or 1, the Lux_Info row is not written, but the send
+                // In any mode other than 0, 1 or 6, the Lux_Info row is not written, but the send
                 // request below is still queued and the form closes with OK.
                 if (mode == 0)
                 {
                     Insert_Lux_Info();
                     MessageBox.Show("등록되었습니다.");
                 }
-                else if (mode == 1)
+                else if (mode == 1 || mode == 6)
                 {
                     update_Lux_info();
                     MessageBox.Show("수정되었습니다.");
