@@ -106,8 +106,9 @@ namespace LightControl
 				this.DialogResult = DialogResult.OK;
 				this.Close();
 			} 
-			catch 
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 
