@@ -207,7 +207,11 @@ namespace LightControl
                     return;
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (backgroundWorker_Send.IsBusy == false && Data_Send_Fl == true) send_count = 0;
+                textBox_Memo.AppendText(ex.Message + "\r\n");
+            }
         }
 
         /// <summary>
