@@ -479,8 +479,11 @@ namespace LightControl
                     return;
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                textBox_Memo.AppendText(ex.Message + "\r\n");
+            }
         }
         //#####################################################################################
         //상태점검
@@ -654,8 +657,11 @@ namespace LightControl
                     return;
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                textBox_Memo.AppendText(ex.Message + "\r\n");
+            }
         }
         //#####################################################################################
         //점소등제어
@@ -848,8 +854,11 @@ namespace LightControl
                     return;
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                textBox_Memo.AppendText(ex.Message + "\r\n");
+            }
         }
         //#####################################################################################
         private void listView_Control_Log_DoubleClick(object sender, System.EventArgs e)
@@ -884,8 +893,11 @@ namespace LightControl
                     }
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                textBox_Memo.AppendText(ex.Message + "\r\n");
+            }
         }
 
     }
