@@ -216,9 +216,11 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (!backgroundWorker_Send.IsBusy)
+                    send_count = 0;
+                MessageBox.Show(ex.Message, SEND_CMD, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -386,9 +388,11 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (!backgroundWorker_Send.IsBusy)
+                    send_count = 0;
+                MessageBox.Show(ex.Message, SEND_CMD, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -571,9 +575,11 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (!backgroundWorker_Send.IsBusy)
+                    send_count = 0;
+                MessageBox.Show(ex.Message, SEND_CMD, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -738,9 +744,11 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (!backgroundWorker_Send.IsBusy)
+                    send_count = 0;
+                MessageBox.Show(ex.Message, SEND_CMD, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -942,9 +950,11 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (!backgroundWorker_Send.IsBusy)
+                    send_count = 0;
+                MessageBox.Show(ex.Message, SEND_CMD, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
