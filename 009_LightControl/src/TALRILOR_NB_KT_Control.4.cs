@@ -399,7 +399,12 @@ namespace LightControl
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (!this.backgroundWorker_Send.IsBusy)
+                    send_count = 0;
+                CAutoClosingMessageBox.Show(ex.Message, SEND_CMD, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void Re_Send_Data(String Control_Number, String Control_Type)
@@ -584,7 +589,11 @@ namespace LightControl
 
         private void backgroundWorker_Sel_TRXEvent_DoWork(object sender, DoWorkEventArgs e)
         {
-            Select_Max_TRXEvent();
+            Invoke(new MethodInvoker(delegate()
+            {
+                Select_Max_TRXEvent();
+            }
+            ));
         }
 
         private void listView_Control_Log_DoubleClick(object sender, EventArgs e)
@@ -613,7 +622,12 @@ namespace LightControl
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (!this.backgroundWorker_Send.IsBusy)
+                    send_count = 0;
+                CAutoClosingMessageBox.Show(ex.Message, SEND_CMD, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void textBox_GroupName_KeyDown(object sender, KeyEventArgs e)
@@ -766,7 +780,12 @@ namespace LightControl
                     return;
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (!this.backgroundWorker_Send.IsBusy)
+                    send_count = 0;
+                CAutoClosingMessageBox.Show(ex.Message, "서버IP 설정", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
