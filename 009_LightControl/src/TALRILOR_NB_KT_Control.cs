@@ -320,14 +320,16 @@ namespace LightControl
         }
 
         /// <summary>
-        /// Copies group row num into the editors. Any parse or range error is swallowed by the
-        /// empty catch, so fields set before the failure keep their new values and the rest keep
-        /// their old ones.
+        /// Copies group row num into the editors. The editors are cleared first, so on a parse or
+        /// range error the fields set before the failure keep their new values and the rest stay
+        /// blank.
         /// </summary>
         public void Data_View(int num)
         {
             try
             {
+                Group_Data_Init();
+
                 // SubItems[20] (GisogTime) feeds both this spinner and textBox_Gisogtime.
                 // int.Parse throws on an empty value, which skips the whole view through the
                 // catch.
