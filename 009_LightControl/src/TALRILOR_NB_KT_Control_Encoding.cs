@@ -165,7 +165,7 @@ namespace LightControl
                 sb.Append("T0000");
                 sb.Append("T0000");
             }
-            sb.Append(GetGDMode(listView_Group.Items[i].SubItems[6].Text));
+            sb.Append(GetGDMode(listView_Group.Items[i].SubItems[25].Text));
             // These fields are padded to 2, 3, 3 and 2 characters in this order. Longer values are
             // not cut, so they widen the frame.
             str = listView_Group.Items[i].SubItems[21].Text.PadLeft(2, '0');
@@ -765,7 +765,7 @@ namespace LightControl
                         byte[] bytes = Encoding.UTF8.GetBytes(LCitem.SubItems[8].Text);
                         // Only the first byte of the type is kept, so a multi-byte or longer type
                         // is reduced to its leading byte.
-                        strResourceValue = (char)bytes[0];
+                        if (bytes.Length > 0) strResourceValue = (char)bytes[0];
                         break;
                     }
                 }
