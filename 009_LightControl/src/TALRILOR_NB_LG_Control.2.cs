@@ -420,8 +420,8 @@ namespace LightControl
 
         /// <summary>
         /// Queues a "set" frame for each target panel into SEND_DATA_BUF and SEND_ID_BUF, logs the
-        /// request, then starts backgroundWorker_Send. Any exception is swallowed, so a failure
-        /// partway can leave some frames queued with no worker started.
+        /// request, then starts backgroundWorker_Send. Any exception is written to the memo, and
+        /// the queue count is cleared when no worker is running.
         /// </summary>
         private void button_Data_Set_Click(object sender, EventArgs e)
         {
@@ -628,8 +628,13 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (!backgroundWorker_Send.IsBusy)
+                {
+                    send_count = 0;
+                }
+                textBox_Memo.AppendText(ex.Message + "\r\n");
             }
         }
 
@@ -818,8 +823,13 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (!backgroundWorker_Send.IsBusy)
+                {
+                    send_count = 0;
+                }
+                textBox_Memo.AppendText(ex.Message + "\r\n");
             }
         }
     }
