@@ -223,8 +223,10 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (!backgroundWorker_Send.IsBusy) send_count = 0;
+                MessageBox.Show(ex.Message, "디밍 설정", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -409,8 +411,10 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (!backgroundWorker_Send.IsBusy) send_count = 0;
+                MessageBox.Show(ex.Message, "디밍 점검", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -678,8 +682,10 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (!backgroundWorker_Send.IsBusy) send_count = 0;
+                MessageBox.Show(ex.Message, "점소등 제어", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -953,9 +959,10 @@ namespace LightControl
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (!backgroundWorker_Send.IsBusy) send_count = 0;
+                MessageBox.Show(ex.Message, SEND_CMD, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
