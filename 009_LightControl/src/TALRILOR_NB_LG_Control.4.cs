@@ -62,6 +62,8 @@ namespace LightControl
                             dataFormat = NB_LG_ATypeFormat(AreaID, CB_ID, Group_Code);
                             break;
                         case "운영데이터 점검":
+                        case "충격센서 점검":
+                        case "기타상태 점검":
                             dataFormat = NB_LG_CTypeFormat(CB_ID);
                             
                             break;
@@ -201,8 +203,8 @@ namespace LightControl
         /// </summary>
         private void listView_Control_Log_DoubleClick(object sender, EventArgs e)
         {
-            // Any exception from the dialog or from the resend is swallowed, so a failure leaves
-            // no message.
+            // Any exception from the dialog or from the resend is shown, and a queue left unsent
+            // is released.
             try
             {
                 
@@ -234,8 +236,10 @@ namespace LightControl
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                System.Windows.Forms.MessageBox.Show(ex.Message, "전송 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -288,8 +292,8 @@ namespace LightControl
         /// </summary>
         private void button_Reset_Control_Click(object sender, EventArgs e)
         {
-            // Any exception during building or sending is swallowed silently. send_count may then
-            // be left non-zero, and later sends are refused.
+            // Any exception during building or sending is reported. send_count is cleared when no
+            // send is running, so later sends are not refused.
             try
             {
 
@@ -467,8 +471,10 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                System.Windows.Forms.MessageBox.Show(ex.Message, "전송 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -669,8 +675,10 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                System.Windows.Forms.MessageBox.Show(ex.Message, "전송 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -719,8 +727,7 @@ namespace LightControl
                     string Time = "";
                     SEND_Memo = "";
                     // SEND_CMD is the label stored in the log. A resend of this request passes
-                    // that label to Re_Send_Data, whose switch has no "충격센서 점검" case, so no
-                    // command would be queued.
+                    // that label to Re_Send_Data, whose switch builds it with NB_LG_CTypeFormat.
                     SEND_CMD = "충격센서 점검";
 
                     string currentTime = System.DateTime.Now.ToString();
@@ -863,8 +870,10 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                System.Windows.Forms.MessageBox.Show(ex.Message, "전송 오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
