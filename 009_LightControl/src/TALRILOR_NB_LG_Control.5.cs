@@ -215,9 +215,11 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (!backgroundWorker_Send.IsBusy && Data_Send_Fl)
+                    send_count = 0;
+                textBox_Memo.AppendText("전송 요청 실패: " + ex.Message + " \r\n");
             }
         }
 
@@ -408,9 +410,11 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (!backgroundWorker_Send.IsBusy && Data_Send_Fl)
+                    send_count = 0;
+                textBox_Memo.AppendText("전송 요청 실패: " + ex.Message + " \r\n");
             }
         }
 
