@@ -179,7 +179,11 @@ namespace LightControl
             Class_iLanceDB.iLanceDB_CloseDatabase();
 
             // Only the first matching row is read.
-            if (listView_TempA.Items.Count < 1) return;
+            if (listView_TempA.Items.Count < 1)
+            {
+                Init_DateTime();
+                return;
+            }
             ListViewItem item = listView_TempA.Items[0];
 
             // Columns 13 to 20 hold the on/off mode letters for A1, A2, B1 and B2. Columns 9 to 12
@@ -285,9 +289,9 @@ namespace LightControl
             }
 
             getTime = COMMONMODULE.Convert_ToDateTime(split[index]);
-            // The offset text must parse as a number. The hidden offset boxes allow -1380 to 1380,
+            // Offset text that does not parse as a number counts as 0. The hidden offset boxes allow -1380 to 1380,
             // up to 23 hours either way.
-            offSetTime = Convert.ToDouble(offset);
+            if (!double.TryParse(offset, out offSetTime)) offSetTime = 0;
             // The offset is in minutes and is subtracted: 18:30 with offset 10 gives 18:20, and
             // with -10 gives 18:40. Only hour and minute are kept, so 00:05 with offset 10 wraps
             // to 23:55.
