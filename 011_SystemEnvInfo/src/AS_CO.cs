@@ -128,9 +128,9 @@ namespace SystemEnvInfo
         private bool RegistedDeleteDB(string pid)
         {
             Class_iLanceDB.iLanceDB_OpenDatabase();
-            // The filter matches on the company-name column, not the hidden index. Single quotes
-            // are doubled to stay inside the SQL literal, and a null pid becomes an empty name.
-            string whereClause = InstallCO_ColumnNameArr[1] + " = '" + (pid ?? "").Replace("'", "''") + "'";
+            // The filter matches on the hidden index column, so only one row is removed. Single quotes
+            // are doubled to stay inside the SQL literal, and a null pid becomes an empty value.
+            string whereClause = InstallCO_ColumnNameArr[(int)InstallCO_ColumnIndex.Index] + " = '" + (pid ?? "").Replace("'", "''") + "'";
             string errorMessage = Class_iLanceDB.iLanceDB_DeleteCommand(InstallCO_TableName, whereClause);
             Class_iLanceDB.iLanceDB_CloseDatabase();
 
@@ -148,9 +148,9 @@ namespace SystemEnvInfo
             ListView.SelectedListViewItemCollection selectedItems = ListView_InstallCO.SelectedItems;
             foreach (ListViewItem item in selectedItems)
             {
-                // SubItems[1] is the company name because column 0 holds the index. A row leaves
+                // SubItems[0] is the row index held in the hidden column 0. A row leaves
                 // the list only when the delete reported no error.
-                if (RegistedDeleteDB(item.SubItems[1].Text))
+                if (RegistedDeleteDB(item.SubItems[(int)InstallCO_ColumnIndex.Index].Text))
                 {
                     item.Remove();
                 }
