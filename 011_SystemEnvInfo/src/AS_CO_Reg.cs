@@ -27,6 +27,7 @@ namespace SystemEnvInfo
             END = 6
         }
         private bool ExecMode = true;
+        private string LoadedIndex = null;
         private Button button_Close;
         private Button button_Register;
         private ComboBox comboBox_HPA;
@@ -64,6 +65,7 @@ namespace SystemEnvInfo
                 // Sub-item positions follow the column order: 1 company, 2 department, 3 contact,
                 // 4 mobile, 5 phone.
                 this.textBox_CO.Text = e_Item.SubItems[1].Text;
+                this.LoadedIndex = e_Item.SubItems[0].Text;
                 this.textBox_Name.Text = e_Item.SubItems[3].Text;
                 this.textBox_Part.Text = e_Item.SubItems[2].Text;
                 // The number is split on '-' or ','. Only exactly three parts fill the fields,
@@ -113,7 +115,7 @@ namespace SystemEnvInfo
             // This update always runs, also after an insert. The insert stores only the company
             // name, and this update, matched on that same name, fills in department, contact
             // person and both numbers. Skipping it leaves a new row with just the company name.
-            this.RegistedUpdateDB(this.textBox_CO.Text);
+            this.RegistedUpdateDB(this.ExecMode ? this.textBox_CO.Text : this.LoadedIndex);
             base.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -378,6 +380,9 @@ namespace SystemEnvInfo
         private void RegistedUpdateDB(string kid)
         {
             StringBuilder builder = new StringBuilder();
+            builder.Append(this.InstallCO_ColumnNameArr[1] + " = '");
+            builder.Append(SqlEscape(this.textBox_CO.Text));
+            builder.Append("', ");
             builder.Append(this.InstallCO_ColumnNameArr[2] + " = '");
             builder.Append(SqlEscape(this.textBox_Part.Text));
             builder.Append("', ");
@@ -393,9 +398,10 @@ namespace SystemEnvInfo
             builder.Append(SqlEscape(this.comboBox_TelA.Text + "-" + this.textBox_TelB.Text + "-" + this.textBox_TelC.Text));
             builder.Append("' ");
             string field = builder.ToString();
-            // The row is matched by the company name as it is now in the box, not by the value
-            // loaded from the list item.
-            string compareInfo = this.InstallCO_ColumnNameArr[1] + " = '" + SqlEscape(kid) + "'";
+            // In edit mode the row is matched by the index loaded from the list item; after an
+            // insert, by the company name just inserted, on the newest row only.
+            string compareInfo = this.InstallCO_ColumnNameArr[this.ExecMode ? 1 : 0] + " = '" + SqlEscape(kid) + "'"
+                + (this.ExecMode ? " AND " + this.InstallCO_ColumnNameArr[0] + " = (SELECT MAX(" + this.InstallCO_ColumnNameArr[0] + ") FROM " + this.InstallCO_TableName + ")" : "");
             this.Class_iLanceDB.iLanceDB_OpenDatabase();
             string str3 = this.Class_iLanceDB.iLanceDB_UpdateCommand(this.InstallCO_TableName, field, compareInfo);
             this.Class_iLanceDB.iLanceDB_CloseDatabase();
