@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -43,6 +44,8 @@ namespace SystemEnvInfo
 			  Object vk_Missing = Missing.Value;
 
            ExcelApp = new Excel.Application();
+           try
+           {
 
            // Create a New Workbook
           // - ExcelApp.Workbooks.Add() : 새 엑셀파일을 만듭니다.
@@ -66,9 +69,9 @@ namespace SystemEnvInfo
                 objSheet.Cells[1, cntCol] = listItems.Columns[j].Text;
             }
 
-           // Last header letter from the full column count, for example 4 columns gives 4 - 1 + 65
-           // = 68, which is 'D', so the range is A1:D1.
-           endCol = Convert.ToString(Convert.ToChar(listItems.Columns.Count - 1 + 65));
+           // Last header letters from the full column count, for example 4 columns gives 'D',
+           // so the range is A1:D1.
+           endCol = ColumnLetters(listItems.Columns.Count);
            objSheet.get_Range("A1", endCol + "1").Font.Bold = true ;
            objSheet.get_Range("A1", endCol + "1").EntireColumn.VerticalAlignment = Excel.XlHAlign.xlHAlignCenter;
            objSheet.get_Range("A1", endCol + "1").EntireColumn.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
@@ -96,6 +99,31 @@ namespace SystemEnvInfo
 		  		// Saves to workbookPath before closing.
 		  		objBook.Close(true, workbookPath, false);
            ExcelApp.Visible = false;
+           }
+           finally
+           {
+               if (objSheet != null && Marshal.IsComObject(objSheet)) Marshal.ReleaseComObject(objSheet);
+               if (objBook != null && Marshal.IsComObject(objBook)) Marshal.ReleaseComObject(objBook);
+               objSheet = null;
+               objBook = null;
+               ExcelApp.DisplayAlerts = false;
+               ExcelApp.Quit();
+               if (Marshal.IsComObject(ExcelApp)) Marshal.ReleaseComObject(ExcelApp);
+               ExcelApp = null;
+           }
+        }
+
+        private static string ColumnLetters(int col)
+        {
+            if (col < 1) col = 1;
+            string s = "";
+            while (col > 0)
+            {
+                int r = (col - 1) % 26;
+                s = (char)('A' + r) + s;
+                col = (col - 1) / 26;
+            }
+            return s;
         }
 
         /// <summary>

@@ -25,11 +25,25 @@ namespace Microsoft.Office.Interop.Excel
 
         public bool Visible { get; set; }
         public Workbooks Workbooks { get; }
+
+        /// <summary>Whether Excel asks before dropping unsaved workbooks; the stand-in never asks.</summary>
+        public bool DisplayAlerts { get; set; } = true;
+
+        /// <summary>Ends the application: its open workbooks are closed without saving.</summary>
+        public void Quit()
+        {
+            Workbooks.CloseAll();
+        }
     }
 
     public class Workbooks
     {
         private readonly List<Workbook> books = new List<Workbook>();
+
+        internal void CloseAll()
+        {
+            books.Clear();
+        }
 
         /// <summary>A new workbook with one empty sheet, "Sheet1".</summary>
         public Workbook Add(object Template)
