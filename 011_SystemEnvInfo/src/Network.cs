@@ -123,9 +123,9 @@ namespace SystemEnvInfo
             RegistryClass.GSaveRegistry(20, Info_NuJeonLevel.Text);
             char[] separator = new char[] { '.' };
             string[] strArray = textBox_SQLSEREVR.Text.Split(separator);
-            // The database address needs at least four dot-separated parts. A shorter value throws
-            // here, after the keys above have been saved and before any key below is written.
-            str = $"{COMMONMODULE.Convert_ToByte(strArray[0])}.{COMMONMODULE.Convert_ToByte(strArray[1])}.{COMMONMODULE.Convert_ToByte(strArray[2])}.{COMMONMODULE.Convert_ToByte(strArray[3])}";
+            // Four or more dot-separated parts are saved as an IP address; a shorter value, such as
+            // a host name or an empty box, is saved as typed.
+            str = (strArray.Length < 4) ? textBox_SQLSEREVR.Text.Trim() : $"{COMMONMODULE.Convert_ToByte(strArray[0])}.{COMMONMODULE.Convert_ToByte(strArray[1])}.{COMMONMODULE.Convert_ToByte(strArray[2])}.{COMMONMODULE.Convert_ToByte(strArray[3])}";
             RegistryClass.GSaveRegistry(10, str);
             RegistryClass.GSaveRegistry(9, textBox_SQLDB.Text);
             RegistryClass.GSaveRegistry(11, textBox_SQLUser.Text);
