@@ -228,9 +228,8 @@ namespace TRXmodule
                 tmpchar = ExtractString(tmpstr, 1);
                 if (tmpchar[0] == '~')
                 {
-                    // Unlike BSL_ReadRxData, the '~' case here passes the one-character string
-                    // itself to Convert_ToByte instead of storing 127.
-                    BSL_RxFormatArray.STATUS[0] = COMMONMODULE.Convert_ToByte(tmpchar);
+                    // As in BSL_ReadRxData, the '~' case here stores 127.
+                    BSL_RxFormatArray.STATUS[0] = 127;
                 }
                 else
                 {
