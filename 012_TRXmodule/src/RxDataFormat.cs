@@ -157,11 +157,12 @@ namespace TRXmodule
                         for (int i = 0; i < iCnt; i++)
                         {
                             // Each status is stored as the character code minus '0'. When bit 0x40
-                            // of the first digit of that value is set, the next byte is added as a
+                            // of that status value is set, the next byte is added as a
                             // second value; otherwise ",0" is stored and the next byte is still
                             // consumed, so every entry is always two bytes wide.
-                            RxFormatArray.DJSCAN_STATUS[ii][i] = cheksta(ExtractString(tmpstr, 1));
-                            if ((RxFormatArray.DJSCAN_STATUS[ii][i][0] & 0x40) == 0x40)
+                            string rawStatus = ExtractString(tmpstr, 1);
+                            RxFormatArray.DJSCAN_STATUS[ii][i] = cheksta(rawStatus);
+                            if (((rawStatus[0] - 48) & 0x40) == 0x40)
                             {
                                 RxFormatArray.DJSCAN_STATUS[ii][i] += "," + cheksta(ExtractString(tmpstr, 1));
                             }
