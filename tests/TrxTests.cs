@@ -51,6 +51,7 @@ namespace iLight.Tests
         public void Cabinet_status_frame_is_written_to_cabinet_circuit_pole_event_and_sms()
         {
             Db();
+            SqlStandIn.Execute("UPDATE SMS_Message SET UserList = UserList + '!'");   // a user list that ends in its pair separator
             string dir = InstallDir();
             SqlStandIn.Execute("INSERT INTO CB_Info (CB_ID, CBName) VALUES (12, 'cb')");
             SqlStandIn.Execute("INSERT INTO CBLINE_Info (CBLINE_IDX, CB_ID, CBLINE_ID) VALUES ('12-1', 12, '1')");

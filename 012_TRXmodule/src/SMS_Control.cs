@@ -70,8 +70,7 @@ namespace TRXmodule
             Class_iLanceDB.iLanceDB_CloseDatabase();
 
             j = 0;
-            // Fixed capacity of 100 entries, which is 50 pairs; more pairs would throw an index
-            // exception.
+            // Starts with 100 entries, which is 50 pairs, and grows when more pairs are needed.
             telstr = new string[100];
             telstr.Initialize();
             
@@ -82,8 +81,9 @@ namespace TRXmodule
                 foreach (string e in tempSplitString )
                 {
                     string[] string1 = e.Trim().Split(tokens);
-                    if (string1[0] != null)
+                    if (string1.Length > 1)
                     {
+                        if (j + 3 > telstr.Length) Array.Resize(ref telstr, telstr.Length * 2);
                         telstr[j++] = string1[0];
                         telstr[j++] = string1[1];
                     }
