@@ -264,7 +264,7 @@ namespace MSSQLOLEDB
 					}
 				}
 				// read the data from the table
-				oleDbDataReader = oleDbSelectCommand.ExecuteReader();
+				oleDbDataReader = oleDbUpdateCommand.ExecuteReader();
 
 				return oleDbDataReader;
 			}
@@ -282,7 +282,7 @@ namespace MSSQLOLEDB
 					}
 				}
 				// read the data from the table
-				oleDbDataReader = oleDbSelectCommand.ExecuteReader();
+				oleDbDataReader = oleDbInsertCommand.ExecuteReader();
 				return oleDbDataReader;
 			}
 		}
@@ -300,7 +300,7 @@ namespace MSSQLOLEDB
 					}
 				}
 				// read the data from the table
-				oleDbDataReader = oleDbSelectCommand.ExecuteReader();
+				oleDbDataReader = oleDbDeleteCommand.ExecuteReader();
 				return oleDbDataReader;
 			}
 		}
