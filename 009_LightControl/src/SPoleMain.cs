@@ -153,7 +153,7 @@ namespace LightControl
         public bool trash_insert(int id, string TYPE)            
         {
             // Proceeds only when the last call to Trash_Result reported true. The return value
-            // reflects that flag, not whether the database steps succeeded.
+            // reflects that flag, which a failed copy to the trash clears.
             if (TRASH_FLAG)
             {
                 string reg_Light_ID = "";
@@ -173,7 +173,7 @@ namespace LightControl
 
                 InsertToTrash(fromTable + "_Trash", fromTable, where, reg_Light_ID, regFromTable + "_Trash", regFromTable, selCmdStr, "GoToTrash");
 
-                return true;
+                return TRASH_FLAG;
             }
             else
             {
@@ -288,12 +288,20 @@ namespace LightControl
                     }
                 }
                 Class_iLanceDB.iLanceDB_OpenDatabase();
-                Class_iLanceDB.iLanceDB_InsertCommand(insertTable, selectCmdStr[TYPE], insertValueStr);
+                string DBMessage = Class_iLanceDB.iLanceDB_InsertCommand(insertTable, selectCmdStr[TYPE], insertValueStr);
                 // The registration row was read with "*", so the table's own column order must
                 // match the order in selectCmdStr[5].
-                Class_iLanceDB.iLanceDB_InsertCommand(regInsertTable, selectCmdStr[5], regInsertValueStr);
-                Class_iLanceDB.iLanceDB_UpdateCommand(insertTable, "Trash_History = '" + SqlText(Trash_History_Str) + "'", where);
+                if (string.IsNullOrEmpty(DBMessage) && regInsertValueStr != "")
+                    DBMessage = Class_iLanceDB.iLanceDB_InsertCommand(regInsertTable, selectCmdStr[5], regInsertValueStr);
+                if (string.IsNullOrEmpty(DBMessage))
+                    Class_iLanceDB.iLanceDB_UpdateCommand(insertTable, "Trash_History = '" + SqlText(Trash_History_Str) + "'", where);
                 Class_iLanceDB.iLanceDB_CloseDatabase();
+                if (!string.IsNullOrEmpty(DBMessage))
+                {
+                    CommonClass.DBMessageBox_Show(DBMessage, "DB Error");
+                    TRASH_FLAG = false;
+                    return;
+                }
                 // The source rows are deleted only after both copies and the note are written,
                 // using the original ID and registration key.
                 DeleteFromRefTable(fromTable, field + " = " + listView_overlapCheck.Items[0].Text, reg_Light_ID, type);
@@ -304,10 +312,18 @@ namespace LightControl
                 Class_iLanceDB.iLanceDB_OpenDatabase();
                 // INSERT ... SELECT copies the live row with the same ID. The history note is
                 // written afterwards because it updates the row this copy creates.
-                Class_iLanceDB.iLanceDB_InsertCommand_Copy(insertTable + " (" + selectCmdStr[TYPE] + ") ", fromTable, selectCmdStr[TYPE], where);
-                Class_iLanceDB.iLanceDB_InsertCommand_Copy(regInsertTable, regFromTable, " * ", "RegID = '" + reg_Light_ID + "'");
-                Class_iLanceDB.iLanceDB_UpdateCommand(insertTable, "Trash_History = '" + SqlText(Trash_History_Str) + "'", where);
+                string DBMessage = Class_iLanceDB.iLanceDB_InsertCommand_Copy(insertTable + " (" + selectCmdStr[TYPE] + ") ", fromTable, selectCmdStr[TYPE], where);
+                if (string.IsNullOrEmpty(DBMessage))
+                    DBMessage = Class_iLanceDB.iLanceDB_InsertCommand_Copy(regInsertTable, regFromTable, " * ", "RegID = '" + reg_Light_ID + "'");
+                if (string.IsNullOrEmpty(DBMessage))
+                    Class_iLanceDB.iLanceDB_UpdateCommand(insertTable, "Trash_History = '" + SqlText(Trash_History_Str) + "'", where);
                 Class_iLanceDB.iLanceDB_CloseDatabase();
+                if (!string.IsNullOrEmpty(DBMessage))
+                {
+                    CommonClass.DBMessageBox_Show(DBMessage, "DB Error");
+                    TRASH_FLAG = false;
+                    return;
+                }
                 DeleteFromRefTable(fromTable, where, reg_Light_ID, type);
             }
         }
