@@ -327,10 +327,10 @@ namespace LightControl
                 idStr = TYPE + "_" + string.Format("{0:D5}", id);
                 
                 // Trash table names add "_Trash", giving CdmaCB_Info_Trash. This method returns
-                // true whatever the copy did.
+                // false when the copy failed.
                 InsertToTrash(fromT + "_Trash", fromT, where, idStr, "RegisterLight_Trash", "RegisterLight", selectTYPE, "GoToTrash");
 
-                return true;
+                return TRASH_FLAG;
             }
             else
             {
@@ -454,12 +454,20 @@ namespace LightControl
                 }
                 
                 Class_iLanceDB.iLanceDB_OpenDatabase();
-                Class_iLanceDB.iLanceDB_InsertCommand(insertTable, selectCmdStr[TYPE], valueStr1);
-                Class_iLanceDB.iLanceDB_InsertCommand(regInsertTable, selectCmdStr[5], valueStr2);
+                string DBMessage = Class_iLanceDB.iLanceDB_InsertCommand(insertTable, selectCmdStr[TYPE], valueStr1);
+                if (string.IsNullOrEmpty(DBMessage) && valueStr2 != "")
+                    DBMessage = Class_iLanceDB.iLanceDB_InsertCommand(regInsertTable, selectCmdStr[5], valueStr2);
                 // where now names the renumbered ID, so the history text lands on the new trash
                 // row and not on the one that was already there.
-                Class_iLanceDB.iLanceDB_UpdateCommand(insertTable, "Trash_History = '" + QuoteSql(Trash_History_Str) + "'", where);
+                if (string.IsNullOrEmpty(DBMessage))
+                    Class_iLanceDB.iLanceDB_UpdateCommand(insertTable, "Trash_History = '" + QuoteSql(Trash_History_Str) + "'", where);
                 Class_iLanceDB.iLanceDB_CloseDatabase();
+                if (!string.IsNullOrEmpty(DBMessage))
+                {
+                    CommonClass.DBMessageBox_Show(DBMessage, "DB Error");
+                    TRASH_FLAG = false;
+                    return;
+                }
                 
                 MessageBox.Show("중복된 ID가 있어 새로 추가하였습니다.");
             }
@@ -469,13 +477,20 @@ namespace LightControl
                 // the listed columns, the registration row whole.
                 Class_iLanceDB.iLanceDB_OpenDatabase();
                 // 휴지통 Insert 명령
-				Class_iLanceDB.iLanceDB_InsertCommand_Copy(insertTable + " (" + selectCmdStr[TYPE] + ") ", fromTable, selectCmdStr[TYPE], where);
+				string DBMessage = Class_iLanceDB.iLanceDB_InsertCommand_Copy(insertTable + " (" + selectCmdStr[TYPE] + ") ", fromTable, selectCmdStr[TYPE], where);
 
                 // 레이블 등록 명령 휴지통 Insert 명령
-                Class_iLanceDB.iLanceDB_InsertCommand_Copy(regInsertTable, regFromTable, " * ", "RegID = '" + reg_Light_ID + "'");
+                if (string.IsNullOrEmpty(DBMessage))
+                    DBMessage = Class_iLanceDB.iLanceDB_InsertCommand_Copy(regInsertTable, regFromTable, " * ", "RegID = '" + reg_Light_ID + "'");
                 // where still names the original ID, which here matches only the row just copied.
-                Class_iLanceDB.iLanceDB_UpdateCommand(insertTable, "Trash_History = '" + QuoteSql(Trash_History_Str) + "'", where);
+                if (string.IsNullOrEmpty(DBMessage))
+                    Class_iLanceDB.iLanceDB_UpdateCommand(insertTable, "Trash_History = '" + QuoteSql(Trash_History_Str) + "'", where);
                 Class_iLanceDB.iLanceDB_CloseDatabase();
+                if (!string.IsNullOrEmpty(DBMessage))
+                {
+                    CommonClass.DBMessageBox_Show(DBMessage, "DB Error");
+                    TRASH_FLAG = false;
+                }
             }
         }
 
