@@ -368,8 +368,10 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                textBox_Memo.AppendText(ex.Message + "\r\n");
             }
         }
         /// <summary>
@@ -691,8 +693,10 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                textBox_Memo.AppendText(ex.Message + "\r\n");
             }
         }
         /// <summary>
@@ -963,8 +967,10 @@ namespace LightControl
                     return;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                textBox_Memo.AppendText(ex.Message + "\r\n");
             }
         }
         /// <summary>
