@@ -573,9 +573,10 @@ namespace LightControl
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                textBox_Memo.AppendText(ex.Message + "\r\n");
             }
         }
 
