@@ -327,8 +327,8 @@ namespace LightControl
                 // Column 1 of a group row holds the group name.
                 textBox_GroupName.Text = listView_Group.Items[comboBox_Group.SelectedIndex - 1].SubItems[1].Text; //그룹명
                 CB_list(comboBox_Group.Text);
-                // This only overwrites the fields it reads. Group_Data_Init is not called here, so
-                // values from a previous group stay wherever this method exits early.
+                // Data_View clears the fields first, so no value from a previous group stays
+                // where it exits early.
                 Data_View(comboBox_Group.SelectedIndex - 1);
 
                 Group_info_memo = "그룹 정보(" + textBox_GroupName.Text + "(" + comboBox_Group.Text + "))";
@@ -349,6 +349,8 @@ namespace LightControl
         {
             try
             {
+                Group_Data_Init();
+
                 // Columns are indexed in the order of the SELECT list in Group_list: 19 to 23 are
                 // the transmit timing fields, 11 to 18 the JD/SD values, 3 to 6 the schedules, 7
                 // to 10 the offsets, and 40 to 41 the dim data. Column 20 feeds both this control
