@@ -480,7 +480,7 @@ namespace LightControl
                         // Only the first UTF-8 byte of the type text is sent. For a non-ASCII
                         // first character, that byte is a lead byte rather than the whole
                         // character.
-                        tImpedance = (char)array_temp1[0];
+                        if (array_temp1.Length > 0) tImpedance = (char)array_temp1[0];
                         break;
                     }
                 }
