@@ -690,7 +690,7 @@ CREATE TABLE [RXStatus_Info] (
     [DimData1] nvarchar(255) NULL,
     [DimData2] nvarchar(255) NULL,
     [FwVersion] nvarchar(255) NULL,
-    -- read by the console's cabinet counts and lists (005 MainForm.6.cs CB_C2_Count / CB_C2_List, type "C")
+    -- read by the console's cabinet counts and lists (005 MainForm.CabinetCounts.cs CB_C2_Count / CB_C2_List, type "C")
     [RxGyroTime] nvarchar(255) NULL,
     [RxETCtime] nvarchar(255) NULL,
     [CBLINEStatus] nvarchar(255) NULL,
@@ -726,7 +726,7 @@ CREATE TABLE [c2_rxstatus_info] (
     [Event_8] nvarchar(255) NULL,
     [Event_9] nvarchar(255) NULL,
     [Event_10] nvarchar(255) NULL,
-    -- read by the console's C2 counts and lists (005 MainForm.6.cs, type "A")
+    -- read by the console's C2 counts and lists (005 MainForm.CabinetCounts.cs, type "A")
     [DimData1] nvarchar(255) NULL,
     [DimData2] nvarchar(255) NULL,
     [CTBOX1] nvarchar(255) NULL

@@ -12,7 +12,7 @@ namespace GroupInfo
     /// </summary>
     public class DailyLampSub
     {
-        // CalcOffsetTimer's reference times (005 MainForm.2.cs): the offsets are counted from these.
+        // CalcOffsetTimer's reference times (005 MainForm.Startup.cs): the offsets are counted from these.
         const int JD_BASE = 18 * 60 + 50;
         const int SD_BASE = 6 * 60 + 50;
 
