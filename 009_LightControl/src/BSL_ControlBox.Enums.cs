@@ -4,7 +4,7 @@ namespace LightControl
 {
     public partial class BSL_ControlBox
     {
-        // The names BSL_ControlBox.2.cs uses for modes, codes and list positions; each stands for
+        // The names BSL_ControlBox.RelayRegistration.cs uses for modes, codes and list positions; each stands for
         // the value or table position its siblings (BSL_Pole, ControlBox) use.
 
         /// <summary>ExecMode values: 0 registers, 1 modifies.</summary>
