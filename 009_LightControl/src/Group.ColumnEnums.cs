@@ -5,7 +5,7 @@ namespace LightControl
     public partial class Group
     {
         /// <summary>
-        /// Group.2.cs names the Group_Info columns by these names (DB_COL_KEY for column names,
+        /// Group.CbAndBslData.cs names the Group_Info columns by these names (DB_COL_KEY for column names,
         /// DB_COL_NUM for list positions); each is the GROUP_TABLE.ColumnIndex position it stands for.
         /// </summary>
         internal enum DB_COL_NUM
