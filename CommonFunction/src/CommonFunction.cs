@@ -17,21 +17,21 @@ namespace CommonFunction
         {
             // Key 13 is read again for each comparison, so an "L" setting costs two registry
             // reads.
-            if (RegistryClass.GGetRegistryKey(13) == "T")
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLCHK) == "T")
             {
                 return MSSQL_Server();
             }
-            else if (RegistryClass.GGetRegistryKey(13) == "L")
+            else if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLCHK) == "L")
             {
                 StringBuilder strSB = new StringBuilder();
                 strSB.AppendFormat("Integrated Security={0};", "SSPI");
                 strSB.AppendFormat("Persist Security Info={0};", "False");
-                strSB.AppendFormat("Initial Catalog={0};", RegistryClass.GGetRegistryKey(9));
+                strSB.AppendFormat("Initial Catalog={0};", RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLDB));
                 // Only the host differs from MSSQL_Server. Catalog (9), port (58), user (11) and
                 // password (12) come from the same keys.
-                strSB.AppendFormat("Data Source={0},{1};", "127.0.0.1", RegistryClass.GGetRegistryKey(58));
-                strSB.AppendFormat("User ID={0};", RegistryClass.GGetRegistryKey(11));
-                strSB.AppendFormat("Password={0};", RegistryClass.GGetRegistryKey(12));
+                strSB.AppendFormat("Data Source={0},{1};", "127.0.0.1", RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLDBPORT));
+                strSB.AppendFormat("User ID={0};", RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLUSER));
+                strSB.AppendFormat("Password={0};", RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLPWD));
                 strSB.AppendFormat("Trusted_connection={0};", "no");
 
                 return strSB.ToString();
@@ -45,7 +45,7 @@ namespace CommonFunction
                 strSB.AppendFormat("Password=\"{0}\";", "");
                 // The Access database file name is fixed. Only the folder comes from the registry
                 // (key 1).
-                strSB.AppendFormat("Data Source={0};", RegistryClass.GGetRegistryKey(1) + "\\BIDirectLight_Y.mdb");
+                strSB.AppendFormat("Data Source={0};", RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.InstallDir) + "\\BIDirectLight_Y.mdb");
                 strSB.AppendFormat("Mode={0};", "");
 
                 return strSB.ToString();
@@ -61,10 +61,10 @@ namespace CommonFunction
             StringBuilder strSB = new StringBuilder();
             strSB.AppendFormat("Integrated Security={0};", "SSPI");
             strSB.AppendFormat("Persist Security Info={0};", "False");
-            strSB.AppendFormat("Initial Catalog={0};", RegistryClass.GGetRegistryKey(9));
-            strSB.AppendFormat("Data Source={0},{1};", RegistryClass.GGetRegistryKey(10), RegistryClass.GGetRegistryKey(58));
-            strSB.AppendFormat("User ID={0};", RegistryClass.GGetRegistryKey(11));
-            strSB.AppendFormat("Password={0};", RegistryClass.GGetRegistryKey(12));
+            strSB.AppendFormat("Initial Catalog={0};", RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLDB));
+            strSB.AppendFormat("Data Source={0},{1};", RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLSERVER), RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLDBPORT));
+            strSB.AppendFormat("User ID={0};", RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLUSER));
+            strSB.AppendFormat("Password={0};", RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLPWD));
             strSB.AppendFormat("Trusted_connection={0};", "no");
 
             return strSB.ToString();
@@ -100,7 +100,7 @@ namespace CommonFunction
         //  설치 디렉토리 정보를 얻어 낸다.
         public string GetInstallDirectory()
         {
-            return RegistryClass.GGetRegistryKey(1);
+            return RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.InstallDir);
         }
 
 
@@ -313,8 +313,8 @@ namespace CommonFunction
             {
                 // Errors are appended to data\TCP\debuginfo under the install directory before the
                 // message box is shown. The directory is created if it is missing.
-                System.IO.Directory.CreateDirectory(RegistryClass.GGetRegistryKey(1) + "\\data\\TCP");
-                System.IO.File.AppendAllText(RegistryClass.GGetRegistryKey(1) + "\\data\\TCP\\debuginfo", string.Format("{0}:{1}\r\n", DateTime.Now.ToShortDateString()
+                System.IO.Directory.CreateDirectory(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.InstallDir) + "\\data\\TCP");
+                System.IO.File.AppendAllText(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.InstallDir) + "\\data\\TCP\\debuginfo", string.Format("{0}:{1}\r\n", DateTime.Now.ToShortDateString()
                                                                                                             + " " + DateTime.Now.ToShortTimeString(), ErrMsg));
                 // Any failure, in logging or in showing the box, is swallowed, so a logging error
                 // can also hide the message.
@@ -551,7 +551,7 @@ namespace CommonFunction
                 {
                     case (int)EventType.MAP:
                         dft_path = COMMONMODULE.GetInstallDirectory() + COMMONMODULE.MAP_PATH;
-                        if (RegistryClass.Real_GGetRegistryKey(54).Equals("Y"))
+                        if (RegistryClass.Real_GGetRegistryKey((int)RegistryClass.Ilancemode.MAA).Equals("Y"))
                         {
                             // "{0}_A" turns data\MAP into data\MAP_A, the MAA_PATH folder. Only
                             // key 54 = "Y" enables it.
@@ -561,7 +561,7 @@ namespace CommonFunction
 
                     case (int)EventType.LIST:
                         dft_path = COMMONMODULE.GetInstallDirectory() + COMMONMODULE.MAP_PATH;
-                        if (RegistryClass.Real_GGetRegistryKey(54).Equals("Y"))
+                        if (RegistryClass.Real_GGetRegistryKey((int)RegistryClass.Ilancemode.MAA).Equals("Y"))
                         {
                             // LIST writes only when key 54 is "Y" and CSmode is true. Otherwise
                             // nothing is written.
@@ -574,11 +574,11 @@ namespace CommonFunction
                         dft_path = COMMONMODULE.GetInstallDirectory() + COMMONMODULE.MAP_PATH;
                         // MOVE writes to MAP_A when key 29 is "N" or, failing that, when key 54 is
                         // "Y". Either branch writes the same file.
-                        if (RegistryClass.GGetRegistryKey(29).Equals("N"))  
+                        if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SERVER).Equals("N"))  
                         {
                             File.WriteAllText(string.Format("{0}_A\\{1}.MAP", dft_path, timestamp), "MSG" + txdata);
                         }
-                        else if (RegistryClass.Real_GGetRegistryKey(54).Equals("Y"))  //  별도의 서버를 사용하는 경우이다.
+                        else if (RegistryClass.Real_GGetRegistryKey((int)RegistryClass.Ilancemode.MAA).Equals("Y"))  //  별도의 서버를 사용하는 경우이다.
                         {
                             File.WriteAllText(string.Format("{0}_A\\{1}.MAP", dft_path, timestamp), "MSG" + txdata);
                         }
@@ -590,7 +590,7 @@ namespace CommonFunction
                             {
                                 // Key 53 must parse as an integer. A parse failure is caught here,
                                 // so the CSmode copy below still runs.
-                                if (int.Parse(RegistryClass.Real_GGetRegistryKey(53)) > 0)
+                                if (int.Parse(RegistryClass.Real_GGetRegistryKey((int)RegistryClass.Ilancemode.DEG)) > 0)
                                 {
                                     dft_path = COMMONMODULE.GetInstallDirectory() + COMMONMODULE.DEG_PATH;
                                     File.WriteAllText(string.Format("{0}\\{1}.XDG", dft_path, timestamp), "MSG=>" + txdata);
@@ -602,7 +602,7 @@ namespace CommonFunction
 
                             if (CSmode)
                             {
-                                if (RegistryClass.Real_GGetRegistryKey(54).Equals("Y"))
+                                if (RegistryClass.Real_GGetRegistryKey((int)RegistryClass.Ilancemode.MAA).Equals("Y"))
                                 {
                                     dft_path = COMMONMODULE.GetInstallDirectory() + COMMONMODULE.DEG_PATH;
                                     // The "_A" form writes to DEG_A (DEGA_PATH), while the line
@@ -619,7 +619,7 @@ namespace CommonFunction
                         // "Y". Both files share the same timestamp name.
                         File.WriteAllText(string.Format("{0}\\{1}.MAP", dft_path, timestamp), "VHF" + txdata);
 
-                        if (RegistryClass.Real_GGetRegistryKey(54).Equals("Y"))
+                        if (RegistryClass.Real_GGetRegistryKey((int)RegistryClass.Ilancemode.MAA).Equals("Y"))
                         {
                             File.WriteAllText(string.Format("{0}_A\\{1}.MAP", dft_path, timestamp), "VHF" + txdata);
                         }

@@ -174,7 +174,7 @@ namespace ControlProc
 
             // OFFSET 
             char[] delimitersOffset = new char[] { ',', '~' };
-            String[] subStrings = RegistryClass.GGetRegistryKey(18).Split(delimitersOffset);
+            String[] subStrings = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.OFFSET).Split(delimitersOffset);
             int ivalue = COMMONMODULE.Convert_ToInt16(subStrings[0]);
             if (ivalue >= 0)
             {

@@ -46,7 +46,7 @@ namespace ControlProc
             // 일몰시간차이,일출시간차이
             GroupInfo.DailyLampSub DLS = new GroupInfo.DailyLampSub();
             String[] subStrings = DLS.GetDailyOffsetTimer(COMMONMODULE.Convert_ToInt16(
-                RegistryClass.GGetRegistryKey(15))).Trim().Split(delimitersOffset);
+                RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.AREA))).Trim().Split(delimitersOffset);
 
             G_JDOffset = subStrings[0];
             G_SDOffset = subStrings[1];
@@ -128,7 +128,7 @@ namespace ControlProc
             stbTemp.Append(comboBox_Relay.PadLeft(4, '0')); // 제어기번호
 
             stbTemp.Append('A'); // 명령코드
-            stbTemp.Append(RegistryClass.GGetRegistryKey(15)[0]); // 최초 날짜(코딩스트링 업체_옵션 - 최초날짜 설정)
+            stbTemp.Append(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.AREA)[0]); // 최초 날짜(코딩스트링 업체_옵션 - 최초날짜 설정)
 
             stbTemp.Append(JDOffset_Calc(Group_InfoClass.Group_Info[10], Group_InfoClass.Group_Info[11]));
 

@@ -40,7 +40,7 @@ namespace GroupInfo
             Class_iLanceDB.iLanceDB_CloseDatabase();
 
             // 설정 지역, 오늘 날짜 선택
-            int area = COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey(15));
+            int area = COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.AREA));
             comboBox_Area.SelectedIndex = (area >= 1 && area <= 9) ? area - 1 : 0;
 
             ListViewItem today = listView_Sun.FindItemWithText(DateTime.Today.ToString("MM-dd"));

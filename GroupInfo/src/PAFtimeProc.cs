@@ -28,7 +28,7 @@ namespace GroupInfo
             if (mode.StartsWith("P") || (mode.StartsWith("A") && !mode.StartsWith("ALL")))
             {
                 code = mode.Substring(0, 1);
-                string timer = new DailyLampSub().GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey(15)));
+                string timer = new DailyLampSub().GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.AREA)));
                 split = string.IsNullOrEmpty(timer) ? new string[] { "00:00", "00:00" } : timer.Split(sep);
             }
             else if (mode.StartsWith("ALL"))

@@ -48,7 +48,7 @@ namespace LightControl
         {
             InitializeComponent();
  
-            if (selretec.RegistryClass.GGetRegistryKey(28) == "1")
+            if (selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.TEMP) == "1")
                 button_Temp.Visible = true;
 
             ExecMode = mode;
@@ -94,7 +94,7 @@ namespace LightControl
         {
             InitializeComponent();
  
-            if (selretec.RegistryClass.GGetRegistryKey(28) == "1")
+            if (selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.TEMP) == "1")
                 button_Temp.Visible = true;
 
 
@@ -137,7 +137,7 @@ namespace LightControl
         {
             InitializeComponent();
  
-            if (selretec.RegistryClass.GGetRegistryKey(28) == "1")
+            if (selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.TEMP) == "1")
                 button_Temp.Visible = true;
 
 
@@ -679,16 +679,16 @@ namespace LightControl
         /// </summary>
         private void BSL_Pole_Load(object sender, EventArgs e)
         {
-            ip = selretec.RegistryClass.GGetRegistryKey(10);
-            DBName = selretec.RegistryClass.GGetRegistryKey(9);
-            FTPPORT = selretec.RegistryClass.GGetRegistryKey(61);
+            ip = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.SQLSERVER);
+            DBName = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.SQLDB);
+            FTPPORT = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.FTPPORT);
 
             // 위치 파악하기 //
-            string SERVERIP = selretec.RegistryClass.GGetRegistryKey(59);
-            string SERVERPORT = selretec.RegistryClass.GGetRegistryKey(60);
+            string SERVERIP = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.MAPIP);
+            string SERVERPORT = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.MAPPORT);
 
             // 지도 출력하기 //
-            string lamp_type = selretec.RegistryClass.GGetRegistryKey(62);
+            string lamp_type = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.POLE_Type);
             // DBName and lamp_type are passed to the map page as query string values.
             // ObjectForScripting exposes this form's public members to that page's script.
             webBrowser1.Navigate("http://" + SERVERIP + ":" + SERVERPORT + "/civilmap/clientMap/map_content.jsp?DBName=" + DBName + "&lamp_type=" + lamp_type);

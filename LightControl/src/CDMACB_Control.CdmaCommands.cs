@@ -329,7 +329,7 @@ namespace LightControl
 
 			BLDEND_F_FLG=true;
 
-			AreaId=COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey(15));
+			AreaId=COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.AREA));
 			str_mssg="설정명령";
 			SendID="스케줄 설정";
 
@@ -350,13 +350,13 @@ namespace LightControl
 		private void TRX_CMD_Send(string tmpstr, string cmd, string cbid,string company,string cmdstring)
 		{            
             char insChar='_';
-            if (RegistryClass.GGetRegistryKey(6) == "KT")
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.CDMACO) == "KT")
             {
                 insChar=' ';
             }
             // The first argument is false when registry key 56 is "Y", and true for any other
             // value. On close this key is reset to "N".
-            bool CDMA_Ret=(selretec.RegistryClass.Real_GGetRegistryKey(56).Equals("Y") ? false : true);
+            bool CDMA_Ret=(selretec.RegistryClass.Real_GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.SMSSEND).Equals("Y") ? false : true);
             MyCallForControlProc.CommandSendProcess_CB(CDMA_Ret, insChar, this.textBox_PNumber.Text, cbid, tmpstr, cmd, company, "분전함", cmdstring);
 		}
 		#endregion
@@ -524,7 +524,7 @@ namespace LightControl
 			char[] sep = {',','~'};
 			// Registry key 18 must hold two numbers separated by ',' or '~', such as "10~-5". With
 			// fewer parts, strGPs[1] throws.
-			string [] strGPs=RegistryClass.GGetRegistryKey(18).Split(sep);
+			string [] strGPs=RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.OFFSET).Split(sep);
 
 			int highGPS=COMMONMODULE.Convert_ToInt16(strGPs[0]);
 			// Gives a signed three-digit form: 7 becomes "+007" and -12 becomes "-012".
@@ -794,7 +794,7 @@ namespace LightControl
 			
 			fileSystemWatcher_CDG.EnableRaisingEvents=checkBox_Msg.Enabled=false;
 			IsOpenControlForm.IsOpenControlProc(false);
-			RegistryClass.GSaveRegistry(56,"N");
+			RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.SMSSEND,"N");
 			this.DialogResult=DialogResult.OK;
         }
 

@@ -87,7 +87,7 @@ namespace LightControl
             if (checkbox.StartsWith("P"))
             {
                 DailyLampSub DailyLampStart = new DailyLampSub();
-                rscedule = DailyLampStart.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey(15)));
+                rscedule = DailyLampStart.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.AREA)));
 
                 if (!string.IsNullOrEmpty(rscedule))
                 {
@@ -105,7 +105,7 @@ namespace LightControl
             else if (checkbox.StartsWith("A") && !checkbox.StartsWith("ALL"))
             {
                 DailyLampSub DailyLampStart = new DailyLampSub();
-                rscedule = DailyLampStart.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey(15)));
+                rscedule = DailyLampStart.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.AREA)));
 
                 if (!string.IsNullOrEmpty(rscedule))
                 {
@@ -174,7 +174,7 @@ namespace LightControl
             {
                 cnt = 0;
                 DailyLampSub DailyLampStart = new DailyLampSub();
-                rscedule = DailyLampStart.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey(15)));
+                rscedule = DailyLampStart.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.AREA)));
 
                 if (!string.IsNullOrEmpty(rscedule))
                 {
@@ -192,7 +192,7 @@ namespace LightControl
                 // "A" selects the second time of the pair, unlike "P", which selects the first.
                 cnt = 1;
                 DailyLampSub DailyLampStart = new DailyLampSub();
-                rscedule = DailyLampStart.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey(15)));
+                rscedule = DailyLampStart.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.AREA)));
 
                 if (!string.IsNullOrEmpty(rscedule))
                 {
@@ -287,7 +287,7 @@ namespace LightControl
             string revID = textBox_Code.Text.PadLeft(3, '0');
 
             BLDEND_F_FLG = true;
-            RepeatNum = COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey(15));
+            RepeatNum = COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.AREA));
             cmdType = "설정명령";
             unitID = "점검 설정";
 
@@ -329,7 +329,7 @@ namespace LightControl
             string revID = textBox_Code.Text.PadLeft(3, '0');
 
             BLDEND_F_FLG = true;
-            RepeatNum = COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey(15));
+            RepeatNum = COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.AREA));
 
             string unitID = "관리아이디 변경";
 

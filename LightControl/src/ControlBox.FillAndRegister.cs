@@ -290,7 +290,7 @@ namespace LightControl
 				// The rating is formatted with a ".0" tail so it can be compared numerically with
 				// strAA. A branch label turns red only when the rating is smaller than the
 				// reading, and only when CB_TCT is 0.
-				string strRating = string.Format("{0:00}.0", RegistryClass.GGetRegistryKey(20));
+				string strRating = string.Format("{0:00}.0", RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.LEAKAGE));
 				// The branch number comes from text such as "3분기". Only 1 to 8 match a case, so
 				// rows with any other number are read but not shown.
 				int nLine = COMMONMODULE.Convert_ToInt16(temp.SubItems[2].Text.Replace("분기", ""));

@@ -74,7 +74,7 @@ namespace LightControl
 
             Directory.CreateDirectory(COMMONMODULE.GetInstallDirectory() + COMMONMODULE.IMG_PATH);
 
-            if (RegistryClass.GGetRegistryKey(28) == "1") button_Temp.Visible = true;
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.TEMP) == "1") button_Temp.Visible = true;
 
             ExecMode = mode;
 
@@ -86,7 +86,7 @@ namespace LightControl
             Class_iLanceDB = new iLanceDB_Proc.iLanceDB();
             Class_iLanceDB.iLanceDB_InitDatabase = COMMONMODULE.DBInformation();
 
-            if (RegistryClass.GGetRegistryKey(31) == "1")
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.RUNMODE) == "1")
             {
                 button_PT.Visible = false;
                 button_Road.Visible = false;
@@ -276,7 +276,7 @@ namespace LightControl
 
             Directory.CreateDirectory(COMMONMODULE.GetInstallDirectory() + COMMONMODULE.IMG_PATH);
 
-            if (RegistryClass.GGetRegistryKey(28) == "1") button_Temp.Visible = true;
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.TEMP) == "1") button_Temp.Visible = true;
 
             ExecMode = mode;
 
@@ -286,7 +286,7 @@ namespace LightControl
             Class_iLanceDB = new iLanceDB_Proc.iLanceDB();
             Class_iLanceDB.iLanceDB_InitDatabase = COMMONMODULE.DBInformation();
 
-            if (RegistryClass.GGetRegistryKey(31) == "1")
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.RUNMODE) == "1")
             {
                 button_PT.Visible = false;
                 button_Road.Visible = false;
@@ -302,7 +302,7 @@ namespace LightControl
 
             Directory.CreateDirectory(COMMONMODULE.GetInstallDirectory() + COMMONMODULE.IMG_PATH);
 
-            if (RegistryClass.GGetRegistryKey(28) == "1") button_Temp.Visible = true;
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.TEMP) == "1") button_Temp.Visible = true;
 
             ExecMode = mode;
 
@@ -312,7 +312,7 @@ namespace LightControl
             Class_iLanceDB = new iLanceDB_Proc.iLanceDB();
             Class_iLanceDB.iLanceDB_InitDatabase = COMMONMODULE.DBInformation();
 
-            if (RegistryClass.GGetRegistryKey(31) == "1")
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.RUNMODE) == "1")
             {
                 button_PT.Visible = false;
                 button_Road.Visible = false;
@@ -375,12 +375,12 @@ namespace LightControl
         /// </summary>
         public void ControlBox_Load(object sender, EventArgs e)
         {
-            ip = RegistryClass.GGetRegistryKey(10);
-            DBName = RegistryClass.GGetRegistryKey(9);
-            FTPPORT = RegistryClass.GGetRegistryKey(61);
-            string imsi = RegistryClass.GGetRegistryKey(59);
-            string imsi2 = RegistryClass.GGetRegistryKey(60);
-            string imsi3 = RegistryClass.GGetRegistryKey(62);
+            ip = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLSERVER);
+            DBName = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLDB);
+            FTPPORT = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.FTPPORT);
+            string imsi = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.MAPIP);
+            string imsi2 = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.MAPPORT);
+            string imsi3 = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.POLE_Type);
 
             CB_LINEMODE_READ();
 

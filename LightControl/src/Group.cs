@@ -491,9 +491,9 @@ namespace LightControl
 
             // 국가별 분기
 
-            if (selretec.RegistryClass.GGetRegistryKey(31) == "1")        // 태국 : 제어기만 사용
+            if (selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.RUNMODE) == "1")        // 태국 : 제어기만 사용
                 tabControl_Main.TabPages.Remove(tabPage_BSL);
-            else if (selretec.RegistryClass.GGetRegistryKey(31) == "2")   // Bounce : BSL만 사용
+            else if (selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.RUNMODE) == "2")   // Bounce : BSL만 사용
                 tabControl_Main.TabPages.Remove(tabPage_CB);
 
             // Under Mono a page left after the selected one is removed stays hidden until it is selected anew.

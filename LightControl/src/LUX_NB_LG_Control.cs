@@ -68,12 +68,12 @@ namespace LightControl
             // Lux_ID must parse as an int. A value of 0 means no row is preselected.
             First_L_ID = int.Parse(Lux_ID);
 
-            AreaID = COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey(15));
+            AreaID = COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA));
 
             char[] offset_split_char = new char[2] { ',', '~' };
             // Key 18 must hold the on and off offsets split by ',' or '~'. For example, "-10,5"
             // gives on -10 and off 5. Fewer than two parts throws here.
-            string[] Offset = selretec.RegistryClass.GGetRegistryKey(18).Split(offset_split_char);
+            string[] Offset = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.OFFSET).Split(offset_split_char);
 
             textBox_Area.Text = AreaID.ToString();
             textBox_JD_Offset.Text = Offset[0];
@@ -84,7 +84,7 @@ namespace LightControl
             // Seeds max_Log_event_index and fills the control log before the poll timer first
             // runs.
             Select_Max_Log();
-            Control_ID = selretec.RegistryClass.GGetRegistryKey(63);
+            Control_ID = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.LoginID);
         }
         #endregion
 
@@ -812,7 +812,7 @@ namespace LightControl
             char[] Loffset_split_char = new char[2] { ',', '~' };
             // The offsets are reread from the registry here, not taken from the text boxes. A
             // change to key 18 is therefore sent without reopening the form.
-            string[] Offset = selretec.RegistryClass.GGetRegistryKey(18).Split(Loffset_split_char);
+            string[] Offset = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.OFFSET).Split(Loffset_split_char);
 
             int SD_LST = COMMONMODULE.Convert_ToInt16(Offset[0]);
             if (SD_LST >= 0)

@@ -67,12 +67,12 @@ namespace LightControl
                 
             }
 
-            IP = selretec.RegistryClass.GGetRegistryKey(10);
-            DBName = selretec.RegistryClass.GGetRegistryKey(9);
-            FTPPORT = selretec.RegistryClass.GGetRegistryKey(61);
-            string Map_IP = selretec.RegistryClass.GGetRegistryKey(59);
-            string Map_PORT = selretec.RegistryClass.GGetRegistryKey(60);
-            string Map_Type = selretec.RegistryClass.GGetRegistryKey(62);
+            IP = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.SQLSERVER);
+            DBName = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.SQLDB);
+            FTPPORT = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.FTPPORT);
+            string Map_IP = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.MAPIP);
+            string Map_PORT = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.MAPPORT);
+            string Map_Type = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.POLE_Type);
             type = "L";
             id = ID.ToString() ?? "";
             // For a new ID this still lists any notes already filed under that ID.
@@ -119,12 +119,12 @@ namespace LightControl
                 button_Save.Enabled = false;
             }
 
-            IP = selretec.RegistryClass.GGetRegistryKey(10);
-            DBName = selretec.RegistryClass.GGetRegistryKey(9);
-            FTPPORT = selretec.RegistryClass.GGetRegistryKey(61);
-            string Map_IP = selretec.RegistryClass.GGetRegistryKey(59);
-            string Map_PORT = selretec.RegistryClass.GGetRegistryKey(60);
-            string Map_Type = selretec.RegistryClass.GGetRegistryKey(62);
+            IP = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.SQLSERVER);
+            DBName = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.SQLDB);
+            FTPPORT = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.FTPPORT);
+            string Map_IP = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.MAPIP);
+            string Map_PORT = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.MAPPORT);
+            string Map_Type = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.POLE_Type);
             type = "L";
             id = ID.ToString() ?? "";
             Select_Memo(type, id);

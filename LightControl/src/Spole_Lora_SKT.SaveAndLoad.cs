@@ -347,13 +347,13 @@ namespace LightControl
 		
 		private void Spole_Lora_SKT_Load(object sender, EventArgs e)
 		{
-			this.ip = selretec.RegistryClass.GGetRegistryKey(10);//FTP IP
-			this.DBName = selretec.RegistryClass.GGetRegistryKey(9);//FTP ACCOUNT
-			this.FTPPORT = selretec.RegistryClass.GGetRegistryKey(61);//FTP PORT
+			this.ip = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.SQLSERVER);//FTP IP
+			this.DBName = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.SQLDB);//FTP ACCOUNT
+			this.FTPPORT = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.FTPPORT);//FTP PORT
 			
-			string logon_iplocal = selretec.RegistryClass.GGetRegistryKey(59);//APPLICAION IP
-			string logon_ftpport = selretec.RegistryClass.GGetRegistryKey(60);//APPLICATION PORT
-			string lamptype = selretec.RegistryClass.GGetRegistryKey(62);//지도 5W 조회용 
+			string logon_iplocal = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.MAPIP);//APPLICAION IP
+			string logon_ftpport = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.MAPPORT);//APPLICATION PORT
+			string lamptype = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.POLE_Type);//지도 5W 조회용 
 			
 			webBrowser1.Navigate("http://" + logon_iplocal + ":" + logon_ftpport + "/civilmap/clientMap/map_content.jsp?DBName=" + DBName + "&lamp_type=" + lamptype );
 			webBrowser1.ObjectForScripting = this;

@@ -435,7 +435,7 @@ namespace LightControl
             InitializeComponent();
             // The temp button shows only when registry key 28 reads "1". Any other value,
             // including a missing key, leaves it as the designer set it.
-            if (RegistryClass.GGetRegistryKey(28) == "1") button_Temp.Visible = true;           
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.TEMP) == "1") button_Temp.Visible = true;           
 
             // Mode 0 registers a new pole and mode 1 edits one. Any other value with an id is
             // read-only: Save and maker update are disabled.
@@ -472,7 +472,7 @@ namespace LightControl
         public Spole_Lora_SKT(int mode, string spole_id, string locationX, string locationY)
         {
             InitializeComponent();
-            if (RegistryClass.GGetRegistryKey(28) == "1") button_Temp.Visible = true;
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.TEMP) == "1") button_Temp.Visible = true;
 
             ExecMode = mode;
 
@@ -503,7 +503,7 @@ namespace LightControl
         public Spole_Lora_SKT(int mode, string spole_id, string locationX, string locationY, string jibun_Addr, string dong, string road_Addr)
         {
             InitializeComponent();
-            if (RegistryClass.GGetRegistryKey(28) == "1") button_Temp.Visible = true;
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.TEMP) == "1") button_Temp.Visible = true;
 
             ExecMode = mode;
 

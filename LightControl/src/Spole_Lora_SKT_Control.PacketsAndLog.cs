@@ -258,7 +258,7 @@ namespace LightControl
             // 43 for zero or positive and 45 for negative, followed by its absolute value. Both
             // values must be present or resultSplit[1] throws.
             char[] splitChar = { ',', '~' };
-            string[] resultSplit = selretec.RegistryClass.GGetRegistryKey(18).Split(splitChar);
+            string[] resultSplit = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.OFFSET).Split(splitChar);
 
             int sIGroupInfo = 0;
 
@@ -481,7 +481,7 @@ namespace LightControl
             temp[index++] = (byte)(AreaID + add_value);
 
             char[] splitChar = { ',', '~' };
-            string[] resultSplit = selretec.RegistryClass.GGetRegistryKey(18).Split(splitChar);
+            string[] resultSplit = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.OFFSET).Split(splitChar);
 
             int sIGroupInfo = 0;
 

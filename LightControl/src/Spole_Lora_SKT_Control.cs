@@ -187,7 +187,7 @@ namespace LightControl
             // means no light is preselected.
             First_IS_ID = Int32.Parse(_spole_id);
 
-            AreaID = COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey(15));
+            AreaID = COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA));
             
             // Group_list must run after First_IS_ID is set, because selecting a group triggers
             // IS_list, which uses it to preselect the light.
@@ -195,7 +195,7 @@ namespace LightControl
             Select_Max_Log();
             // Control_ID is read from the registry before Search_CID, which looks up the login's
             // numeric Control_ID.
-            Control_ID = selretec.RegistryClass.GGetRegistryKey(63);
+            Control_ID = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.LoginID);
             Search_CID();
         }
 

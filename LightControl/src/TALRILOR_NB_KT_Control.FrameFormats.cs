@@ -88,7 +88,7 @@ namespace LightControl
 			char[] tmpchar = { ',', '~' };
 			// This registry value is split here, but asp is always overwritten on the next use, so
 			// the value never reaches the frame.
-			string[] asp = selretec.RegistryClass.GGetRegistryKey(18).Split(tmpchar);
+			string[] asp = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.OFFSET).Split(tmpchar);
             
             // Pair 1: the on time comes from columns 11, 3 and 7, with the offset taken from
             // column 7. The off time comes from columns 12, 3 and 7. The two are joined with '~'
@@ -206,7 +206,7 @@ namespace LightControl
             TSend.Append(CBID.PadLeft(5, '0'));
             TSend.Append('<');
             char[] tmpchar = { ',', '~' };
-            string[] asp = selretec.RegistryClass.GGetRegistryKey(18).Split(tmpchar);
+            string[] asp = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.OFFSET).Split(tmpchar);
 
             string item = PAF.Get_PAF_Time(0, listView_Group.Items[foundindex].SubItems[11].Text, listView_Group.Items[foundindex].SubItems[3].Text, PAF.Get_Offset_Time(0, listView_Group.Items[foundindex].SubItems[7].Text)) + "~" + PAF.Get_PAF_Time(1, listView_Group.Items[foundindex].SubItems[12].Text, listView_Group.Items[foundindex].SubItems[3].Text, PAF.Get_Offset_Time(1, listView_Group.Items[foundindex].SubItems[7].Text));
             asp = item.Split(tmpchar);
@@ -316,7 +316,7 @@ namespace LightControl
             tsxbyte[num++] = (byte)'<';
             tsxbyte[num++] = (byte)'<';
             char[] tmpchar = { ',', '~' };
-            string[] asp = selretec.RegistryClass.GGetRegistryKey(18).Split(tmpchar);
+            string[] asp = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.OFFSET).Split(tmpchar);
 
             string item = PAF.Get_PAF_Time(0, listView_Group.Items[foundindex].SubItems[11].Text, listView_Group.Items[foundindex].SubItems[3].Text, PAF.Get_Offset_Time(0, listView_Group.Items[foundindex].SubItems[7].Text)) + "~" + PAF.Get_PAF_Time(1, listView_Group.Items[foundindex].SubItems[12].Text, listView_Group.Items[foundindex].SubItems[3].Text, PAF.Get_Offset_Time(1, listView_Group.Items[foundindex].SubItems[7].Text));
             asp = item.Split(tmpchar);

@@ -172,7 +172,7 @@ namespace LightControl
 
             // The area id is read from registry slot 15 and stored; nothing else in this form
             // reads it.
-            areaid = COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey(15));
+            areaid = COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA));
 
             // Must be set before Group_list runs, because Group_list selects a combo index, which
             // fires the selection handler and then CB_list, and CB_list reads first_c_id to
@@ -188,7 +188,7 @@ namespace LightControl
 
             Select_Max_Log();
 
-			Control_ID = selretec.RegistryClass.GGetRegistryKey(63);
+			Control_ID = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.LoginID);
         }
 
         int send_count = 0;

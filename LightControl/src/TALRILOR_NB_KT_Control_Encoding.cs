@@ -64,7 +64,7 @@ namespace LightControl
             char[] splitChar = { ',', '~' };
             // The stored key holds latitude and longitude separated by ',' or '~'. Only the first
             // two parts are read.
-            string[] VTemp = selretec.RegistryClass.GGetRegistryKey(18).Split(splitChar);
+            string[] VTemp = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.OFFSET).Split(splitChar);
             int wLat = 0, wLon = 0;
             wLat = COMMONMODULE.Convert_ToInt16(VTemp[0]);
             wLon = COMMONMODULE.Convert_ToInt16(VTemp[1]);
@@ -300,7 +300,7 @@ namespace LightControl
 
             // 경도 위도
             char[] splitChar = { ',', '~' };
-            string[] VTemp = selretec.RegistryClass.GGetRegistryKey(18).Split(splitChar);
+            string[] VTemp = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.OFFSET).Split(splitChar);
             int wLat = 0, wLon = 0;
             wLat = COMMONMODULE.Convert_ToInt16(VTemp[0]);
             wLon = COMMONMODULE.Convert_ToInt16(VTemp[1]);
@@ -540,7 +540,7 @@ namespace LightControl
 
             // 경도 위도
             char[] splitChar = { ',', '~' };
-            string[] VTemp = selretec.RegistryClass.GGetRegistryKey(18).Split(splitChar);
+            string[] VTemp = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.OFFSET).Split(splitChar);
             int wLat = 0, wLon = 0;
             wLat = COMMONMODULE.Convert_ToInt16(VTemp[0]);
             wLon = COMMONMODULE.Convert_ToInt16(VTemp[1]);

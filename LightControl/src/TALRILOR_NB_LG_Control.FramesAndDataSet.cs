@@ -74,7 +74,7 @@ namespace LightControl
             // all-zero block.
             char[] splitter = { ',', '~' };
 
-            string[] temp1 = RegistryClass.GGetRegistryKey(18).Split(splitter);
+            string[] temp1 = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.OFFSET).Split(splitter);
 
             // First of four identical schedule slots. Slot k reads columns 11+2k and 12+2k for
             // start and end, 3+k for the shared argument, and 7+k for the offset, e.g. slot 2 uses

@@ -212,14 +212,14 @@ namespace LightControl
             InitializeComponent();
             Class_iLanceDB = new iLanceDB();
             Class_iLanceDB.iLanceDB_InitDatabase = COMMONMODULE.DBInformation();
-            AreaID = COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey(15));
+            AreaID = COMMONMODULE.Convert_ToInt16(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.AREA));
             // First_C_ID must be set before Group_list runs. The cabinet list is filled from the
             // combo's change handler, and that is where the matching cabinet gets preselected.
             First_C_ID = int.Parse(c_id);
             Group_list(group_id);
             comboBox1_Type1.SelectedIndex = 0;
             Select_Max_Log();
-            Control_ID = RegistryClass.GGetRegistryKey(63);
+            Control_ID = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.LoginID);
             // This runs after Group_list, so it overrides the radio choice made by the combo
             // handler. The Group radio is picked only when a group is given and cabinet id "0"
             // means no single cabinet.

@@ -225,7 +225,7 @@ namespace LightControl
             // The registry value holds two signed numbers separated by ',' or '~'. Each one is
             // written as a single byte: values of 0 or more are cast directly, and negative values
             // go through twos_complement.
-            array_data = selretec.RegistryClass.GGetRegistryKey(18).Split(split_value);
+            array_data = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.OFFSET).Split(split_value);
             int mm = COMMONMODULE.Convert_ToInt16(array_data[0]);
             if (mm >= 0)
                 msg[msg_cnt++] = (byte)mm;

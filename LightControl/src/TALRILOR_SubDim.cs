@@ -14,7 +14,7 @@ namespace LightControl
 
         // Common Module Variable
         CommonFunction.CommonClass COMMONMODULE = new CommonFunction.CommonClass();
-        private string mapT = selretec.RegistryClass.GGetRegistryKey(9);
+        private string mapT = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.SQLDB);
 
         // Table 명 및 Column명
         CommonFunction.GROUP_TABLE DB_GROUP = new CommonFunction.GROUP_TABLE();
@@ -106,7 +106,7 @@ namespace LightControl
             {
                 index = 0;
                 GroupInfo.DailyLampSub dailyLampSub = new GroupInfo.DailyLampSub();
-                scheduletimer = dailyLampSub.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey(15)));
+                scheduletimer = dailyLampSub.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA)));
 
                 if (!string.IsNullOrEmpty(scheduletimer))
                 {
@@ -123,7 +123,7 @@ namespace LightControl
             {
                 index = 1;
                 GroupInfo.DailyLampSub dailyLampSub = new GroupInfo.DailyLampSub();
-                scheduletimer = dailyLampSub.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey(15)));
+                scheduletimer = dailyLampSub.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA)));
 
                 if (!string.IsNullOrEmpty(scheduletimer))
                 {
@@ -234,7 +234,7 @@ namespace LightControl
             if (checkbox.StartsWith("P"))
             {
                 GroupInfo.DailyLampSub dailyLampSub = new GroupInfo.DailyLampSub();
-                scheduletimer = dailyLampSub.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey(15)));
+                scheduletimer = dailyLampSub.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA)));
 
                 if (!string.IsNullOrEmpty(scheduletimer))
                 {
@@ -250,7 +250,7 @@ namespace LightControl
             else if (checkbox.StartsWith("A") && !checkbox.StartsWith("ALL"))
             {
                 GroupInfo.DailyLampSub dailyLampSub = new GroupInfo.DailyLampSub();
-                scheduletimer = dailyLampSub.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey(15)));
+                scheduletimer = dailyLampSub.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA)));
 
                 if (!string.IsNullOrEmpty(scheduletimer))
                 {

@@ -52,7 +52,7 @@ namespace SystemEnvInfo
         {
             this.BDL_DATA = this.COMMONMODULE.IMG_PATH;
             this.InitializeComponent();
-            this.FullFilePath = selretec.RegistryClass.GGetRegistryKey(1);
+            this.FullFilePath = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.InstallDir);
             this.Class_iLanceDB = new iLanceDB();
             this.Class_iLanceDB.iLanceDB_InitDatabase = this.COMMONMODULE.DBInformation();
         }
@@ -71,7 +71,7 @@ namespace SystemEnvInfo
                     this.textBox_BackUp.Text = this.folderBrowserDialog1.SelectedPath;
                     // The chosen folder is saved under key 0x34, which the load handler, the
                     // restore dialog and BackupProcessing read back.
-                    selretec.RegistryClass.GSaveRegistry(0x34, this.folderBrowserDialog1.SelectedPath);
+                    selretec.RegistryClass.GSaveRegistry((int)selretec.RegistryClass.Ilancemode.BackUp, this.folderBrowserDialog1.SelectedPath);
                 }
             }
             catch (Exception exception)
@@ -84,7 +84,7 @@ namespace SystemEnvInfo
         {
             try
             {
-                this.openFileDialog1.InitialDirectory = selretec.RegistryClass.GGetRegistryKey(0x34);
+                this.openFileDialog1.InitialDirectory = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.BackUp);
                 if (this.openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     // The live database file is overwritten before any image is copied. A failure
@@ -152,7 +152,7 @@ namespace SystemEnvInfo
         public void BackupProcessing()
         {
             string backupName = @"\BDL" + DateTime.Now.ToFileTime().ToString();
-            string backupDir = selretec.RegistryClass.GGetRegistryKey(0x34);
+            string backupDir = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.BackUp);
             File.Copy(this.FullFilePath + this.BDL_DB, backupDir + backupName + ".mdb", true);
             Directory.CreateDirectory(backupDir + backupName + this.BDL_DATA);
             string destFileName = "";
@@ -175,10 +175,10 @@ namespace SystemEnvInfo
 
         private void Backup_Load(object sender, EventArgs e)
         {
-            this.textBox_BackUp.Text = selretec.RegistryClass.GGetRegistryKey(0x34);
+            this.textBox_BackUp.Text = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.BackUp);
             // The interval is stored as a string and assigned through Text. The control accepts 0
             // to 30.
-            this.numericUpDown_Backup.Text = selretec.RegistryClass.GGetRegistryKey(0x33);
+            this.numericUpDown_Backup.Text = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.BackUpPeriod);
         }
 
         private void button_Apply_Click(object sender, EventArgs e)
@@ -192,8 +192,8 @@ namespace SystemEnvInfo
                 // culture-formatted text, so whatever reads it must parse it under the same
                 // culture.
                 DateTime time = DateTime.Now.AddDays((double) ((int) this.numericUpDown_Backup.Value));
-                selretec.RegistryClass.GSaveRegistry(50, time.ToString());
-                selretec.RegistryClass.GSaveRegistry(0x33, this.numericUpDown_Backup.Value.ToString());
+                selretec.RegistryClass.GSaveRegistry((int)selretec.RegistryClass.Ilancemode.BackUpTime, time.ToString());
+                selretec.RegistryClass.GSaveRegistry((int)selretec.RegistryClass.Ilancemode.BackUpPeriod, this.numericUpDown_Backup.Value.ToString());
                 MessageBox.Show(string.Format("지정한 [{0}일]후에 자동으로 지정된 장소로 백업됩니다", this.numericUpDown_Backup.Value));
             }
             else

@@ -46,30 +46,30 @@ namespace SystemEnvInfo
                 // indexer throws.
                 ListViewItem BASEITEM = listView_Temp.Items[0];
                 
-                RegistryClass.GSaveRegistry(7, BASEITEM.SubItems[4].Text);
-                RegistryClass.GSaveRegistry(8, BASEITEM.SubItems[5].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.IPADDR, BASEITEM.SubItems[4].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.PORT, BASEITEM.SubItems[5].Text);
 
-                RegistryClass.GSaveRegistry(4, BASEITEM.SubItems[1].Text);
-                RegistryClass.GSaveRegistry(5, BASEITEM.SubItems[2].Text);
-                RegistryClass.GSaveRegistry(6, BASEITEM.SubItems[3].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.CDMA, BASEITEM.SubItems[1].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.CDMAPORT, BASEITEM.SubItems[2].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.CDMACO, BASEITEM.SubItems[3].Text);
 
-                RegistryClass.GSaveRegistry(15, BASEITEM.SubItems[6].Text);
-                RegistryClass.GSaveRegistry(16, BASEITEM.SubItems[7].Text);
-                RegistryClass.GSaveRegistry(20, BASEITEM.SubItems[8].Text);
-                RegistryClass.GSaveRegistry(21, BASEITEM.SubItems[9].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.AREA, BASEITEM.SubItems[6].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.AREANAME, BASEITEM.SubItems[7].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.LEAKAGE, BASEITEM.SubItems[8].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.RXLEVEL, BASEITEM.SubItems[9].Text);
 
                 // Sub-items 10 and 11 are not copied.
-                RegistryClass.GSaveRegistry(32, BASEITEM.SubItems[12].Text);
-                RegistryClass.GSaveRegistry(34, BASEITEM.SubItems[13].Text);
-                RegistryClass.GSaveRegistry(35, BASEITEM.SubItems[14].Text);
-                RegistryClass.GSaveRegistry(39, BASEITEM.SubItems[15].Text);
-                RegistryClass.GSaveRegistry(40, BASEITEM.SubItems[16].Text);
-                RegistryClass.GSaveRegistry(41, BASEITEM.SubItems[17].Text);
-                RegistryClass.GSaveRegistry(42, BASEITEM.SubItems[18].Text);
-                RegistryClass.GSaveRegistry(45, BASEITEM.SubItems[21].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFPORT, BASEITEM.SubItems[12].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFSysID, BASEITEM.SubItems[13].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXRetryCnt, BASEITEM.SubItems[14].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTERM, BASEITEM.SubItems[15].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFType, BASEITEM.SubItems[16].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXData, BASEITEM.SubItems[17].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXTime, BASEITEM.SubItems[18].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHF, BASEITEM.SubItems[21].Text);
 
-                RegistryClass.GSaveRegistry(44, BASEITEM.SubItems[20].Text);
-                RegistryClass.GSaveRegistry(43, BASEITEM.SubItems[19].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXTotalCntA, BASEITEM.SubItems[20].Text);
+                RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXTotalCntB, BASEITEM.SubItems[19].Text);
 
             }
             else

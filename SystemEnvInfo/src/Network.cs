@@ -35,7 +35,7 @@ namespace SystemEnvInfo
             InitializeComponent();
             // When registry key 0x1d is "N", the CDMA, VHF, area and network tabs are removed and
             // the leakage and receive-level groups are hidden.
-            if (RegistryClass.GGetRegistryKey(0x1d).Equals("N"))
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SERVER).Equals("N"))
             {
                 tabControl1.TabPages.Remove(tabPage_CDMA);
                 tabControl1.TabPages.Remove(tabPage_VHF);
@@ -79,13 +79,13 @@ namespace SystemEnvInfo
             string str = $"{comboBox_HPA.Text}-{textBox_HPB.Text}-{textBox_HPC.Text}";
             // The CDMA keys are written before the launch, so they are already in the registry
             // when the new instance starts.
-            RegistryClass.GSaveRegistry(4, str);
-            RegistryClass.GSaveRegistry(5, comboBox_CDMA.Text);
-            RegistryClass.GSaveRegistry(6, comboBox_CDMACO.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.CDMA, str);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.CDMAPORT, comboBox_CDMA.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.CDMACO, comboBox_CDMACO.Text);
             // Changes the working directory of this whole process to the directory in registry key
             // 1, so the relative file name below resolves there. If the file is missing, nothing
             // is launched and no message is shown.
-            Directory.SetCurrentDirectory(RegistryClass.GGetRegistryKey(1));
+            Directory.SetCurrentDirectory(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.InstallDir));
             string fileName = "i_LightSMS.exe";
             Process process = new Process {
                 StartInfo = { FileName = fileName, Arguments = "SELRIBEX " }
@@ -106,41 +106,41 @@ namespace SystemEnvInfo
         private void button_Connect_Click(object sender, EventArgs e)
         {
             string str = $"{textBox_A.Text}.{textBox_B.Text}.{textBox_C.Text}.{textBox_D.Text}";
-            RegistryClass.GSaveRegistry(7, str);
-            RegistryClass.GSaveRegistry(8, textBox_Port.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.IPADDR, str);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.PORT, textBox_Port.Text);
             string str2 = $"{comboBox_HPA.Text}-{textBox_HPB.Text}-{textBox_HPC.Text}";
-            RegistryClass.GSaveRegistry(4, str2);
-            RegistryClass.GSaveRegistry(5, comboBox_CDMA.Text);
-            RegistryClass.GSaveRegistry(6, comboBox_CDMACO.Text);
-            RegistryClass.GSaveRegistry(0x2d, comboBox_VHF.Text);
-            RegistryClass.GSaveRegistry(0x20, comboBox_VHFPORT.Text);
-            RegistryClass.GSaveRegistry(0x27, numericUpDown_Term.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.CDMA, str2);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.CDMAPORT, comboBox_CDMA.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.CDMACO, comboBox_CDMACO.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHF, comboBox_VHF.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFPORT, comboBox_VHFPORT.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTERM, numericUpDown_Term.Text);
             // Keeps the digit after the two-character prefix of the selected area item, so the
             // fifth item stores "5". This works only for single-digit area numbers and needs an
             // item to be selected, because an empty Text makes Substring throw.
-            RegistryClass.GSaveRegistry(15, comboBox_AREA.Text.Substring(2, 1));
-            RegistryClass.GSaveRegistry(0x10, textBox_AREANAME.Text);
-            RegistryClass.GSaveRegistry(20, Info_NuJeonLevel.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.AREA, comboBox_AREA.Text.Substring(2, 1));
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.AREANAME, textBox_AREANAME.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.LEAKAGE, Info_NuJeonLevel.Text);
             char[] separator = new char[] { '.' };
             string[] strArray = textBox_SQLSEREVR.Text.Split(separator);
             // Four or more dot-separated parts are saved as an IP address; a shorter value, such as
             // a host name or an empty box, is saved as typed.
             str = (strArray.Length < 4) ? textBox_SQLSEREVR.Text.Trim() : $"{COMMONMODULE.Convert_ToByte(strArray[0])}.{COMMONMODULE.Convert_ToByte(strArray[1])}.{COMMONMODULE.Convert_ToByte(strArray[2])}.{COMMONMODULE.Convert_ToByte(strArray[3])}";
-            RegistryClass.GSaveRegistry(10, str);
-            RegistryClass.GSaveRegistry(9, textBox_SQLDB.Text);
-            RegistryClass.GSaveRegistry(11, textBox_SQLUser.Text);
-            RegistryClass.GSaveRegistry(12, textBox_SQLPwd.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.SQLSERVER, str);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.SQLDB, textBox_SQLDB.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.SQLUSER, textBox_SQLUser.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.SQLPWD, textBox_SQLPwd.Text);
             // A checked box keeps a stored "L" (SQL Server on this machine); only "F" switches to Access.
-            RegistryClass.GSaveRegistry(13, checkBox_MSSQL.Checked ? (RegistryClass.GGetRegistryKey(13) == "L" ? "L" : "T") : "F");
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.SQLCHK, checkBox_MSSQL.Checked ? (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLCHK) == "L" ? "L" : "T") : "F");
             // Stored as "A,B", for example "30,15". Network_Load restores the two boxes only when
             // splitting on ',' gives exactly two parts.
-            RegistryClass.GSaveRegistry(0x13, textBox_OBJ_A.Text + "," + textBox_OBJ_B.Text);
-            RegistryClass.GSaveRegistry(0x15, textBox_RXLEVEL.Text);
-            RegistryClass.GSaveRegistry(0x2c, numericUpDown_VHFTX_TA.Value.ToString());
-            RegistryClass.GSaveRegistry(0x2b, numericUpDown_VHFTX_TB.Value.ToString());
-            RegistryClass.GSaveRegistry(0x23, numericUpDown_VHFTX_R.Value.ToString());
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.OBJECTSIZE, textBox_OBJ_A.Text + "," + textBox_OBJ_B.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.RXLEVEL, textBox_RXLEVEL.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXTotalCntA, numericUpDown_VHFTX_TA.Value.ToString());
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXTotalCntB, numericUpDown_VHFTX_TB.Value.ToString());
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXRetryCnt, numericUpDown_VHFTX_R.Value.ToString());
             // Stored as "from~to" in the pickers' HH시mm분 custom format.
-            RegistryClass.GSaveRegistry(0x2a, dateTimePicker_VHFTime_F.Value.ToString(dateTimePicker_VHFTime_F.CustomFormat) + "~" + dateTimePicker_VHFTime_T.Value.ToString(dateTimePicker_VHFTime_T.CustomFormat));
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXTime, dateTimePicker_VHFTime_F.Value.ToString(dateTimePicker_VHFTime_F.CustomFormat) + "~" + dateTimePicker_VHFTime_T.Value.ToString(dateTimePicker_VHFTime_T.CustomFormat));
             // Bit mask of the periodic content: TXA adds 1 and TXB adds 2, so both checked give 3.
             // The same encoding goes to column 0x11 in RegistedUpdateDB and is decoded in
             // Network_Load.
@@ -153,7 +153,7 @@ namespace SystemEnvInfo
             {
                 num += 2;
             }
-            RegistryClass.GSaveRegistry(0x29, num.ToString());
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFTXData, num.ToString());
             num = 0;
             // Same mask for the light type, with A adding 1 and B adding 2. Column 0x10 carries
             // the same encoding.
@@ -165,8 +165,8 @@ namespace SystemEnvInfo
             {
                 num += 2;
             }
-            RegistryClass.GSaveRegistry(40, num.ToString());
-            RegistryClass.GSaveRegistry(0x22, numericUpDown_SystemID.Value.ToString());
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFType, num.ToString());
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.VHFSysID, numericUpDown_SystemID.Value.ToString());
             // VHF.set is rewritten only when the interval differs from the value read at load.
             // NumericUpDown_Term is not updated afterwards, so RegistedUpdateDB below makes the
             // same comparison and writes the same value again.
@@ -174,10 +174,10 @@ namespace SystemEnvInfo
             {
                 File.WriteAllText(COMMONMODULE.GetInstallDirectory() + COMMONMODULE.VHF_PATH + @"\VHF.set", string.Format("{0}", numericUpDown_Term.Value));
             }
-            RegistryClass.GSaveRegistry(0x2e, checkBox_Print.Checked ? "1" : "0");
-            RegistryClass.GSaveRegistry(0x2f, dateTimePicker_D_P.Value.ToString(dateTimePicker_D_P.CustomFormat));
-            RegistryClass.GSaveRegistry(0x30, comboBox_Week.Text);
-            RegistryClass.GSaveRegistry(0x31, dateTimePicker_W_P.Value.ToString(dateTimePicker_W_P.CustomFormat));
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.PRINT_F, checkBox_Print.Checked ? "1" : "0");
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.PRINT_D, dateTimePicker_D_P.Value.ToString(dateTimePicker_D_P.CustomFormat));
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.PRINT_W, comboBox_Week.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.PRINT_WT, dateTimePicker_W_P.Value.ToString(dateTimePicker_W_P.CustomFormat));
             RegistedUpdateDB("SELRIBEX");
             // OK is returned once the registry and table writes above have run.
             base.DialogResult = DialogResult.OK;
@@ -192,11 +192,11 @@ namespace SystemEnvInfo
                 processesByName[0].CloseMainWindow();
             }
             string str = $"{textBox_A.Text}.{textBox_B.Text}.{textBox_C.Text}.{textBox_D.Text}";
-            RegistryClass.GSaveRegistry(7, str);
-            RegistryClass.GSaveRegistry(8, textBox_Port.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.IPADDR, str);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.PORT, textBox_Port.Text);
             // Same working-directory change as for the CDMA helper, and the same silent skip when
             // the executable is missing.
-            Directory.SetCurrentDirectory(RegistryClass.GGetRegistryKey(1));
+            Directory.SetCurrentDirectory(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.InstallDir));
             string fileName = "i_LightTCPServer.exe";
             Process process = new Process {
                 StartInfo = { FileName = fileName, Arguments = "SELRIBEX " }
@@ -1844,9 +1844,9 @@ namespace SystemEnvInfo
             }
             // When key 0x1d is "N", the server address comes from registry key 10. That is the
             // same key that holds the database server address on the DB tab.
-            if (RegistryClass.GGetRegistryKey(0x1d).Equals("N"))
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SERVER).Equals("N"))
             {
-                addMsg = RegistryClass.GGetRegistryKey(10);
+                addMsg = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLSERVER);
             }
             char[] PerSplit = new char[] { '.' };
             string[] strArray = addMsg.Trim().Split(PerSplit);
@@ -1882,12 +1882,12 @@ namespace SystemEnvInfo
             comboBox_AREA.SelectedIndex = (comboBox_AREA.SelectedIndex < 0) ? 0 : comboBox_AREA.SelectedIndex;
             textBox_AREANAME.Text = item.SubItems[7].Text;
             Info_NuJeonLevel.Text = string.IsNullOrEmpty(item.SubItems[8].Text) ? "30" : item.SubItems[8].Text;
-            textBox_SQLSEREVR.Text = RegistryClass.GGetRegistryKey(10);
-            textBox_SQLDB.Text = RegistryClass.GGetRegistryKey(9);
-            textBox_SQLUser.Text = RegistryClass.GGetRegistryKey(11);
-            textBox_SQLPwd.Text = RegistryClass.GGetRegistryKey(12);
-            checkBox_MSSQL.Checked = RegistryClass.GGetRegistryKey(13) == "T" || RegistryClass.GGetRegistryKey(13) == "L";
-            string str2 = RegistryClass.GGetRegistryKey(0x13);
+            textBox_SQLSEREVR.Text = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLSERVER);
+            textBox_SQLDB.Text = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLDB);
+            textBox_SQLUser.Text = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLUSER);
+            textBox_SQLPwd.Text = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLPWD);
+            checkBox_MSSQL.Checked = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLCHK) == "T" || RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLCHK) == "L";
+            string str2 = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.OBJECTSIZE);
             char[] separator = new char[] { ',' };
             if (!string.IsNullOrEmpty(str2))
             {
@@ -1948,10 +1948,10 @@ namespace SystemEnvInfo
             str2 = string.IsNullOrEmpty(str2) ? "1" : str2;
             numericUpDown_SystemID.Value = COMMONMODULE.Convert_ToDecimal(str2);
             // Print settings come only from the registry; the settings row is not read for them.
-            checkBox_Print.Checked = RegistryClass.GGetRegistryKey(0x2e) == "1";
-            dateTimePicker_D_P.Value = COMMONMODULE.Convert_ToDateTime(RegistryClass.GGetRegistryKey(0x2f));
-            comboBox_Week.Text = RegistryClass.GGetRegistryKey(0x30);
-            dateTimePicker_W_P.Value = COMMONMODULE.Convert_ToDateTime(RegistryClass.GGetRegistryKey(0x31));
+            checkBox_Print.Checked = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.PRINT_F) == "1";
+            dateTimePicker_D_P.Value = COMMONMODULE.Convert_ToDateTime(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.PRINT_D));
+            comboBox_Week.Text = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.PRINT_W);
+            dateTimePicker_W_P.Value = COMMONMODULE.Convert_ToDateTime(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.PRINT_WT));
         }
 
         /// <summary>

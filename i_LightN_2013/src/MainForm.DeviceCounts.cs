@@ -635,7 +635,7 @@ namespace i_LightN_2013
             get
             {
                 DailyLampSub air = new DailyLampSub();
-                string STDATA = air.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey(15)));
+                string STDATA = air.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA)));
                 // This turns "18:40,06:10" into "점등 18:40~소등 06:10".
                 STDATA = "점등 " + STDATA.Replace(",", "~소등 ");
                 return STDATA;
@@ -645,7 +645,7 @@ namespace i_LightN_2013
         private void TodaySunTm()
         {
             DailyLampSub air = new DailyLampSub();
-            string STDATA = air.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey(15)));
+            string STDATA = air.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA)));
 
             // GetDailyLampTimer's result is read as "HH:mm,HH:mm". Without a comma, times[1]
             // throws IndexOutOfRangeException.

@@ -27,9 +27,9 @@ namespace i_LightN_2013
         {
             // The status bar only changes while registry key 29 reads "N". Otherwise the progress
             // bar and label keep whatever they last showed.
-            if (RegistryClass.GGetRegistryKey(29).Equals("N"))
+            if (RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SERVER).Equals("N"))
             {
-                if (RegistryClass.Real_GGetRegistryKey(54).Equals("N"))
+                if (RegistryClass.Real_GGetRegistryKey((int)RegistryClass.Ilancemode.MAA).Equals("N"))
                 {
                     toolStripProgressBar_Map.Visible = true;
                     // Steps the bar by 33 modulo 100, so the value runs 0, 33, 66, 99, 32, 65 and

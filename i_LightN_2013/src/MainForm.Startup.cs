@@ -78,7 +78,7 @@ namespace i_LightN_2013
         public MainForm()
         {
             MyRegistryClass = new selretec.RegistryClass();
-            string installDir = selretec.RegistryClass.GGetRegistryKey(1);
+            string installDir = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.InstallDir);
             // With no install directory in the registry, the defaults are written first. A new
             // RegistryClass is built only after reg_reset has finished.
             if (installDir == "" || installDir == null)
@@ -143,8 +143,8 @@ namespace i_LightN_2013
                 // The CreateDirectory calls above must therefore run first, and
                 // InitializeComponent must run before this line because the watchers are designer
                 // fields.
-                fileSystemWatcher_MAP.Path = selretec.RegistryClass.Real_GGetRegistryKey(1) + COMMONMODULE.MAA_PATH;
-                fileSystemWatcher_REF.Path = selretec.RegistryClass.Real_GGetRegistryKey(1) + REF_PATH;
+                fileSystemWatcher_MAP.Path = selretec.RegistryClass.Real_GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.InstallDir) + COMMONMODULE.MAA_PATH;
+                fileSystemWatcher_REF.Path = selretec.RegistryClass.Real_GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.InstallDir) + REF_PATH;
                 panel_area.Width = 288;
                 gp = panel_area.CreateGraphics();
                 // The workers started below hand their counts to this window's thread (dispatcherUI), which needs its handle.
@@ -159,8 +159,8 @@ namespace i_LightN_2013
                 {
                     // Image.FromFile throws when a logo file is missing. The empty catch lets the
                     // form open without logos.
-                    pictureBox1.BackgroundImage = Image.FromFile(selretec.RegistryClass.GGetRegistryKey(1) + @"\LOGO\LOGO.jpg", true);
-                    pictureBox3.BackgroundImage = Image.FromFile(selretec.RegistryClass.GGetRegistryKey(1) + @"\LOGO\ITLLOGO.jpg", true);
+                    pictureBox1.BackgroundImage = Image.FromFile(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.InstallDir) + @"\LOGO\LOGO.jpg", true);
+                    pictureBox3.BackgroundImage = Image.FromFile(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.InstallDir) + @"\LOGO\ITLLOGO.jpg", true);
                 }
                 catch
                 {
@@ -176,9 +176,9 @@ namespace i_LightN_2013
                 TodaySunTm();
                 label_onoff.Text = TodaySunTime;
                 LIST_tabControl.DrawItem += new DrawItemEventHandler(tabControl1_DrawItem);
-                mapIP = selretec.RegistryClass.GGetRegistryKey(59);
-                mapPORT = selretec.RegistryClass.GGetRegistryKey(60);
-                DBName = selretec.RegistryClass.GGetRegistryKey(9);
+                mapIP = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.MAPIP);
+                mapPORT = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.MAPPORT);
+                DBName = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.SQLDB);
                 // The field defaults for host, port and database name are always overwritten by
                 // the registry reads above, even with empty values.
                 webBrowser1.Navigate("http://" + mapIP + ":" + mapPORT + "/civilmap/nowstatusmap/map_content.jsp?DBName=" + DBName);
@@ -430,7 +430,7 @@ namespace i_LightN_2013
         bool[] DW_Print = new bool[2];
         private void GetPrinting()
         {
-            string DW_Tmp_Value_st = selretec.RegistryClass.GGetRegistryKey(57);
+            string DW_Tmp_Value_st = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.PRING);
 
             // The value of key 57 needs at least five characters. Characters 0-1 are compared with
             // today's day as two digits, and characters 2-4 with the day plus the weekday digit.
@@ -463,7 +463,7 @@ namespace i_LightN_2013
 
             Env_Check = true;
 
-            if (String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey(15)))
+            if (String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA)))
             {
                 System.Windows.Forms.MessageBox.Show("적용위도 값을 설정하십시요");
                 Env_Check = false;
@@ -475,7 +475,7 @@ namespace i_LightN_2013
                 GroupInfo.DailyLampSub gp_Class = new GroupInfo.DailyLampSub();
                 gp_Class.SaveDailyOffsetTimer();
             }
-            if (String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey(16)))
+            if (String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREANAME)))
             {
                 System.Windows.Forms.MessageBox.Show("지역명 값을 설정하십시요");
                 Env_Check = false;
@@ -483,19 +483,19 @@ namespace i_LightN_2013
 
             // The CDMA checks apply only when key 29 is exactly "Y". Key 4 must then be at least
             // ten characters long.
-            if(selretec.RegistryClass.GGetRegistryKey(29).Equals("Y"))
+            if(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.SERVER).Equals("Y"))
             {
-                if(String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey(4)) || selretec.RegistryClass.GGetRegistryKey(4).Length < 10)
+                if(String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.CDMA)) || selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.CDMA).Length < 10)
                 {
                     System.Windows.Forms.MessageBox.Show("CDMA 값을 설정하십시요");
                     Env_Check = false;
                 }
-                if(String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey(5)))
+                if(String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.CDMAPORT)))
                 {
                     System.Windows.Forms.MessageBox.Show("CDMA 설치포트 값을 설정하십시요");
                     Env_Check = false;
                 }
-                if(String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey(6)))
+                if(String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.CDMACO)))
                 {
                     System.Windows.Forms.MessageBox.Show("통신사 값을 설정하십시요");
                     Env_Check = false;
@@ -503,10 +503,10 @@ namespace i_LightN_2013
             }
 
             // These keys clear the flag without showing a message.
-            if (String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey(7))) Env_Check = false;
-            if (String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey(8))) Env_Check = false;
-            if (String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey(31))) Env_Check = false;   //IP 체크
-            if (String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey(19))) Env_Check = false;
+            if (String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.IPADDR))) Env_Check = false;
+            if (String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.PORT))) Env_Check = false;
+            if (String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.RUNMODE))) Env_Check = false;   //IP 체크
+            if (String.IsNullOrEmpty(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.OBJECTSIZE))) Env_Check = false;
             if (!Env_Check)
             {
                 // The dialog's result does not change Env_Check. The return value reflects the
@@ -518,7 +518,7 @@ namespace i_LightN_2013
             }
 
             char[] OffsetDelimiter = { ',' };
-            string[] OffsetTime = selretec.RegistryClass.GGetRegistryKey(19).Trim().Split(OffsetDelimiter);
+            string[] OffsetTime = selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.OBJECTSIZE).Trim().Split(OffsetDelimiter);
             if (OffsetTime[0] != null && OffsetTime.GetLength(0) == 2)
             {
             }
@@ -586,14 +586,14 @@ namespace i_LightN_2013
             GroupInfo.DailyLampSub gp_Class = new GroupInfo.DailyLampSub();
             // The saved lamp times come from the value of key 15 passed as Int16. An empty
             // TimeInfo skips the calculation, and the method returns 0.
-            TimeInfo = gp_Class.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey(15)));
+            TimeInfo = gp_Class.GetDailyLampTimer(COMMONMODULE.Convert_ToInt16(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.AREA)));
 
             if (!String.IsNullOrEmpty(TimeInfo))
             {
                 saved_time = GetConvertInt(TimeInfo);
                 cal_time = GetConvertInt(dateval);
                 char[] OffsetDelimiter = { ',' };
-                string[] tmpVal = COMMONMODULE.SplitString(selretec.RegistryClass.GGetRegistryKey(18), 2, OffsetDelimiter);
+                string[] tmpVal = COMMONMODULE.SplitString(selretec.RegistryClass.GGetRegistryKey((int)selretec.RegistryClass.Ilancemode.OFFSET), 2, OffsetDelimiter);
                 int tmpTime1 = COMMONMODULE.Convert_ToInt16(tmpVal[0]);
                 int tmpTime2 = COMMONMODULE.Convert_ToInt16(tmpVal[1]);
                 // The result is in minutes: reference minus saved, negated on return. For example,

@@ -14,13 +14,13 @@ namespace i_LightN_2013
         public PreStart()
         {
             InitializeComponent();
-            textBox_SQLSERVER.Text = RegistryClass.GGetRegistryKey(10);
-            textBox_SQLDBPORT.Text = RegistryClass.GGetRegistryKey(58);
-            textBox_SQLDB.Text = RegistryClass.GGetRegistryKey(9);
-            textBox_SQLUSER.Text = RegistryClass.GGetRegistryKey(11);
-            textBox_SQLPWD.Text = RegistryClass.GGetRegistryKey(12);
-            textBox_MAPIP.Text = RegistryClass.GGetRegistryKey(59);
-            textBox_MAPPORT.Text = RegistryClass.GGetRegistryKey(60);
+            textBox_SQLSERVER.Text = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLSERVER);
+            textBox_SQLDBPORT.Text = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLDBPORT);
+            textBox_SQLDB.Text = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLDB);
+            textBox_SQLUSER.Text = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLUSER);
+            textBox_SQLPWD.Text = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLPWD);
+            textBox_MAPIP.Text = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.MAPIP);
+            textBox_MAPPORT.Text = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.MAPPORT);
         }
 
         /// <summary>
@@ -30,24 +30,24 @@ namespace i_LightN_2013
         /// </summary>
         public bool Check_EnvVar()
         {
-            string sqlChk = RegistryClass.GGetRegistryKey(13);
+            string sqlChk = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLCHK);
             if (sqlChk != "T" && sqlChk != "L")
             {
-                return !String.IsNullOrEmpty(RegistryClass.GGetRegistryKey(1));
+                return !String.IsNullOrEmpty(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.InstallDir));
             }
-            return !String.IsNullOrEmpty(RegistryClass.GGetRegistryKey(9)) && !String.IsNullOrEmpty(RegistryClass.GGetRegistryKey(11))
-                && (sqlChk == "L" || !String.IsNullOrEmpty(RegistryClass.GGetRegistryKey(10)));
+            return !String.IsNullOrEmpty(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLDB)) && !String.IsNullOrEmpty(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLUSER))
+                && (sqlChk == "L" || !String.IsNullOrEmpty(RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.SQLSERVER)));
         }
 
         private void button_OK_Click(object sender, EventArgs e)
         {
-            RegistryClass.GSaveRegistry(10, textBox_SQLSERVER.Text.Trim());
-            RegistryClass.GSaveRegistry(58, textBox_SQLDBPORT.Text.Trim());
-            RegistryClass.GSaveRegistry(9, textBox_SQLDB.Text.Trim());
-            RegistryClass.GSaveRegistry(11, textBox_SQLUSER.Text.Trim());
-            RegistryClass.GSaveRegistry(12, textBox_SQLPWD.Text);
-            RegistryClass.GSaveRegistry(59, textBox_MAPIP.Text.Trim());
-            RegistryClass.GSaveRegistry(60, textBox_MAPPORT.Text.Trim());
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.SQLSERVER, textBox_SQLSERVER.Text.Trim());
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.SQLDBPORT, textBox_SQLDBPORT.Text.Trim());
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.SQLDB, textBox_SQLDB.Text.Trim());
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.SQLUSER, textBox_SQLUSER.Text.Trim());
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.SQLPWD, textBox_SQLPWD.Text);
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.MAPIP, textBox_MAPIP.Text.Trim());
+            RegistryClass.GSaveRegistry((int)RegistryClass.Ilancemode.MAPPORT, textBox_MAPPORT.Text.Trim());
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -20,7 +20,7 @@ namespace i_LightN_2013
         public static void Processor_Start(bool bStart)
         {
             if (!bStart) return;
-            string dir = RegistryClass.GGetRegistryKey(1) ?? "";
+            string dir = RegistryClass.GGetRegistryKey((int)RegistryClass.Ilancemode.InstallDir) ?? "";
             foreach (string name in Servers)
             {
                 string exe = Path.Combine(dir, name + ".exe");
