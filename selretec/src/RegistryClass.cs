@@ -116,11 +116,11 @@ namespace selretec
       }
     }
     /// <summary>
-    /// Returns the cached value; no bounds check, so ketwd must be between 0 and (int)END.
+    /// Returns the cached value; no bounds check, so keyword must be between 0 and (int)END.
     /// </summary>
-    public static string GGetRegistryKey(int ketwd)
+    public static string GGetRegistryKey(int keyword)
     {
-      return REG_BUFF[ketwd];
+      return REG_BUFF[keyword];
     }
     public static void GSaveRegistry(int keyword, string keyval)
     {
@@ -145,7 +145,7 @@ namespace selretec
     /// <summary>
     /// Reads straight from the registry instead of the cache, then reloads the cache.
     /// </summary>
-    public static string Real_GGetRegistryKey(int ketwd)
+    public static string Real_GGetRegistryKey(int keyword)
     {
       Ilancemode keywd = Ilancemode.SELRETEC;
       string strReturn;
@@ -158,10 +158,10 @@ namespace selretec
         ireg = Registry.LocalMachine.CreateSubKey("Software").CreateSubKey("Wow6432Node\\I_LANCE\\I_LIGHT_2013N");
       }
 
-      if (ketwd == (int)Ilancemode.InstallDir)
+      if (keyword == (int)Ilancemode.InstallDir)
         strReturn = Convert.ToString(ireg.GetValue("Install Directory", ""));
       else
-        strReturn = Convert.ToString(ireg.GetValue(((Ilancemode)(keywd + ketwd)).ToString(), ""));
+        strReturn = Convert.ToString(ireg.GetValue(((Ilancemode)(keywd + keyword)).ToString(), ""));
 
       ireg.Close();
 
