@@ -911,12 +911,6 @@ namespace LightControl
 
             textBox_JM_Name.Text = lviewitem.SubItems[3].Text;
             textBox_PT.Text = lviewitem.SubItems[5].Text;
-            if (!String.IsNullOrEmpty(lviewitem.SubItems[6].Text))
-            {
-                DateTime temp_dt = COMMONMODULE.Convert_ToDateTime(lviewitem.SubItems[6].Text);
-                dateTimePicker_InstallDate.Text = string.Format("{0}년{1}월{2}일", temp_dt.Year, temp_dt.Month, temp_dt.Day);
-                dateTimePicker_InstallDate.Text += string.Format("{0}시{1}분", temp_dt.Hour, temp_dt.Minute);
-            }
             dateTimePicker_InstallDate.Value = COMMONMODULE.Convert_ToDateTime(lviewitem.SubItems[6].Text);
             textBox_NewAddr.Text = lviewitem.SubItems[7].Text;
             textBox_Longitude.Text = lviewitem.SubItems[8].Text;

@@ -662,14 +662,6 @@ namespace LightControl
             textBox_SpoleID.Text = item.SubItems[1].Text;
             textBox_JM_Name.Text = item.SubItems[3].Text;
             textBox_PT.Text = item.SubItems[5].Text;
-            // The formatted Text is overwritten by the Value assignment below, which also runs for
-            // an empty install date.
-            if (!string.IsNullOrEmpty(item.SubItems[6].Text))
-            {
-                DateTime getDateTime = COMMONMODULE.Convert_ToDateTime(item.SubItems[6].Text);
-                dateTimePicker_InstallDate.Text = string.Format("{0}년{1}월{2}일", getDateTime.Year, getDateTime.Month, getDateTime.Day);
-                dateTimePicker_InstallDate.Text += string.Format("{0}시{1}분", getDateTime.Hour, getDateTime.Minute);
-            }
             dateTimePicker_InstallDate.Value = COMMONMODULE.Convert_ToDateTime(item.SubItems[6].Text);
             textBox_NewAddr.Text = item.SubItems[7].Text;
             textBox_Longitude.Text = item.SubItems[8].Text;
