@@ -10,8 +10,9 @@ using Xunit;
 
 namespace iLight.Tests
 {
-    // 009 detail windows: the cabinet (ControlBox) and the relay (BSL_ControlBox) saved through their own Save
-    // buttons and shown again by their edit mode, and a save refused for an empty required field.
+    // 009 detail windows: the cabinet (ControlBox), the relay (BSL_ControlBox) and the security lights (BSL_Pole,
+    // Spole_Lora_SKT) saved through their own Save buttons and shown again by their edit mode, and a save refused
+    // for an empty required field.
     public class ControlBoxTests : IDisposable
     {
         readonly string lineMode = Path.Combine(Application.StartupPath, "CB_LineMode.txt");
@@ -155,6 +156,60 @@ namespace iLight.Tests
             Get<TextBox>(again, "textBox_Longitude").Text = "";
             ClickClosingDialogs(again, "button_Save");
             Assert.Equal(new object[] { "35.1", "R_3" }, SqlStandIn.Query("SELECT LOCATION_X, GroupID FROM RegisterLight WHERE RegID = 'B_31'").Single());
+            again.Close();
+        }
+
+        [Fact]
+        public void BSL_Pole_registers_a_light_and_shows_it_again()
+        {
+            SqlStandIn.Execute("DELETE FROM SPOLE_TABLE WHERE SPOLE_ID = 303");
+            SqlStandIn.Execute("DELETE FROM RegisterLight WHERE RegID = 'S_303'");
+
+            var form = new BSL_Pole(0, "303");
+            form.Show();
+            Get<TextBox>(form, "textBox_RelayID").Text = "31";
+            Get<TextBox>(form, "textBox_Latitude").Text = "35.1";
+            Get<TextBox>(form, "textBox_Longitude").Text = "129.04";
+            Get<DateTimePicker>(form, "dateTimePicker_InstallDate").Value = new DateTime(2026, 3, 5);
+            ClickClosingDialogs(form, "button_Save");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal(new object[] { "2026년03월05일" }, SqlStandIn.Query("SELECT InstallDate FROM SPOLE_TABLE WHERE SPOLE_ID = 303").Single());
+
+            // Opened again as SPoleMain's 수정 does: the stored install date goes back into its picker.
+            var again = new BSL_Pole(1, "303");
+            again.Show();
+            Assert.Equal("31", Get<TextBox>(again, "textBox_RelayID").Text);
+            Assert.Equal("35.1", Get<TextBox>(again, "textBox_Latitude").Text);
+            Assert.Equal("129.04", Get<TextBox>(again, "textBox_Longitude").Text);
+            Assert.Equal(new DateTime(2026, 3, 5), Get<DateTimePicker>(again, "dateTimePicker_InstallDate").Value.Date);
+            again.Close();
+        }
+
+        [Fact]
+        public void Spole_Lora_SKT_registers_a_light_and_shows_it_again()
+        {
+            SqlStandIn.Execute("DELETE FROM IOT_SPOLE_TABLE WHERE SPOLE_ID = 502");
+            SqlStandIn.Execute("DELETE FROM Group_Info WHERE GroupCode = 'I_7'");
+            SqlStandIn.Execute("INSERT INTO Group_Info (GroupCode, GroupName) VALUES ('I_7', 'LoRa 7')");
+
+            var form = new Spole_Lora_SKT(0, "502");
+            form.Show();
+            Get<TextBox>(form, "textBox_Lora_DeviceEui").Text = "00A1B2C3D4E5F607";
+            Get<TextBox>(form, "textBox_OpeningGroup").Text = "개통1";
+            Get<TextBox>(form, "textBox_OpeningGroupNum").Text = "1";
+            Get<TextBox>(form, "textBox_ControlGroup").Text = "1";
+            Get<ComboBox>(form, "comboBox_lora_group").Text = "7";
+            Get<DateTimePicker>(form, "dateTimePicker_InstallDate").Value = new DateTime(2026, 12, 15);
+            ClickClosingDialogs(form, "button_Save");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+
+            // Opened again as Spole_Lora_SKT_Main's 수정 does.
+            var again = new Spole_Lora_SKT(1, "502");
+            again.Show();
+            Assert.Equal("00A1B2C3D4E5F607", Get<TextBox>(again, "textBox_Lora_DeviceEui").Text);
+            Assert.Equal("개통1", Get<TextBox>(again, "textBox_OpeningGroup").Text);
+            Assert.Equal("7", Get<ComboBox>(again, "comboBox_lora_group").Text);
+            Assert.Equal(new DateTime(2026, 12, 15), Get<DateTimePicker>(again, "dateTimePicker_InstallDate").Value.Date);
             again.Close();
         }
     }
