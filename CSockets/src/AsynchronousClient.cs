@@ -138,10 +138,12 @@ namespace CSockets {
 
         	// Create a TCP/IP socket.
         	TWClient = new Socket(AddressFamily.InterNetwork,SocketType.Stream, ProtocolType.Tcp);
+            connectDone.Reset();
             IAsyncResult asyncResult = TWClient.BeginConnect(remoteEP, new AsyncCallback(ConnectCallback), TWClient);
 
-			// Waits up to 20 seconds for ConnectCallback to signal.
-			if (connectDone.WaitOne(20000, false))
+			// Waits up to 20 seconds for ConnectCallback to signal; a refused or failed connect
+			// signals too but leaves the socket unconnected.
+			if (connectDone.WaitOne(20000, false) && TWClient.Connected)
             {
                 if (OnDisplayText != null) OnDisplayText(string.Format("서버[{0}]에 연결됨", TWClient.RemoteEndPoint.ToString()));
                 if (OnSocketConnect != null)
@@ -221,6 +223,10 @@ namespace CSockets {
 		{ 
 	    		StateObject state = new StateObject(); 
 			state.workSocket = client;
+			// Each request waits for its own reply: a reply of zero or one character, or
+			// none, leaves it empty rather than the previous one.
+			ResponsePacket = string.Empty;
+			receiveDone.Reset();
 
 	    		client.BeginReceive(state.buffer, 0, StateObject.BufferSize, 0, 
 				new AsyncCallback(ReceiveCallback), state); 
@@ -276,15 +282,15 @@ namespace CSockets {
             	// 500, and only the short read ends it.
             	if (bytesRead == StateObject.BufferSize) 
             	{ 
-                		state.sb.Append(Encoding.UTF8.GetString(state.buffer,0, bytesRead)); 
+                		state.sb.Append(state.Decode(bytesRead)); 
                		client.BeginReceive(state.buffer,0, StateObject.BufferSize,0, 
 					new AsyncCallback(ReceiveCallback), state); 
             	} 
             	else 
             	{ 
-					state.sb.Append(Encoding.UTF8.GetString(state.buffer,0, bytesRead)); 
-					// A reply of zero or one character leaves ResponsePacket at its previous
-					// value.
+					state.sb.Append(state.Decode(bytesRead)); 
+					// A reply of zero or one character leaves ResponsePacket empty (Receive
+					// cleared it).
 					if (state.sb.Length > 1) 
 					{ 
                     		ResponsePacket = state.sb.ToString(); 
@@ -314,6 +320,7 @@ namespace CSockets {
         	try 
         	{
             		byte[] byteData = Encoding.UTF8.GetBytes(data); 
+            		sendDone.Reset();
             		client.BeginSend(byteData, 0,byteData.Length, 0,new AsyncCallback(SendCallback), client); 
 
             		if (result = sendDone.WaitOne(TimeOutVal, false)) 
@@ -362,6 +369,15 @@ namespace CSockets {
         public  byte[] buffer = new byte[BufferSize]; 
         // Received data string. 
         public  StringBuilder sb = new StringBuilder();
+        // Decodes the reads in turn, so a character split between two reads stays whole.
+        private Decoder decoder = Encoding.UTF8.GetDecoder();
+
+        public string Decode(int count)
+        {
+            char[] chars = new char[decoder.GetCharCount(buffer, 0, count)];
+            decoder.GetChars(buffer, 0, count, chars, 0);
+            return new string(chars);
+        }
 
 		public static string DBServerName = string.Empty;
 
