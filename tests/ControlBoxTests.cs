@@ -212,5 +212,30 @@ namespace iLight.Tests
             Assert.Equal(new DateTime(2026, 12, 15), Get<DateTimePicker>(again, "dateTimePicker_InstallDate").Value.Date);
             again.Close();
         }
+
+        [Fact]
+        public void Spole_Lora_SKT_saves_its_manufacturing_info_and_shows_a_failed_save()
+        {
+            SqlStandIn.Execute("DELETE FROM iot_spole_make_info WHERE Spole_id = 503");
+            var form = new Spole_Lora_SKT(0, "503");
+            form.Show();
+            Get<TabControl>(form, "tabControl1").SelectedTab = Get<TabPage>(form, "tabPage_Make");
+            Get<TextBox>(form, "textBox_LotNumber").Text = "LOT-7";
+            Get<DateTimePicker>(form, "dateTimePicker_RroductDate").Value = new DateTime(2026, 3, 5);
+            Assert.Contains("정상 등록되었습니다.", string.Join("\n", ClickClosingDialogs(form, "button_M_Update")));
+            Assert.Equal(new object[] { Get<DateTimePicker>(form, "dateTimePicker_RroductDate").Text, "LOT-7" },
+                SqlStandIn.Query("SELECT ProductDate, Lot_Number FROM iot_spole_make_info WHERE Spole_id = 503").Single());
+
+            // The database refuses the save: the window says so rather than that it saved.
+            SqlStandIn.Execute("ALTER TABLE iot_spole_make_info RENAME TO make_info_away");
+            try
+            {
+                string shown = string.Join("\n", ClickClosingDialogs(form, "button_M_Update"));
+                Assert.Contains("iot_spole_make_info", shown);
+                Assert.DoesNotContain("정상", shown);
+            }
+            finally { SqlStandIn.Execute("ALTER TABLE make_info_away RENAME TO iot_spole_make_info"); }
+            form.Close();
+        }
     }
 }

@@ -636,7 +636,7 @@ namespace LightControl
             try
             {
                 // True means no record exists yet, so a first save inserts and later saves update.
-                // Any exception is swallowed and no message is shown.
+                // A database error is shown in place of the success message.
                 if (Select_Make_info())
                 {
                     Insert_Make_info();
@@ -648,7 +648,10 @@ namespace LightControl
                     MessageBox.Show("정상 수정되었습니다.");
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
 
@@ -695,8 +698,8 @@ namespace LightControl
             temp.Append("[Specification], ");
             temp.Append("[Breaker_Company], ");
             temp.Append("[Breaker_Capacity], ");
-            temp.Append("[Lot_Number], ");
             temp.Append("[ProductDate], ");
+            temp.Append("[Lot_Number], ");
             temp.Append("[FW_Version], ");
             temp.Append("[HW_Version] ");
             string strColumns = temp.ToString();
@@ -777,6 +780,7 @@ namespace LightControl
                 result = this.Class_iLanceDB.iLanceDB_InsertCommand(strTableName, strColumns, strValues);
                 this.Class_iLanceDB.iLanceDB_CloseDatabase();
             }
+            if (!string.IsNullOrEmpty(result)) throw new Exception(result);
         }
 
         /// <summary>
@@ -852,6 +856,7 @@ namespace LightControl
                 result = this.Class_iLanceDB.iLanceDB_UpdateCommand(strTableName, strColumnData, sSqlString);
                 this.Class_iLanceDB.iLanceDB_CloseDatabase();
             }
+            if (!string.IsNullOrEmpty(result)) throw new Exception(result);
         }
 
         //숫자만 입력 제어
