@@ -172,6 +172,31 @@ namespace iLight.Tests
         }
 
         [Fact]
+        public void Lux_window_queues_a_units_settings_after_a_unit_without_a_run_flag_stopped_a_send()
+        {
+            SqlStandIn.Execute("DELETE FROM Lux_Info");
+            SqlStandIn.Execute("DELETE FROM NB_LG_Send_request");
+            SqlStandIn.Execute("INSERT INTO Lux_Info (RegDate, Lux_ID, LuxName, NB_UID, Run_fl, Run_S_Date, Run_E_Date, ON_Ready, OFF_Ready, Cycle, Ready_Cycle, txcount) "
+                + "VALUES ('2024-01-01', 5, 'lux', 'u', 1, '2024-03-05', '2024-11-30', '1', '2', '3', '40', '50')");
+            SqlStandIn.Execute("INSERT INTO Lux_Info (RegDate, Lux_ID, LuxName, NB_UID) VALUES ('2024-01-01', 6, 'new', 'v')");
+            var form = new LUX_NB_LG_Control("0");
+            form.Show();
+            var units = Get<ListView>(form, "listView_LUX");
+
+            foreach (ListViewItem unit in units.Items) unit.Selected = true;
+            Get<Button>(form, "button_Data_Set").PerformClick();
+            Assert.Empty(SqlStandIn.Query("SELECT id FROM NB_LG_Send_request"));
+
+            Select(units, 0);
+            Get<Button>(form, "button_Data_Set").PerformClick();
+            Pump(() => !Get<BackgroundWorker>(form, "backgroundWorker_Send").IsBusy && SqlStandIn.Query("SELECT id FROM NB_LG_Send_request").Count > 0);
+            // Area 3, offsets 0, run, 2024-03-05 to 2024-11-30, waits 1 and 2, cycle 3, 40/10, 50/10, a spare byte.
+            Assert.Equal(new object[] { "5", "조도수집기 설정", "03000001180305180B1E010203040500" },
+                SqlStandIn.Query("SELECT id, cmd, data FROM NB_LG_Send_request").Single());
+            form.Close();
+        }
+
+        [Fact]
         public void Cabinet_window_writes_lamp_command_file_shows_received_events_and_refuses_without_a_cabinet()
         {
             SqlStandIn.Execute("INSERT INTO Group_Info (RegDate, GroupMode, GroupCode, GroupName) VALUES ('2024-01-01', 1, 'C_1', 'g')");

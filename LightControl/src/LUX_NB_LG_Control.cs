@@ -22,6 +22,8 @@ namespace LightControl
 
         CommonClass COMMONMODULE = new CommonClass();
         public iLanceDB Class_iLanceDB;
+        // The send worker's own, so the window's queries don't share a connection with it.
+        private iLanceDB Send_iLanceDB;
         int First_L_ID = 0;
         int AreaID = 0;
         int Debug_Fl = 0;
@@ -64,6 +66,8 @@ namespace LightControl
 
             this.Class_iLanceDB = new iLanceDB();
             this.Class_iLanceDB.iLanceDB_InitDatabase = this.COMMONMODULE.DBInformation();
+            this.Send_iLanceDB = new iLanceDB();
+            this.Send_iLanceDB.iLanceDB_InitDatabase = this.COMMONMODULE.DBInformation();
 
             // Lux_ID must parse as an int. A value of 0 means no row is preselected.
             First_L_ID = int.Parse(Lux_ID);
@@ -743,8 +747,13 @@ namespace LightControl
                     return;
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                // A unit whose settings can't be framed (an empty run flag, a malformed date)
+                // stops the batch before the worker starts, so nothing queued stays counted.
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                textBox_Memo.AppendText(ex.Message + "\r\n");
+            }
         }
         #endregion
 
@@ -935,9 +944,9 @@ namespace LightControl
             temp.Append("S");
             temp.Append("'");
 
-            this.Class_iLanceDB.iLanceDB_OpenDatabase();
-            this.Class_iLanceDB.iLanceDB_InsertCommand(Table_Name, Column_Name, temp.ToString());
-            this.Class_iLanceDB.iLanceDB_CloseDatabase();
+            this.Send_iLanceDB.iLanceDB_OpenDatabase();
+            this.Send_iLanceDB.iLanceDB_InsertCommand(Table_Name, Column_Name, temp.ToString());
+            this.Send_iLanceDB.iLanceDB_CloseDatabase();
         }
 
         #endregion
@@ -1002,8 +1011,11 @@ namespace LightControl
                     }
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                textBox_Memo.AppendText(ex.Message + "\r\n");
+            }
         }
 
         private void Re_Send_Data(string Control_Number, string Control_Type)
@@ -1079,9 +1091,8 @@ namespace LightControl
         #region 최대 log 번호 확인 타이머!
         private void timer_Log_chk_Tick(object sender, EventArgs e)
         {
-            // Skipped while the worker runs, because the worker uses the same Class_iLanceDB
-            // instance. Stopping and restarting the timer keeps a slow query from overlapping the
-            // next tick.
+            // Skipped while the worker runs. Stopping and restarting the timer keeps a slow query
+            // from overlapping the next tick.
             if (!backgroundWorker_Send.IsBusy)
             {
                 timer_Log_chk.Stop();
@@ -1227,8 +1238,11 @@ namespace LightControl
                     }
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                if (backgroundWorker_Send.IsBusy == false) send_count = 0;
+                textBox_Memo.AppendText(ex.Message + "\r\n");
+            }
         }
         #endregion
 
