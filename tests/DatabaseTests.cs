@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using CommonFunction;
 using iLanceDB_Proc;
@@ -97,6 +98,18 @@ namespace iLight.Tests
             db.iLanceDB_CloseDatabase();
             Assert.Equal(2, list.Items.Count);
             Assert.Equal(new[] { "a", "b" }, new[] { list.Items[0].Text, list.Items[1].Text });
+        }
+
+        [Fact]
+        public void The_paged_select_lists_the_rows_of_one_page_in_order()
+        {
+            SqlStandIn.Execute("DELETE FROM CB_Info");
+            SqlStandIn.Execute("INSERT INTO CB_Info (CB_ID, CBName) VALUES (5, 'e'), (1, 'a'), (4, 'd'), (2, 'b'), (3, 'c'), (9, 'x')");
+            db.iLanceDB_OpenDatabase();
+            Assert.Equal("", db.iLanceDB_SelectCommand("CB_Info", 3, 2, "CB_ID, CBName", "CB_ID < 9", "CB_ID asc"));
+            var list = Show();
+            db.iLanceDB_CloseDatabase();
+            Assert.Equal(new[] { "3 c", "4 d" }, list.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text));
         }
     }
 }

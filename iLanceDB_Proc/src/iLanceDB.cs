@@ -529,6 +529,9 @@ namespace iLanceDB_Proc
             string ret = "";
             try
             {
+                // Rows are told apart by the first selected column: the page is the count rows,
+                // in order, after the first startNO - 1.
+                string key = Selection.Split(',')[0].Trim();
                 StringBuilder sb = new StringBuilder();
                 sb.Append("SELECT ");
 
@@ -540,22 +543,27 @@ namespace iLanceDB_Proc
                 if (!string.IsNullOrEmpty(wherecmd))
                 {
                     sb.Append(wherecmd);
-                    sb.Append(" AND NOT IN ( ");
+                    sb.Append(" AND " + key + " NOT IN ( ");
                 }
                 else
                 {
-                    sb.Append(" NOT IN ( ");
+                    sb.Append(key + " NOT IN ( ");
                 }
 
                 sb.Append("SELECT ");
                 sb.AppendFormat("TOP {0} ", startNO - 1);
-                sb.Append(Selection);
+                sb.Append(key);
                 sb.Append(" FROM ");
                 sb.Append(table);
                 if (!string.IsNullOrEmpty(wherecmd))
                 {
                     sb.Append(" WHERE ");
                     sb.Append(wherecmd);
+                }
+                if (!string.IsNullOrEmpty(ordercmd))
+                {
+                    sb.Append(" ORDER BY ");
+                    sb.Append(ordercmd);
                 }
                 sb.Append(" ) ");
 
