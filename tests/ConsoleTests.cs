@@ -162,6 +162,7 @@ namespace iLight.Tests
             Assert.Equal(DialogResult.OK, login.DialogResult);
             Assert.Equal("M", login.iLight_UserRole);
             Assert.Equal("운영", login.LOGIN_NAME);
+            Assert.Equal(new[] { "op" }, Get<ListView>(login, "listView_TempA").Items.Cast<ListViewItem>().Select(i => i.Text));   // no other operator's row
             Assert.Equal(login.LOGIN_TIME, SqlStandIn.Query("SELECT Login_Time FROM Login_Info WHERE Login_ID = 'op'").Single()[0]);
             Assert.Equal("", Get<TextBox>(new LoginForm("v"), "textBox_ID").Text);
         }

@@ -101,10 +101,8 @@ namespace i_LightN_2013
             
                 listView_TempA.Items.Clear();
             
-                Class_iLanceDB.iLanceDB_OpenDatabase();
-                Class_iLanceDB.iLanceDB_SelectCommand(LogUser_TableName, LogUserColumnNAMES, null);
-                Class_iLanceDB.iLanceDB_DisplayList(this.listView_TempA, 0);
-                Class_iLanceDB.iLanceDB_CloseDatabase();
+                // Only the row of the ID typed in is read, not every operator's.
+                CommonFunction.DbQuery.Fill(this.listView_TempA, "SELECT " + LogUserColumnNAMES + " FROM " + LogUser_TableName + " WHERE Login_ID = @p0", textBox_ID.Text.Trim());
 
                 int TempFlag = 0;
 
