@@ -74,6 +74,24 @@ namespace iLight.Tests
         }
 
         [Fact]
+        public void A_quote_in_a_cabinet_frame_is_stored_as_received()
+        {
+            Db();
+            InstallDir();
+            SqlStandIn.Execute("INSERT INTO CB_Info (CB_ID, CBName) VALUES (12, 'cb')");
+            // Input voltage "22'", and a quote in the frame's trailer, which goes to the event as the raw data.
+            string frame = CabinetFrame().Replace("045220", "04522'").Replace("1x\r\n", "1'\r\n");
+
+            var shown = new System.Collections.Generic.List<string>();
+            using (ConsoleTests.Answering(f => { shown.Add(f.Text); f.Close(); }))
+                new TRX_Control().RXDATA_PROC(true, frame, "상태보고");
+
+            Assert.Empty(shown);
+            Assert.Equal("22'", Cell("SELECT InputVolt FROM CB_Info WHERE CB_ID = 12"));
+            Assert.Equal(new object[] { "22'", frame.Substring(127) }, SqlStandIn.Query("SELECT ValRxVolt, rcvData FROM EventList").Single());
+        }
+
+        [Fact]
         public void Relay_status_frame_is_written_to_relay_lamps_events_and_sms_to_the_users()
         {
             Db();

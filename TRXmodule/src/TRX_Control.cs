@@ -360,29 +360,26 @@ namespace TRXmodule
                 CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.OnOff] + " = ");
                 CB_colname.Append((pa == "1") ? true : false);
                 CB_colname.Append(", ");
-                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.SuSinLevel] + " = '");
-                CB_colname.Append(pb);
-                CB_colname.Append("', ");
-                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.MAG_A] + " = '");
-                CB_colname.Append(pc);
-                CB_colname.Append("', ");
-                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.MAG_B] + " = '");
-                CB_colname.Append(pd);
-                CB_colname.Append("', ");
+                // The fields of the received frame go in as parameters @p1..@p5.
+                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.SuSinLevel] + " = @p1");
+                CB_colname.Append(", ");
+                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.MAG_A] + " = @p2");
+                CB_colname.Append(", ");
+                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.MAG_B] + " = @p3");
+                CB_colname.Append(", ");
                 CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.DoorSW] + " = ");
                 CB_colname.Append((pe == "1") ? true : false);
                 CB_colname.Append(", ");
-                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.InputVolt] + " = '");
-                CB_colname.Append(pf);
-                CB_colname.Append("', ");
-                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.RelayStatus] + " = '");
-                CB_colname.Append(pg);
-                CB_colname.Append("' ");
+                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.InputVolt] + " = @p4");
+                CB_colname.Append(", ");
+                CB_colname.Append(DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.RelayStatus] + " = @p5");
+                CB_colname.Append(" ");
 
                 string sql_cmd = CB_colname.ToString();
 
                 //
-                string sql_where = DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.CB_ID] + " = " + cb_id + " ";
+                // The cabinet number as the EventList row takes it, as parameter @p0.
+                string sql_where = DB_RXCB.ColumnNameArr[(int)CB_TABLE.ColumnIndex.CB_ID] + " = @p0 ";
                 
                 //iLanceDB Open------------------------------------
                 Class_iLanceDB.iLanceDB_InitDatabase = COMMONMODULE.DBInformation();
@@ -396,13 +393,11 @@ namespace TRXmodule
                     timer.Enabled = true;
                 }
 
-                string errinfo = Class_iLanceDB.iLanceDB_UpdateCommand(DB_RXCB.TableName, sql_cmd, sql_where);
+                // A database error throws and is shown by the catch below.
+                DbQuery.Execute(Class_iLanceDB.COMM_REPLACE_01("UPDATE " + DB_RXCB.TableName + " SET " + sql_cmd + " WHERE " + sql_where),
+                    COMMONMODULE.Convert_ToInt16(cb_id), pb, pc, pd, pf, pg);
                 //iLanceDB Close------------------------------------
                 Class_iLanceDB.iLanceDB_CloseDatabase();
-                if (!string.IsNullOrEmpty(errinfo))
-                {
-                    CommonClass.DBMessageBox_Show(errinfo, "DB Error");
-                }
             }
             catch (Exception e)
             {
@@ -851,15 +846,17 @@ namespace TRXmodule
                     insert_str.Append(ErrStatus[i++]); insert_str.Append(",");
                     insert_str.Append(ErrStatus[i++]); insert_str.Append(",");
                     insert_str.Append(ErrStatus[i++]); insert_str.Append(",");
-                    insert_str.AppendFormat("'{0}'", ErrVal[0]); insert_str.Append(",");            //누전값
-                    insert_str.AppendFormat("'{0}'", ErrVal[1]); insert_str.Append(",");            //전력값
-                    insert_str.AppendFormat("'{0}'", ErrVal[2]); insert_str.Append(",");            //CBLINE_STATUS
-                    insert_str.AppendFormat("'{0}'", ErrVal[3]); insert_str.Append(",");            //RXLEVEL
-                    insert_str.AppendFormat("'{0}'", ErrVal[4]); insert_str.Append(",");            //MAG_A
-                    insert_str.AppendFormat("'{0}'", ErrVal[5]); insert_str.Append(",");            //MAG_B
-                    insert_str.AppendFormat("'{0}'", ErrVal[6]); insert_str.Append(",");            //CMODE
-                    insert_str.AppendFormat("'{0}'", ErrVal[7]); insert_str.Append(",");            //입력전압
-                    insert_str.AppendFormat("'{0}'", ErrVal[8]); insert_str.Append(",");            //rcv String
+                    // The values read from the received frame, and the frame itself, go in as
+                    // parameters @p0..@p8.
+                    insert_str.Append("@p0"); insert_str.Append(",");            //누전값
+                    insert_str.Append("@p1"); insert_str.Append(",");            //전력값
+                    insert_str.Append("@p2"); insert_str.Append(",");            //CBLINE_STATUS
+                    insert_str.Append("@p3"); insert_str.Append(",");            //RXLEVEL
+                    insert_str.Append("@p4"); insert_str.Append(",");            //MAG_A
+                    insert_str.Append("@p5"); insert_str.Append(",");            //MAG_B
+                    insert_str.Append("@p6"); insert_str.Append(",");            //CMODE
+                    insert_str.Append("@p7"); insert_str.Append(",");            //입력전압
+                    insert_str.Append("@p8"); insert_str.Append(",");            //rcv String
                 }
 
                 insert_str.AppendFormat("'{0}' ", cmdstr);
@@ -867,13 +864,10 @@ namespace TRXmodule
               
                 //iLanceDB ReOpen------------------------------------
                 Class_iLanceDB.iLanceDB_OpenDatabase();
-                string errinfo = Class_iLanceDB.iLanceDB_InsertCommand(DB_Event.TableName, sql_col, sql_val);
+                // A database error throws and is shown by the catch below.
+                DbQuery.Execute(Class_iLanceDB.COMM_REPLACE_01("INSERT INTO " + DB_Event.TableName + " ( " + sql_col + " )  VALUES (" + sql_val + " )"), ErrVal);
                 //iLanceDB Close------------------------------------
                 Class_iLanceDB.iLanceDB_CloseDatabase();
-                if (!string.IsNullOrEmpty(errinfo))
-                {
-                    CommonClass.DBMessageBox_Show(errinfo, "DB Error");
-                }
             }
             catch (Exception e)
             {
