@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using selretec;
 using TRXmodule;
 using Xunit;
@@ -73,22 +75,32 @@ namespace iLight.Tests
             Assert.Equal("관리자", Cell("SELECT SMS_Users FROM SMSList WHERE TXUser = '가로등'"));
         }
 
+        // The text of each message box shown meanwhile.
+        static List<string> Shown(Action action)
+        {
+            var shown = new List<string>();
+            using (ConsoleTests.Answering(f => { shown.Add(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f) as string); f.Close(); }))
+                action();
+            return shown;
+        }
+
         [Fact]
-        public void A_quote_in_a_cabinet_frame_is_stored_as_received()
+        public void Cabinet_frame_fields_reach_the_database_as_received_and_break_no_statement()
         {
             Db();
             InstallDir();
             SqlStandIn.Execute("INSERT INTO CB_Info (CB_ID, CBName) VALUES (12, 'cb')");
+            SqlStandIn.Execute("INSERT INTO RegisterLight (RegID, CBID, CBLINEID, STATUS) VALUES ('P_2', '12', '2', '?')");
             // Input voltage "22'", and a quote in the frame's trailer, which goes to the event as the raw data.
             string frame = CabinetFrame().Replace("045220", "04522'").Replace("1x\r\n", "1'\r\n");
 
-            var shown = new System.Collections.Generic.List<string>();
-            using (ConsoleTests.Answering(f => { shown.Add(f.Text); f.Close(); }))
-                new TRX_Control().RXDATA_PROC(true, frame, "상태보고");
-
-            Assert.Empty(shown);
+            Assert.Empty(Shown(() => new TRX_Control().RXDATA_PROC(true, frame, "상태보고")));
+            Assert.Equal("점등", Cell("SELECT STATUS FROM RegisterLight WHERE RegID = 'P_2'"));
             Assert.Equal("22'", Cell("SELECT InputVolt FROM CB_Info WHERE CB_ID = 12"));
             Assert.Equal(new object[] { "22'", frame.Substring(127) }, SqlStandIn.Query("SELECT ValRxVolt, rcvData FROM EventList").Single());
+
+            // A cabinet number that is not a plain number matches no cabinet (its status row can't be kept: int.Parse).
+            Assert.DoesNotContain(Shown(() => new TRX_Control().RXDATA_PROC(true, CabinetFrame("0012A"), "상태보고")), t => t.StartsWith("[DB Error]"));
         }
 
         [Fact]

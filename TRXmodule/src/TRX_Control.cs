@@ -732,7 +732,8 @@ namespace TRXmodule
                 string sql_where = "";
                 string status = "";
 
-                sql_where = string.Format("{0} = {1} AND {2} like '{3}%'", "CBID", CBID, "CBLINEID", CBLine);
+                // The cabinet number from the frame goes in as parameter @p0.
+                sql_where = string.Format("{0} = @p0 AND {1} like '{2}%'", "CBID", "CBLINEID", CBLine);
                 if (Status.Equals("0"))
                 {
                     status = "소등";
@@ -767,14 +768,10 @@ namespace TRXmodule
 
                 //iLanceDB Open------------------------------------
                 Class_iLanceDB.iLanceDB_OpenDatabase();
-                string errinfo = Class_iLanceDB.iLanceDB_UpdateCommand("RegisterLight", "STATUS = '" + status + "'", sql_where);
+                // A database error throws and is shown by the catch below, which returns false.
+                DbQuery.Execute("UPDATE RegisterLight SET STATUS = '" + status + "' WHERE " + sql_where, COMMONMODULE.Convert_ToInt16(CBID));
                 //iLanceDB Close------------------------------------
                 Class_iLanceDB.iLanceDB_CloseDatabase();
-                if (!string.IsNullOrEmpty(errinfo))
-                {
-                    CommonClass.DBMessageBox_Show(errinfo, "DB Error");
-                    retData = false;
-                }
                 return retData;
             }
             catch (Exception e)
