@@ -85,22 +85,28 @@ namespace iLight.Tests
         }
 
         [Fact]
-        public void Cabinet_frame_fields_reach_the_database_as_received_and_break_no_statement()
+        public void Frame_fields_reach_the_database_as_received_and_break_no_statement()
         {
             Db();
             InstallDir();
             SqlStandIn.Execute("INSERT INTO CB_Info (CB_ID, CBName) VALUES (12, 'cb')");
             SqlStandIn.Execute("INSERT INTO RegisterLight (RegID, CBID, CBLINEID, STATUS) VALUES ('P_2', '12', '2', '?')");
-            // Input voltage "22'", and a quote in the frame's trailer, which goes to the event as the raw data.
-            string frame = CabinetFrame().Replace("045220", "04522'").Replace("1x\r\n", "1'\r\n");
+            // Quotes in the first schedule, the input voltage ("22'") and the trailer, which goes to the event as the raw data.
+            string frame = CabinetFrame().Replace("1801060600", "18010606'0").Replace("045220", "04522'").Replace("1x\r\n", "1'\r\n");
 
             Assert.Empty(Shown(() => new TRX_Control().RXDATA_PROC(true, frame, "상태보고")));
             Assert.Equal("점등", Cell("SELECT STATUS FROM RegisterLight WHERE RegID = 'P_2'"));
             Assert.Equal("22'", Cell("SELECT InputVolt FROM CB_Info WHERE CB_ID = 12"));
+            Assert.Equal("18010606'0", Cell("SELECT Schedule_A1 FROM RXStatus_Info WHERE RXID = 'C_12'"));
             Assert.Equal(new object[] { "22'", frame.Substring(127) }, SqlStandIn.Query("SELECT ValRxVolt, rcvData FROM EventList").Single());
 
             // A cabinet number that is not a plain number matches no cabinet (its status row can't be kept: int.Parse).
             Assert.DoesNotContain(Shown(() => new TRX_Control().RXDATA_PROC(true, CabinetFrame("0012A"), "상태보고")), t => t.StartsWith("[DB Error]"));
+
+            SqlStandIn.Execute("INSERT INTO BSL_Info (Relay_ID, RelayName) VALUES (34, 'r')");
+            string relay = RelayFrame().Replace("1801060600", "18010606'0");
+            Assert.Empty(Shown(() => new TRX_Control().BSL_RXDATA_PROC(true, relay, "상태보고")));
+            Assert.Equal("18010606'0", Cell("SELECT Schedule_A1 FROM RXStatus_Info WHERE RXID = 'B_34'"));
         }
 
         [Fact]

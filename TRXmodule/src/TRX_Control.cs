@@ -485,43 +485,32 @@ namespace TRXmodule
 
                 //편집 내용
                 StringBuilder colname = new StringBuilder();
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.Schedule_A1] + " = '");
-                colname.Append(ta1);
-                colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.Schedule_A2] + " = '");
-                colname.Append(ta2);
-                colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.Schedule_B1] + " = '");
-                colname.Append(tb1);
-                colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.Schedule_B2] + " = '");
-                colname.Append(tb2);
-                colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.TXInterval] + " = '");
-                colname.Append(TXInterval);
-                colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.GiSogTime] + " = '");
-                colname.Append(GiSogTime);
-                colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.JeYeoTime] + " = '");
-                colname.Append(JeYeoTime);
-                colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.CheugJeongTime] + " = '");
-                colname.Append(CheugJeongTime);
-                colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.GDMode] + " = '");
-                colname.Append(GDMode);
-                colname.Append("', ");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.JeYeoMode] + " = '");
-                colname.Append(JeYeoMode);
-                colname.Append("', ");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.Schedule_A1] + " = @p0");
+                colname.Append(", ");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.Schedule_A2] + " = @p1");
+                colname.Append(", ");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.Schedule_B1] + " = @p2");
+                colname.Append(", ");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.Schedule_B2] + " = @p3");
+                colname.Append(", ");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.TXInterval] + " = @p4");
+                colname.Append(", ");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.GiSogTime] + " = @p5");
+                colname.Append(", ");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.JeYeoTime] + " = @p6");
+                colname.Append(", ");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.CheugJeongTime] + " = @p7");
+                colname.Append(", ");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.GDMode] + " = @p8");
+                colname.Append(", ");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.JeYeoMode] + " = @p9");
+                colname.Append(", ");
                 int erpaccnt = (string.IsNullOrEmpty(TXErrorCount) ? 0 : Convert.ToInt32(TXErrorCount));
                 colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.TXErrorCount] + " = ");
                 colname.Append(erpaccnt);
                 colname.Append(" ,");
-                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.EventVal] + " = '");
-                colname.Append(eventval);
-                colname.Append("', ");
+                colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.EventVal] + " = @p10");
+                colname.Append(", ");
                 colname.Append(DB_RXSTATUS.ColumnNameArr[(int)DISPLAY_RXSTATUS.ColumnIndex.RxSTime] + " = '");
                 colname.Append(System.DateTime.Now.ToShortDateString() + " " + System.DateTime.Now.ToLongTimeString());
                 colname.Append("' ");
@@ -536,13 +525,12 @@ namespace TRXmodule
 
                 //iLanceDB Open------------------------------------
                 Class_iLanceDB.iLanceDB_OpenDatabase();
-                string errinfo = Class_iLanceDB.iLanceDB_UpdateCommand(DB_RXSTATUS.TableName, sql_cmd, sql_exp);
+                // The fields of the received frame go in as parameters; a database error throws and
+                // is shown by the catch below.
+                DbQuery.Execute("UPDATE " + DB_RXSTATUS.TableName + " SET " + sql_cmd + " WHERE " + sql_exp,
+                    ta1, ta2, tb1, tb2, TXInterval, GiSogTime, JeYeoTime, CheugJeongTime, GDMode, JeYeoMode, eventval);
                 //iLanceDB Close------------------------------------
                 Class_iLanceDB.iLanceDB_CloseDatabase();
-                if (!string.IsNullOrEmpty(errinfo))
-                {
-                    CommonClass.DBMessageBox_Show(errinfo, "DB Error");
-                }
             }
             catch (Exception e)
             {
@@ -559,15 +547,12 @@ namespace TRXmodule
             {
                 //편집 내용
                 StringBuilder colname = new StringBuilder();
-                colname.Append(RXCBLINE_ColumnNameArr[(int)RXCBLINE_ColumnIndex.RXNuJeonVal] + " = '");
-                colname.Append(pLine);
-                colname.Append("', ");
-                colname.Append(RXCBLINE_ColumnNameArr[(int)RXCBLINE_ColumnIndex.JeonLYeog] + " = '");
-                colname.Append(pPWR);
-                colname.Append("', ");
-                colname.Append(RXCBLINE_ColumnNameArr[(int)RXCBLINE_ColumnIndex.CBLINE_STATUS] + " = '");
-                colname.Append(pStatus);
-                colname.Append("' ");
+                colname.Append(RXCBLINE_ColumnNameArr[(int)RXCBLINE_ColumnIndex.RXNuJeonVal] + " = @p0");
+                colname.Append(", ");
+                colname.Append(RXCBLINE_ColumnNameArr[(int)RXCBLINE_ColumnIndex.JeonLYeog] + " = @p1");
+                colname.Append(", ");
+                colname.Append(RXCBLINE_ColumnNameArr[(int)RXCBLINE_ColumnIndex.CBLINE_STATUS] + " = @p2");
+                colname.Append(" ");
 
                 string sql_cmd = colname.ToString();
 
@@ -577,7 +562,9 @@ namespace TRXmodule
 
                 //iLanceDB Open------------------------------------
                 Class_iLanceDB.iLanceDB_OpenDatabase();
-                string errinfo = Class_iLanceDB.iLanceDB_UpdateCommand(RXCBLINE_TableName, sql_cmd, sql_exp);
+                // The fields of the received frame go in as parameters; a database error throws and
+                // is shown by the catch below.
+                DbQuery.Execute("UPDATE " + RXCBLINE_TableName + " SET " + sql_cmd + " WHERE " + sql_exp, pLine, pPWR, pStatus);
                 //iLanceDB Close------------------------------------
                 Class_iLanceDB.iLanceDB_CloseDatabase();
             }
@@ -644,11 +631,12 @@ namespace TRXmodule
 
             //편집 내용
             StringBuilder colname = new StringBuilder();
+            // The dimmer levels from the frame go in as the numbers they stand for.
             colname.Append(RXPOLE_ColumnNameArr[(int)RXPOLE_ColumnIndex.Dimmer_A] + " = ");
-            colname.Append(pa);
+            colname.Append(COMMONMODULE.Convert_ToInt16(pa));
             colname.Append(", ");
             colname.Append(RXPOLE_ColumnNameArr[(int)RXPOLE_ColumnIndex.Dimmer_B] + " = ");
-            colname.Append(pb);
+            colname.Append(COMMONMODULE.Convert_ToInt16(pb));
             colname.Append(" ");
 
             string sql_cmd = colname.ToString();
@@ -1394,9 +1382,8 @@ namespace TRXmodule
                 colname.Append(RXBSL_ColumnNameArr[(int)RXBSL_ColumnIndex.STATUS] + " = '");
                 colname.Append(errstatus);
                 colname.Append("', ");
-                colname.Append(RXBSL_ColumnNameArr[(int)RXBSL_ColumnIndex.SuSinLevel] + " = '");
-                colname.Append(pa);
-                colname.Append("', ");
+                colname.Append(RXBSL_ColumnNameArr[(int)RXBSL_ColumnIndex.SuSinLevel] + " = @p0");
+                colname.Append(", ");
                 colname.Append(RXBSL_ColumnNameArr[(int)RXBSL_ColumnIndex.OnOff] + " = ");
                 colname.Append(pb);
                 colname.Append(" ,");
@@ -1410,7 +1397,9 @@ namespace TRXmodule
                 int relay_idx = int.Parse(BSL_RxDataFromTCP.BSL_RxFormatArray.RelayID);
                 //iLanceDB Open------------------------------------
                 Class_iLanceDB.iLanceDB_OpenDatabase();
-                string errinfo = Class_iLanceDB.iLanceDB_UpdateCommand(RXBSL_TableName, sql_cmd, sql_exp);
+                // The level from the received frame goes in as parameter @p0.
+                string errinfo = "";
+                DbQuery.Execute(Class_iLanceDB.COMM_REPLACE_01("UPDATE " + RXBSL_TableName + " SET " + sql_cmd + " WHERE " + sql_exp), pa);
                 if(errstatus.Equals("이상"))
                     errinfo = Class_iLanceDB.iLanceDB_UpdateCommand("RegisterLight", "STATUS = '이상'", "RegID like 'B_" + relay_idx + "'");
                 //iLanceDB Close------------------------------------
@@ -1434,9 +1423,8 @@ namespace TRXmodule
             {
                 //편집 내용
                 StringBuilder colname = new StringBuilder();
-                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SPOLEstatus] + " = '");
-                colname.Append(result);
-                colname.Append("', ");
+                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SPOLEstatus] + " = @p0");
+                colname.Append(", ");
                 colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.STATUS] + " = '");
                 colname.Append(Convert.ToString(s_data));
                 colname.Append("' ");
@@ -1447,13 +1435,11 @@ namespace TRXmodule
                 string sql_exp = DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SPOLE_ID] + " = " + sno.ToString().PadLeft(5, '0') + " ";
                 //iLanceDB Open------------------------------------
                 Class_iLanceDB.iLanceDB_OpenDatabase();
-                string errinfo = Class_iLanceDB.iLanceDB_UpdateCommand(DB_SPOLE.TableName, sql_cmd, sql_exp);
+                // The fields of the received frame go in as parameters; a database error throws and
+                // is shown by the catch below.
+                DbQuery.Execute("UPDATE " + DB_SPOLE.TableName + " SET " + sql_cmd + " WHERE " + sql_exp, result);
                 //iLanceDB Close------------------------------------
                 Class_iLanceDB.iLanceDB_CloseDatabase();
-                if (!string.IsNullOrEmpty(errinfo))
-                {
-                    CommonClass.DBMessageBox_Show(errinfo, "DB Error");
-                }
             }
             catch (Exception e)
             {
@@ -1468,9 +1454,8 @@ namespace TRXmodule
             {
                 //편집 내용
                 StringBuilder colname = new StringBuilder();
-                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SPOLEstatus] + " = '");
-                colname.Append(result);
-                colname.Append("' ");
+                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SPOLEstatus] + " = @p0");
+                colname.Append(" ");
 
                 string sql_cmd = colname.ToString();
 
@@ -1478,13 +1463,11 @@ namespace TRXmodule
                 string sql_exp = DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SPOLE_ID] + " = " + sno.ToString().PadLeft(5, '0') + " ";
                 //iLanceDB Open------------------------------------
                 Class_iLanceDB.iLanceDB_OpenDatabase();
-                string errinfo = Class_iLanceDB.iLanceDB_UpdateCommand(DB_SPOLE.TableName, sql_cmd, sql_exp);
+                // The fields of the received frame go in as parameters; a database error throws and
+                // is shown by the catch below.
+                DbQuery.Execute("UPDATE " + DB_SPOLE.TableName + " SET " + sql_cmd + " WHERE " + sql_exp, result);
                 //iLanceDB Close------------------------------------
                 Class_iLanceDB.iLanceDB_CloseDatabase();
-                if (!string.IsNullOrEmpty(errinfo))
-                {
-                    CommonClass.DBMessageBox_Show(errinfo, "DB Error");
-                }
             }
             catch (Exception e)
             {
@@ -1503,21 +1486,16 @@ namespace TRXmodule
             {
                 //편집 내용
                 StringBuilder colname = new StringBuilder();
-                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.OffsetTime_J] + " = '");
-                colname.Append(pa);
-                colname.Append("', ");
-                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.OffsetTime_S] + " = '");
-                colname.Append(pb);
-                colname.Append("', ");
-                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.Schedule_A1] + " = '");
-                colname.Append(pc);
-                colname.Append("', ");
-                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.Schedule_A2] + " = '");
-                colname.Append(pd);
-                colname.Append("', ");
-                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.GiSogTime] + " = '");
-                colname.Append(pe);
-                colname.Append("' ");
+                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.OffsetTime_J] + " = @p0");
+                colname.Append(", ");
+                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.OffsetTime_S] + " = @p1");
+                colname.Append(", ");
+                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.Schedule_A1] + " = @p2");
+                colname.Append(", ");
+                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.Schedule_A2] + " = @p3");
+                colname.Append(", ");
+                colname.Append(DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.GiSogTime] + " = @p4");
+                colname.Append(" ");
 
                 string sql_cmd = colname.ToString();
 
@@ -1525,13 +1503,11 @@ namespace TRXmodule
                 string sql_exp = DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SPOLE_ID] + " = " + spoleid.ToString().PadLeft(5, '0') + " ";
                 //iLanceDB Open------------------------------------
                 Class_iLanceDB.iLanceDB_OpenDatabase();
-                string errinfo = Class_iLanceDB.iLanceDB_UpdateCommand(DB_SPOLE.TableName, sql_cmd, sql_exp);
+                // The fields of the received frame go in as parameters; a database error throws and
+                // is shown by the catch below.
+                DbQuery.Execute("UPDATE " + DB_SPOLE.TableName + " SET " + sql_cmd + " WHERE " + sql_exp, pa, pb, pc, pd, pe);
                 //iLanceDB Close------------------------------------
                 Class_iLanceDB.iLanceDB_CloseDatabase();
-                if (!string.IsNullOrEmpty(errinfo))
-                {
-                    CommonClass.DBMessageBox_Show(errinfo, "DB Error");
-                }
             }
             catch (Exception e)
             {
@@ -1592,20 +1568,17 @@ namespace TRXmodule
                     int i = 0;
                     insert_str.Append(ErrStatus[i++]); insert_str.Append(",");//comstatus
                     insert_str.Append(ErrStatus[i++]); insert_str.Append(",");//scanerror
-                    insert_str.AppendFormat("'{0}'", ErrVal[0]); insert_str.Append(",");//susin
+                    insert_str.Append("@p0"); insert_str.Append(",");//susin, from the received frame
                 }
 
                 insert_str.AppendFormat("'{0}' ", cmdstr);
                 sql_val = insert_str.ToString();
                 //iLanceDB ReOpen------------------------------------
                 Class_iLanceDB.iLanceDB_OpenDatabase();
-                string errinfo = Class_iLanceDB.iLanceDB_InsertCommand(DB_Event.TableName, sql_col, sql_val);
+                // A database error throws and is shown by the catch below.
+                DbQuery.Execute(Class_iLanceDB.COMM_REPLACE_01("INSERT INTO " + DB_Event.TableName + " ( " + sql_col + " )  VALUES (" + sql_val + " )"), ErrVal);
                 //iLanceDB Close------------------------------------
                 Class_iLanceDB.iLanceDB_CloseDatabase();
-                if (!string.IsNullOrEmpty(errinfo))
-                {
-                    CommonClass.DBMessageBox_Show(errinfo, "DB Error");
-                }
             }
             catch (Exception e)
             {
