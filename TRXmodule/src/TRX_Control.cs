@@ -523,14 +523,10 @@ namespace TRXmodule
                     , int.Parse(id));
 
 
-                //iLanceDB Open------------------------------------
-                Class_iLanceDB.iLanceDB_OpenDatabase();
                 // The fields of the received frame go in as parameters; a database error throws and
                 // is shown by the catch below.
                 DbQuery.Execute("UPDATE " + DB_RXSTATUS.TableName + " SET " + sql_cmd + " WHERE " + sql_exp,
                     ta1, ta2, tb1, tb2, TXInterval, GiSogTime, JeYeoTime, CheugJeongTime, GDMode, JeYeoMode, eventval);
-                //iLanceDB Close------------------------------------
-                Class_iLanceDB.iLanceDB_CloseDatabase();
             }
             catch (Exception e)
             {
@@ -560,13 +556,9 @@ namespace TRXmodule
                 string sql_exp = string.Format("{0} = '{1}'",
                     RXCBLINE_ColumnNameArr[(int)RXCBLINE_ColumnIndex.CBLINE_IDX], cbline_idx);
 
-                //iLanceDB Open------------------------------------
-                Class_iLanceDB.iLanceDB_OpenDatabase();
                 // The fields of the received frame go in as parameters; a database error throws and
                 // is shown by the catch below.
                 DbQuery.Execute("UPDATE " + RXCBLINE_TableName + " SET " + sql_cmd + " WHERE " + sql_exp, pLine, pPWR, pStatus);
-                //iLanceDB Close------------------------------------
-                Class_iLanceDB.iLanceDB_CloseDatabase();
             }
             catch (Exception e)
             {
@@ -754,12 +746,8 @@ namespace TRXmodule
                 }
 
 
-                //iLanceDB Open------------------------------------
-                Class_iLanceDB.iLanceDB_OpenDatabase();
                 // A database error throws and is shown by the catch below, which returns false.
                 DbQuery.Execute("UPDATE RegisterLight SET STATUS = '" + status + "' WHERE " + sql_where, COMMONMODULE.Convert_ToInt16(CBID));
-                //iLanceDB Close------------------------------------
-                Class_iLanceDB.iLanceDB_CloseDatabase();
                 return retData;
             }
             catch (Exception e)
@@ -847,12 +835,8 @@ namespace TRXmodule
                 insert_str.AppendFormat("'{0}' ", cmdstr);
                 sql_val = insert_str.ToString();
               
-                //iLanceDB ReOpen------------------------------------
-                Class_iLanceDB.iLanceDB_OpenDatabase();
                 // A database error throws and is shown by the catch below.
                 DbQuery.Execute(Class_iLanceDB.COMM_REPLACE_01("INSERT INTO " + DB_Event.TableName + " ( " + sql_col + " )  VALUES (" + sql_val + " )"), ErrVal);
-                //iLanceDB Close------------------------------------
-                Class_iLanceDB.iLanceDB_CloseDatabase();
             }
             catch (Exception e)
             {
@@ -1433,13 +1417,9 @@ namespace TRXmodule
 
 
                 string sql_exp = DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SPOLE_ID] + " = " + sno.ToString().PadLeft(5, '0') + " ";
-                //iLanceDB Open------------------------------------
-                Class_iLanceDB.iLanceDB_OpenDatabase();
                 // The fields of the received frame go in as parameters; a database error throws and
                 // is shown by the catch below.
                 DbQuery.Execute("UPDATE " + DB_SPOLE.TableName + " SET " + sql_cmd + " WHERE " + sql_exp, result);
-                //iLanceDB Close------------------------------------
-                Class_iLanceDB.iLanceDB_CloseDatabase();
             }
             catch (Exception e)
             {
@@ -1461,13 +1441,9 @@ namespace TRXmodule
 
 
                 string sql_exp = DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SPOLE_ID] + " = " + sno.ToString().PadLeft(5, '0') + " ";
-                //iLanceDB Open------------------------------------
-                Class_iLanceDB.iLanceDB_OpenDatabase();
                 // The fields of the received frame go in as parameters; a database error throws and
                 // is shown by the catch below.
                 DbQuery.Execute("UPDATE " + DB_SPOLE.TableName + " SET " + sql_cmd + " WHERE " + sql_exp, result);
-                //iLanceDB Close------------------------------------
-                Class_iLanceDB.iLanceDB_CloseDatabase();
             }
             catch (Exception e)
             {
@@ -1501,13 +1477,9 @@ namespace TRXmodule
 
 
                 string sql_exp = DB_SPOLE.ColumnNameArr[(int)SPOLE_TABLE_DISPLAY.ColumnIndex.SPOLE_ID] + " = " + spoleid.ToString().PadLeft(5, '0') + " ";
-                //iLanceDB Open------------------------------------
-                Class_iLanceDB.iLanceDB_OpenDatabase();
                 // The fields of the received frame go in as parameters; a database error throws and
                 // is shown by the catch below.
                 DbQuery.Execute("UPDATE " + DB_SPOLE.TableName + " SET " + sql_cmd + " WHERE " + sql_exp, pa, pb, pc, pd, pe);
-                //iLanceDB Close------------------------------------
-                Class_iLanceDB.iLanceDB_CloseDatabase();
             }
             catch (Exception e)
             {
@@ -1573,12 +1545,8 @@ namespace TRXmodule
 
                 insert_str.AppendFormat("'{0}' ", cmdstr);
                 sql_val = insert_str.ToString();
-                //iLanceDB ReOpen------------------------------------
-                Class_iLanceDB.iLanceDB_OpenDatabase();
                 // A database error throws and is shown by the catch below.
                 DbQuery.Execute(Class_iLanceDB.COMM_REPLACE_01("INSERT INTO " + DB_Event.TableName + " ( " + sql_col + " )  VALUES (" + sql_val + " )"), ErrVal);
-                //iLanceDB Close------------------------------------
-                Class_iLanceDB.iLanceDB_CloseDatabase();
             }
             catch (Exception e)
             {
